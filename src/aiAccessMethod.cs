@@ -1,0 +1,5 @@
+public enum aiAccessMethod
+{
+    fromGV = 0,
+    fromControlValue = 1
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ElviNia
+{
+    public partial class prgSetAIOrPosByVar : DevExpress.XtraEditors.XtraUserControl
+    {
+        prgCmb AICh;
+        prgCmb SetVal;
+
+        DataTable tblGV;
+
+
+        public prgSetAIOrPosByVar()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// tblGV must be copied before InitializeMyComponents, which fills the SetVal combo from
+        /// it.
+        /// </summary>
+        public prgSetAIOrPosByVar(bool val_bIsModify, string val_strProtocolToModify, DataTable val_tblGV)
+        {
+            InitializeComponent();
+            tblGV = val_tblGV.Copy();
+
+            InitializeMyComponents();
+            UpdateLanguageSkin();
+            UpdateUnit();
+
+            if (val_bIsModify)
+            {
+                UpdateToModify(val_strProtocolToModify);
+            }
+        }
+
+        private void PrgSetAIOrPosByVar_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        public void InitializeMyComponents()
+        {
+            int iXoffset = 5;
+            int iYoffset = 30;
+            int iYSOffset = 5;
+
+            //1.신호채널.
+            AICh = new prgCmb("AIENPOS");
+            //2.목표값.
+            SetVal = new prgCmb(tblGV, 0);
+
+            // The second row is placed one combo height plus 5 below the first.
+            int iCmbListH = SetVal.Height;
+
+            //1.신호채널.
+            AICh.Location = new System.Drawing.Point(iXoffset, iYoffset);
+            base.Controls.Add(AICh);
+            //2.목표값.
+            SetVal.Location = new System.Drawing.Point(iXoffset, (iCmbListH + iYSOffset) + iYoffset);
+            base.Controls.Add(SetVal);
+        }
+
+        private void UpdateLanguageSkin()
+        {
+            switch (App.myLanguage.iSelectedLanguage)
+            {
+                case (int)MultiLanguage.LANGUAGE_SELECTED.KOREAN:
+                    UpdateLanguageSkin_K();
+                    break;
+
+                case (int)MultiLanguage.LANGUAGE_SELECTED.ENGLISH:
+                    UpdateLanguageSkin_E();
+                    break;
+
+                case (int)MultiLanguage.LANGUAGE_SELECTED.CHINESE:
+                    UpdateLanguageSkin_C();
+                    break;
+
+                default:
+                    UpdateLanguageSkin_E();
+                    break;
+            }
+        }
+
+        private void UpdateLanguageSkin_K()
+        {
+            //1.신호채널.
+            AICh.lblTag.Text = "신호 채널";
+            //2.목표값.
+            SetVal.lblTag.Text = "설정값";
+        }
+
+        private void UpdateLanguageSkin_E()
+        {
+            //1.신호채널.
+            AICh.lblTag.Text = "Target Signal Ch.";
+            //2.목표값.
+            SetVal.lblTag.Text = "Set Value";
+        }
+
+        private void UpdateLanguageSkin_C()
+        {
+            //1.신호채널.
+            AICh.lblTag.Text = "目标信号频道";
+            //2.목표값.
+            SetVal.lblTag.Text = "设定值";
+        }
+
+        private void UpdateUnit()
+        {
+
+        }
+
+        /// <summary>
+        /// Builds "OC;028;channel;value;Ta;tag;$". The layout matches OC;029 and only the command
+        /// number differs.
+        /// </summary>
+        public string CreateProtocol(string val_strStepTag)
+        {
+            string strGenerated;
+            try
+            {
+                string strCMD_TAG = "OC;028;";
+                // The full combo text is written, while UpdateToModify parses index 3 as a
+                // one-based number, so entries must start with that number.
+                string strParam = ComRevConverter.AIChV5ToV4(AICh.Cmb.SelectedIndex) + ";" + SetVal.Cmb.Text + ";";
+                string strTagNEnd = "Ta;" + val_strStepTag + ";$";
+
+                strGenerated = strCMD_TAG + strParam + strTagNEnd;
+
+                UpdateInitCondition();
+            }
+
+            catch (Exception e)
+            {
+                // On failure the exception message is returned in place of the command.
+                strGenerated = e.Message;
+            }
+
+            return strGenerated;
+        }
+
+        /// <summary>
+        /// Index 2 holds the channel code and index 3 the one-based value number; a short string
+        /// throws.
+        /// </summary>
+        private void UpdateToModify(string val_strProtocol)
+        {
+            string[] tblToModify = val_strProtocol.Split(new char[] { ';' });
+
+            //1.신호채널.
+            AICh.Cmb.SelectedIndex = ComRevConverter.AIChV4ToV5(tblToModify[2]);
+
+            //2.목표값.
+            SetVal.Cmb.SelectedIndex = Convert.ToInt32(tblToModify[3]) - 1;
+
+            UpdateInitCondition();
+        }
+
+        private void UpdateInitCondition()
+        {
+            //1.신호채널.
+            AICh.Init();
+            //2.목표값.
+            SetVal.Init();
+        }
+    }
+}
