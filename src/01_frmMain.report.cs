@@ -6,11 +6,8 @@ using System.Runtime.InteropServices;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
-using DevExpress.Utils.Drawing;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.Utils.Drawing.Helpers;
 
 namespace ElviNia
 {
@@ -39,10 +36,10 @@ namespace ElviNia
                 RichEditControlCompatibility.MergeSuccessiveTables = false;
                 document.Delete(document.Range);
                 document.BeginUpdate();
-                document.Sections[0].Margins.Top = Units.MillimetersToDocumentsF((float)10);
-                document.Sections[0].Margins.Left = Units.MillimetersToDocumentsF((float)15);
-                document.Sections[0].Margins.Right = Units.MillimetersToDocumentsF((float)15);
-                document.Sections[0].Margins.Bottom = Units.MillimetersToDocumentsF((float)10);
+                document.Sections[0].Margins.Top = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)10);
+                document.Sections[0].Margins.Left = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)15);
+                document.Sections[0].Margins.Right = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)15);
+                document.Sections[0].Margins.Bottom = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)10);
 
                 #region Table Style Set
 
@@ -110,18 +107,18 @@ namespace ElviNia
                 // its caption.
                 myTblReport1.MergeCells(myTblReport1[4, 1], myTblReport1[4, 3]);
                 myTblReport1[0, 0].HeightType = HeightType.Exact;
-                myTblReport1[0, 0].Height = Units.MillimetersToDocumentsF((float)8.0);
+                myTblReport1[0, 0].Height = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)8.0);
                 myTblReport1[0, 0].VerticalAlignment = TableCellVerticalAlignment.Top;
                 // The fixed widths add up to 60 + 45 + 45 + 45 = 195 mm. This matches the data
                 // table below, so the columns of both tables line up.
                 myTblReport1[2, 0].PreferredWidthType = WidthType.Fixed;
-                myTblReport1[2, 0].PreferredWidth = Units.MillimetersToDocumentsF((float)60.0);
+                myTblReport1[2, 0].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)60.0);
                 myTblReport1[2, 1].PreferredWidthType = WidthType.Fixed;
-                myTblReport1[2, 1].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport1[2, 1].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
                 myTblReport1[2, 2].PreferredWidthType = WidthType.Fixed;
-                myTblReport1[2, 2].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport1[2, 2].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
                 myTblReport1[2, 3].PreferredWidthType = WidthType.Fixed;
-                myTblReport1[2, 3].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport1[2, 3].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
 
                 document.InsertSingleLineText(myTblReport1[0, 0].Range.Start, "OACIS REPORT");
                 document.InsertSingleLineText(myTblReport1[2, 0].Range.Start, "Date Time");
@@ -184,13 +181,13 @@ namespace ElviNia
                 myTblReport2.BeginUpdate();
 
                 myTblReport2[0, 0].PreferredWidthType = WidthType.Fixed;
-                myTblReport2[0, 0].PreferredWidth = Units.MillimetersToDocumentsF((float)60.0);
+                myTblReport2[0, 0].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)60.0);
                 myTblReport2[0, 1].PreferredWidthType = WidthType.Fixed;
-                myTblReport2[0, 1].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport2[0, 1].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
                 myTblReport2[0, 2].PreferredWidthType = WidthType.Fixed;
-                myTblReport2[0, 2].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport2[0, 2].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
                 myTblReport2[0, 3].PreferredWidthType = WidthType.Fixed;
-                myTblReport2[0, 3].PreferredWidth = Units.MillimetersToDocumentsF((float)45.0);
+                myTblReport2[0, 3].PreferredWidth = DevExpress.Office.Utils.Units.MillimetersToDocumentsF((float)45.0);
 
                 document.InsertSingleLineText(myTblReport2[0, 0].Range.Start, "GV Name");
                 document.InsertSingleLineText(myTblReport2[0, 1].Range.Start, "Value");

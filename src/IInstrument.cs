@@ -70,4 +70,9 @@ namespace ElviNia
         bool Dis_Connect();
     }
 
+    /// <summary>The kind of a plugin instrument; no kinds are named anywhere yet.</summary>
+    enum PluginTypes
+    {
+    }
+
 }

@@ -610,6 +610,12 @@ namespace ElviNia
         /// </summary>
         public float[] GV = new float[120];
 
+        /// <summary>
+        /// The older frmRealTimeGV's text layout: [0] the scanned text, [1..120] the values, [121] the step
+        /// number; nothing fills it yet, so it holds "0" throughout.
+        /// </summary>
+        public string[] strArrGV = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Repeat("0", 122));
+
         public RealTimeGV()
         {
             for (int i = 0; i < GV.Length; ++i)

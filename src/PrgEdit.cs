@@ -1,8 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;

@@ -1466,4 +1466,15 @@ namespace ElviNia
             return strReturn;
         }
     }
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmApp());
+        }
+    }
 }

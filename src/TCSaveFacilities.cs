@@ -9,7 +9,7 @@ namespace ElviNia {
 		/// <summary>
 		/// All fields are static, so every instance shares them; the constructor sets nothing.
 		/// </summary>
-		public static Native.FormNew formNew;
+		public static frmNew formNew;
 		public static PictureBox m_pb;
 		public static TextBox m_txt;
 		public static ComboBox m_cb;

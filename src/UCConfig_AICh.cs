@@ -8,7 +8,6 @@ namespace ElviNia
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Drawing;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraEditors.Repository;
 

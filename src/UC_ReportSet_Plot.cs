@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraCharts;
  
 namespace ElviNia{
     public class UC_ReportSet_Plot : DevExpress.XtraEditors.XtraUserControl{

@@ -1,6 +1,5 @@
 #region Using directives
 
-using ElviNia.Classes;
 
 using System;
 using System.Drawing;
@@ -8,8 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Threading;
 
-using DevExpress.XtraCharts;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
@@ -17,20 +14,14 @@ using System.Data.SqlTypes;
 
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using NationalInstruments.Analysis.Dsp.Filters;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.VI;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Printing; 
 
 #endregion Using directives
 

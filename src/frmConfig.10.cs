@@ -5,7 +5,6 @@ namespace ElviNia
 
     using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 
     using NationalInstruments.UI;
 

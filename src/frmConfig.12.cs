@@ -7,7 +7,6 @@ using NationalInstruments.Analysis.Math;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit;
 
 namespace ElviNia
 {

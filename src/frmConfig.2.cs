@@ -249,6 +249,38 @@ namespace ElviNia
 
 		}
 
+		// The version is written as V, two digits, a point and one digit, e.g. "V01.0".
+		private bool VerifyVersionName()
+		{
+			return System.Text.RegularExpressions.Regex.IsMatch(txtVersion.Text, @"^V\d{2}\.\d$");
+		}
+
+		// A Scan In port that uses its format takes <Length> bytes from <Starting Byte No> of a
+		// <Total Length> record, so the record has to hold them. The total length is the end of the
+		// record only while no end delimiter is chosen.
+		private bool VerifyRS232Setting()
+		{
+			if (cmbRS232Port1Mode.SelectedIndex == 1 && cbtnRS232Port1Save.Checked && cmbRS232Port1EndDelimiter.SelectedIndex == 0
+				&& neRS232Port1TotalLength.Value < neRS232Port1Length.Value + neRS232Port1StartingByteNo.Value)
+				return false;
+			if (cmbRS232Port2Mode.SelectedIndex == 1 && cbtnRS232Port2Save.Checked && cmbRS232Port2EndDelimiter.SelectedIndex == 0
+				&& neRS232Port2TotalLength.Value < neRS232Port2Length.Value + neRS232Port2StartingByteNo.Value)
+				return false;
+			return true;
+		}
+
+		// The name goes to OACIS inside "version:date:name" between ';' separators (see
+		// Common.VerifyConfig), so it must be given and hold neither ';' nor ':'.
+		private bool verifyConfigValidation()
+		{
+			if (txtConfigName.Text.Length == 0 || txtConfigName.Text.IndexOfAny(new char[] { ';', ':' }) >= 0)
+			{
+				MessageBox.Show("Configuration Name should be given and hold neither ';' nor ':'", "INCORRECT CONFIGURATION NAME", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			return true;
+		}
+
 
 		private void cmbAxesQty_SelectedIndexChanged(object sender, System.EventArgs e)
 		{

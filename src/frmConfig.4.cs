@@ -630,5 +630,8 @@ namespace ElviNia
 	        val_Config.Axis4_MtHAcc = neAxis4MtHAcc.Value.ToString("+0000.0000");
                 val_Config.Axis4_MtHLoadLimit = neAxis4MtHLoadLimit.Value.ToString("+0000.0000");
         }
+
+        // The "+0000.0000" / "-0000.0000" text the user config window writes its values with.
+        private string ValtoStr(double d) => frmUserConfig.ValtoStr(d);
 	}
 } //end of root namespace

@@ -895,5 +895,73 @@ namespace ElviNia
             // states set above.
             updateScreenUI_PerOACISType(g.iOACISType);
         }
+
+        // Lays out RS232 port 1 for its mode, 0 = Data Out, 1 = Scan In: each mode enables the
+        // fields that updateScreen reads for it, and the toggles' own handlers set the rest.
+        private void updateRS232_Port1Form(int val_iMode)
+        {
+            bool bDataOut = (val_iMode == 0);
+            this.cbtnRS232Port1DataOutRequestRequired.Enabled = bDataOut;
+            this.cmbRS232Port1PointType.Enabled = bDataOut;
+            this.cbtnRS232Port1Save.Enabled = !bDataOut;
+            if (bDataOut)
+            {
+                this.neRS232Port1StartingByteNo.Enabled = false;
+                this.neRS232Port1TotalLength.Enabled = false;
+                this.cmbRS232Port1StartDelimiter.Enabled = false;
+                this.cmbRS232Port1EndDelimiter.Enabled = false;
+                cmbRS232Port1PointType_SelectedIndexChanged(this, EventArgs.Empty);
+                cbtnRS232Port1DataOutRequestRequired_CheckedChanged(this, EventArgs.Empty);
+            }
+            else
+            {
+                this.cmbRS232Port1PointPosition.Enabled = false;
+                this.cmbRS232Port1DataOutMode.Enabled = false;
+                this.neRS232Port1DataOutNo.Enabled = false;
+                cbtnRS232Port1Save_CheckedChanged(this, EventArgs.Empty);
+            }
+        }
+
+        // Same as port 1.
+        private void updateRS232_Port2Form(int val_iMode)
+        {
+            bool bDataOut = (val_iMode == 0);
+            this.cbtnRS232Port2DataOutRequestRequired.Enabled = bDataOut;
+            this.cmbRS232Port2PointType.Enabled = bDataOut;
+            this.cmbRS232Port2PointPosition.Enabled = bDataOut;
+            this.cbtnRS232Port2Save.Enabled = !bDataOut;
+            if (bDataOut)
+            {
+                this.neRS232Port2StartingByteNo.Enabled = false;
+                this.neRS232Port2TotalLength.Enabled = false;
+                this.cmbRS232Port2StartDelimiter.Enabled = false;
+                this.cmbRS232Port2EndDelimiter.Enabled = false;
+                cbtnRS232Port2DataOutRequestRequired_CheckedChanged(this, EventArgs.Empty);
+            }
+            else
+            {
+                this.cmbRS232Port2DataOutMode.Enabled = false;
+                this.neRS232Port2DataOutNo.Enabled = false;
+                cbtnRS232Port2Save_CheckedChanged(this, EventArgs.Empty);
+            }
+        }
+
+        // The second axis is shown only on the controller types that have one, as the main
+        // window's DIO panel does (UC_MainDIO.UpdateScreen_PerOACISType): 0 and 2 have two axes,
+        // 1 and 3 axis 1 only. Any other type leaves the screen as it is.
+        private void updateScreenUI_PerOACISType(int val_iOACISType)
+        {
+            switch (val_iOACISType)
+            {
+                case 0:
+                case 2:
+                    this.gcAxis2.Visible = true;
+                    break;
+                case 1:
+                case 3:
+                    this.gcAxis2.Visible = false;
+                    break;
+            }
+        }
     }
 }

@@ -1,10 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using NationalInstruments;
 using NationalInstruments.UI.WindowsForms;
@@ -14,11 +12,7 @@ using System.Drawing.Printing;
 using System;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Odbc;
-using NationalInstruments.Analysis.SignalGeneration;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.Analysis.Dsp;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Conversion;
 using NationalInstruments.Analysis;
 
 
@@ -67,6 +61,26 @@ namespace ElviNia
                 sfDlgConfig.FileName = "Config";
                 if (sfDlgConfig.ShowDialog() == DialogResult.OK)
                     gvConfigExport.ExportToPdf(sfDlgConfig.FileName);
+            }
+            catch (System.Exception exp)
+            {
+                MessageBox.Show(exp.Message);
+            }
+            this.Cursor = Cursors.Default;
+        }
+
+        private void btnExportToTxt_Click(object sender, System.EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+            try
+            {
+                UpdateConfigExport();
+
+                sfDlgConfig.InitialDirectory = g.pathConfigDir;
+                sfDlgConfig.Filter = "Text file(*.txt)|*.txt";
+                sfDlgConfig.FileName = "Config";
+                if (sfDlgConfig.ShowDialog() == DialogResult.OK)
+                    gvConfigExport.ExportToText(sfDlgConfig.FileName);
             }
             catch (System.Exception exp)
             {

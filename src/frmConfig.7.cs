@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Runtime.Serialization.Formatters.Soap;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
 
 namespace ElviNia
 {

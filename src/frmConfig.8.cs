@@ -63,6 +63,41 @@ namespace ElviNia
 
 
 
+		private void cmbRS232Port1Mode_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			updateRS232_Port1Form(cmbRS232Port1Mode.SelectedIndex);
+		}
+
+		private void cmbRS232Port2Mode_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			updateRS232_Port2Form(cmbRS232Port2Mode.SelectedIndex);
+		}
+
+		private void cmbRS232Port1PointType_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// A point position applies to a fixed point (index 1) only; a floating point carries its own.
+			this.cmbRS232Port1PointPosition.Enabled = (cmbRS232Port1PointType.SelectedIndex == 1);
+		}
+
+		private void cmbRS232Port1PointPosition_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// The blank entry is no position: it is raised to 1, as updateScreen does with a stored 0.
+			if (cmbRS232Port1PointPosition.SelectedIndex == 0)
+				cmbRS232Port1PointPosition.SelectedIndex = 1;
+		}
+
+		// The axis type is only read when the configuration is written (updateConfig); nothing on
+		// this screen depends on it, as on the newer axis page (UCConfig_Axis).
+		private void cmbAxis1Type_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void cmbAxis4Type_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+
+		}
+
 		private void plTop_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 

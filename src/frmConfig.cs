@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using ElviNia;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -576,6 +575,20 @@ namespace ElviNia
             // the two fields just assigned, so moving those assignments would not change what it
             // receives.
             generate_ConfigDataSource_forExport(start_Systeminterfaces_param, end_Systeminterfaces_param);
+        }
+
+        // The range of system interfaces given to frmConfig(int, int).
+        private int start_Systeminterfaces;
+        private int end_Systeminterfaces;
+
+        /// <summary>
+        /// Export source for frmConfig(int, int). The export table is made on Load
+        /// (InitializeGridViewToExport: it needs the shown grid, and a second ConfigExport table
+        /// would throw) and is filled from the controls at each export (UpdateConfigExport), which
+        /// covers every interface; so nothing is built here before the window is shown.
+        /// </summary>
+        private void generate_ConfigDataSource_forExport(int start_Systeminterfaces_param, int end_Systeminterfaces_param)
+        {
         }
     }
 }

@@ -9,16 +9,9 @@ using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
 
 using System.IO;
-using DevExpress.XtraTreeList.Menu;
-using DevExpress.Data.Filtering;
-using DevExpress.Skins.XtraForm;
-using DevExpress.XtraSplashScreen;
 
 
 namespace ElviNia

@@ -8,7 +8,6 @@ using NationalInstruments.UI.WindowsForms;
 using System.IO;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Soap;
-using NationalInstruments.Analysis.Conversion;
 
 namespace ElviNia
 {

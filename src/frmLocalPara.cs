@@ -36,7 +36,7 @@ namespace ElviNia
             {
                 if (VerifyAddress())
                 {
-                    LocalConfig myLocalConfigTemp = new LocalConfig();
+                    configLocal myLocalConfigTemp = new configLocal();
 
                     myLocalConfigTemp.strSystemName = txtSystemName.Text;
                     myLocalConfigTemp.iUpdateStatusPeriod = Convert.ToInt32(neStatusUpdatePeriod.Value);
@@ -78,7 +78,7 @@ namespace ElviNia
                 {
                     if (txtAdminPW.Text == g.strAdminPWInput)
                     {
-                        LocalConfig myLocalConfigTemp = new LocalConfig();
+                        configLocal myLocalConfigTemp = new configLocal();
 
                         myLocalConfigTemp.strSystemName = g.myLocalConfig.strSystemName;
                         myLocalConfigTemp.iUpdateStatusPeriod = g.myLocalConfig.iUpdateStatusPeriod;

@@ -6,7 +6,6 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraRichEdit;
 
 namespace ElviNia
 {

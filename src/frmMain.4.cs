@@ -7,9 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using System.Drawing.Printing;
-using DevExpress.Utils.Menu;
 //xtra chart
 
 namespace ElviNia
@@ -86,7 +84,7 @@ namespace ElviNia
                             // characters long with a numeric prefix; otherwise the exception is
                             // logged and the method returns false.
                             int iCurve = System.Convert.ToInt32(val_myReportSet.Plot_strArrDAQName[iPlot].Substring(0, 2));
-                            DAQXY curve = myOACIS.myArrTeachingCurve[iCurve - 1];
+                            TeachingCurve curve = myOACIS.myArrTeachingCurve[iCurve - 1];
                             Series series = new Series(val_myReportSet.Plot_strArrDAQName[iPlot].Substring(3), ViewType.ScatterLine);
                             SeriesPoint[] points = new SeriesPoint[curve.x.Length];
                             for (int iPoint = 0; iPoint < points.Length; iPoint++)

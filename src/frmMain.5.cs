@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraGrid.Columns;

@@ -8,7 +8,6 @@ using System.Runtime.Serialization.Json;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;

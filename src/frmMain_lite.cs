@@ -10,20 +10,13 @@ using System.Xml.Serialization;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors; // XtraMessageBox
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraCharts;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Base;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraPdfViewer;
-using DevExpress.XtraSpreadsheet;
 
 
 namespace ElviNia

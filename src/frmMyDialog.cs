@@ -7,14 +7,7 @@ using DevExpress.XtraEditors;
 
 							// ***NI***
 using NationalInstruments.Analysis;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
-using NationalInstruments.Analysis.Dsp.Windows;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.SignalGeneration;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.Analysis.Statistics;
 
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;

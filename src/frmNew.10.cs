@@ -5,12 +5,8 @@ using System.Runtime.Serialization.Formatters.Soap;
 using System.Data;
 using DevExpress.XtraEditors;
 using ElviNia;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Enums;
 using DevExpress.XtraGrid.Views.Grid;
 
 

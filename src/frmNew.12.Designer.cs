@@ -1,5 +1,3 @@
-using ElviNia.USER_LIB;
-
 namespace ElviNia
 {
      public partial class frmNew: System.Windows.Forms.Form

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit;
 using DevExpress.Data;
 
 namespace ElviNia

@@ -7,6 +7,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using g_File = ElviNia.gACHTs;
 
 
 namespace ElviNia

@@ -6,15 +6,9 @@ using System.Data;
 using System.Runtime.InteropServices;//Add for DLL Call
 
 using NationalInstruments;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Monitoring;
-using NationalInstruments.Analysis.Spectral;
-using NationalInstruments.Analysis.SignalGeneration;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using NationalInstruments.VisaNS;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using System.Runtime.Serialization.Soap;
 using NationalInstruments.Analysis.Math;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using DevExpress.XtraCharts;
-using NationalInstruments.Analysis.Dsp.Filters;
-using NationalInstruments.Analysis.Conversion;
 
 namespace ElviNia
 {

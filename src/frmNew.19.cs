@@ -5,14 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using NationalInstruments;
 using NationalInstruments.Analysis;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.Conversion.InPlace;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Math.InPlace;
-using NationalInstruments.Analysis.Monitoring;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using ElviNia;
@@ -23,39 +16,6 @@ namespace ElviNia
     public partial class frmNew : Form
     {
 
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraEditors.GroupControl gcMtPAxis1;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis1;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis4;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis3;
-        private DevExpress.XtraEditors.GroupControl gcMtPAxis4;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis2;
-        private DevExpress.XtraEditors.GroupControl gcMtPAxis3;
-        private DevExpress.XtraEditors.GroupControl gcMtPAxis2;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis4Relative;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis3Relative;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis2Relative;
-        private DevExpress.XtraEditors.CheckButton cbtnMtPAxis1Relative;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhSX2;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhSY1;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhSX1;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhSY;
-        private DevExpress.XtraEditors.TextEdit txtMhSStepTag;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhSY2;
-        private NumericEdit neMhRPlace;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhRGV;
-        private DevExpress.XtraEditors.TextEdit txtMhRStepTag;
-        private DevExpress.XtraEditors.TextEdit Dev_txtPTCStepTag;
-        private NumericEdit Dev_nePTCOC;
-        private TextBox Dev_txtPTCProtocol;
-        private DevExpress.XtraEditors.TextEdit Dev_txtPTCFuncName;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhFG_Mode;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhFG_GV2;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhFG_GV1;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhFG_GV_Result;
-        private DevExpress.XtraEditors.TextEdit txtMhFGStepTag;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbMhFG_GVOption;
-        private DataSet dsTempProgram;
         #region "Method for Motion Handling"
         private void btnMhSModify_Click(object sender, EventArgs e)
         {

@@ -11,16 +11,13 @@ using System.Runtime.InteropServices;
 
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.UI;
-using NationalInstruments.Analysis.Filters;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using ElviNia.Properties;
 #endregion
 

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using Microsoft.VisualBasic;
 using System.Net.NetworkInformation;
 using System.Drawing;
-using DevExpress.XtraPrinting.BarCode;
 
 namespace ElviNia
 {

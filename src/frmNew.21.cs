@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using System.Runtime.Serialization.Formatters.Soap;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraPrinting;
 
 namespace ElviNia

@@ -6,8 +6,6 @@ using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.Analysis.Math;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraRichEdit;
 
 namespace ElviNia
 {

@@ -1,3 +1,4 @@
+using System;
 namespace ElviNia {
     partial class frmNew : System.Windows.Forms.Form {
         private void InitializeComponentPart26() {

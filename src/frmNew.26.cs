@@ -10,13 +10,11 @@ using Microsoft.VisualBasic;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 
 using DevExpress.Utils;
 
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.Analysis;
-using NationalInstruments.Analysis.Conversion;
 
 
 namespace ElviNia

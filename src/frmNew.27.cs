@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraCharts;
 namespace ElviNia
 {
 	public partial class frmNew : System.Windows.Forms.Form

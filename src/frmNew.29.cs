@@ -5,7 +5,6 @@ using System.Drawing.Text;
 
 using DevExpress.Data;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using IT.Library;
-using IT.Library.OACIS;
-using IT.Library.OACIS.Subs.LotSummary;
 using Microsoft.VisualBasic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -12,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraRichEdit.API.Native;
 using System.ComponentModel;
 
 namespace ElviNia

@@ -4,7 +4,6 @@ using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.UI;
 using NationalInstruments;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Runtime.Serialization.Formatters.Soap;
 using Microsoft.VisualBasic;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using g = ElviNia.gACHTs;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;
 using NationalInstruments.UI.WindowsForms ;

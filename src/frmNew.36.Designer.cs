@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using System.Runtime.Serialization.Formatters.Soap;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 
 namespace ElviNia
 {

@@ -5,12 +5,9 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraCharts;
 
 using DevExpress.XtraPrinting;
 
-using DevExpress.XtraRichEdit;
 
 namespace ElviNia
 {

@@ -356,6 +356,35 @@ namespace ElviNia
         }
 
         /// <summary>
+        /// Refills the export table from the program being edited: the program information, the
+        /// home position of each axis, the global variables, then one row per step with its
+        /// number, function and tag, and protocol.
+        /// </summary>
+        private void UpdateProgramExport()
+        {
+            DataTable dtProgramExport = dsProgramExport.Tables["ProgramExport"];
+            dtProgramExport.Clear();
+
+            DataTable dtInfo = dsTempProgram.Tables[g.strTableProgramInfo];
+            foreach (DataColumn dc in dtInfo.Columns)
+            {
+                dtProgramExport.Rows.Add("", dc.ColumnName, dtInfo.Rows[0][dc].ToString());
+            }
+            foreach (DataRow dr in dsTempProgram.Tables[g.strTableProgramHomePos].Rows)
+            {
+                dtProgramExport.Rows.Add("", "HOME POSITION AXIS " + dr["AXIS NUMBER"].ToString(), dr["POSITION"].ToString());
+            }
+            foreach (DataRow dr in dsTempProgram.Tables[g.strTableProgramGlobalVar].Rows)
+            {
+                dtProgramExport.Rows.Add(dr["PARAMETER"].ToString(), "GLOBAL VARIABLE", dr["NAME"].ToString());
+            }
+            foreach (DataRow dr in dsTempProgram.Tables[g.strTableProgram].Rows)
+            {
+                dtProgramExport.Rows.Add(dr["STEP"].ToString(), dr["FUNCTION"].ToString() + " : " + dr["TAG"].ToString(), dr["PROTOCOL"].ToString());
+            }
+        }
+
+        /// <summary>
         /// Exports the parameter list as plain text through the grid view, so the file holds what
         /// the grid shows.
         /// </summary>

@@ -405,12 +405,12 @@ namespace ElviNia
 
                 int iNumber;
 
-                for (int i = 0; i < this.dsTempProgram.Tables[this.g.strTableProgramGlobalVar].Rows.Count; i++)
+                for (int i = 0; i < this.dsTempProgram.Tables[g.strTableProgramGlobalVar].Rows.Count; i++)
                 {
                     iNumber = i + 1;
 
                     this.cmbGVDefault.Properties.Items.Add(iNumber.ToString("000") +
-                        ";" + this.dsTempProgram.Tables[this.g.strTableProgramGlobalVar].Rows[i]["NAME"]);
+                        ";" + this.dsTempProgram.Tables[g.strTableProgramGlobalVar].Rows[i]["NAME"]);
                 }
 
                 this.cmbGVDefault.SelectedIndex = -1;

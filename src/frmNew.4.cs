@@ -5,13 +5,9 @@ using System.Data;
 using System.Data.SqlTypes;
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.UI;
-using NationalInstruments.UI.WindowsForms.Indicators;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraEditors;
-using ERB_Win;
 
 namespace ElviNia {
     public partial class frmNew : System.Windows.Forms.Form {

@@ -7,7 +7,6 @@ using ElviNia;
 using NationalInstruments.Analysis.Math;
 using NationalInstruments.UI;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit;
 
 
 

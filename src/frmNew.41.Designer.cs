@@ -7,9 +7,6 @@ namespace ElviNia
     using System.Data.OleDb;
     using NationalInstruments.UI;
     using NationalInstruments.UI.WindowsForms;
-    using NationalInstruments.Analysis.Dsp.Filters;
-    using NationalInstruments.Analysis.Spectral;
-    using NationalInstruments.Analysis.Dsp;
     using DevExpress.XtraEditors;
 
     /// <summary>

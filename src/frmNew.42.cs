@@ -234,6 +234,134 @@ namespace ElviNia
         }
         # endregion
 
+        # region Move to Load by Var #4
+
+        /// <summary>
+        /// Inserts a "Move to Load by Var #4" step (OC;221) above the focused row.
+        /// </summary>
+        private void btnMtLV4Insert_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                txtMtLV4StepTag.Text = txtMtLV4StepTag.Text.Trim();
+                if (VerifyTagNameNGVName(txtMtLV4StepTag.Text))
+                {
+                    if (VerifyTag(txtMtLV4StepTag.Text, -1))
+                    {
+                        if (VerifyMtLV4Variables())
+                        {
+                            DataRow rowInsert = dsTempProgram.Tables[g.strTableProgram].NewRow();
+                            rowInsert["FUNCTION"] = "Move to Load by Var #4";
+                            rowInsert["TAG"] = txtMtLV4StepTag.Text;
+                            rowInsert["PROTOCOL"] = MtLV4Protocol();
+                            dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(rowInsert, gridView1.FocusedRowHandle);
+                            UpdateStepNo();
+                            UpdateSequence();
+                            dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+
+        /// <summary>
+        /// Rewrites the focused step when it is a "Move to Load by Var #4" step.
+        /// </summary>
+        private void btnMtLV4Modify_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int rowHandleToModify = gridView1.FocusedRowHandle;
+                string func = dsTempProgram.Tables[g.strTableProgram].Rows[rowHandleToModify]["FUNCTION"].ToString();
+                dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = false;
+                if (func == "Move to Load by Var #4")
+                {
+                    txtMtLV4StepTag.Text = txtMtLV4StepTag.Text.Trim();
+                    if (VerifyTagNameNGVName(txtMtLV4StepTag.Text))
+                    {
+                        if (VerifyTag(txtMtLV4StepTag.Text, rowHandleToModify))
+                        {
+                            if (VerifyMtLV4Variables())
+                            {
+                                dsTempProgram.Tables[g.strTableProgram].Rows[rowHandleToModify]["TAG"] = txtMtLV4StepTag.Text;
+                                dsTempProgram.Tables[g.strTableProgram].Rows[rowHandleToModify]["PROTOCOL"] = MtLV4Protocol();
+                                UpdateStepNo();
+                                UpdateSequence();
+                                dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
+                                MessageBox.Show("Success to Modify!", "SUCCESS TO MODIFY", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            }
+                        }
+                        else
+                        {
+                            MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                        }
+                    }
+                }
+                else
+                {
+                    MessageBox.Show("Same function need to be selected to modify");
+                }
+                dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
+            }
+        }
+
+        /// <summary>
+        /// An enabled axis needs a position and a load variable, as in the Var #2 steps.
+        /// </summary>
+        private bool VerifyMtLV4Variables()
+        {
+            if ((cbtnMtLV4Axis1.Checked && (cmbMtLV4Axis1Pos.SelectedIndex < 0 || cmbMtLV4Axis1Load.SelectedIndex < 0)) ||
+                (cbtnMtLV4Axis2.Checked && (cmbMtLV4Axis2Pos.SelectedIndex < 0 || cmbMtLV4Axis2Load.SelectedIndex < 0)))
+            {
+                MessageBox.Show("You need to select proper Global Variable for Position and Load Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The protocol ClickMtLV4 reads back: per axis "An;Y/N;R/A;" then position variable, speed,
+        /// acc, max and min load limit, load variable, load mode, speed, acc, max and min position
+        /// limit and load channel (15 fields); axes 3 and 4 have no page and go as fixed disabled
+        /// blocks, as in the Var #2 position step. Then the error flag, the variable names and the tag.
+        /// </summary>
+        private string MtLV4Protocol()
+        {
+            string sA1 = (cbtnMtLV4Axis1.Checked ? "A1;Y;" : "A1;N;") + (cbtnMtLV4Axis1Relative.Checked ? "R;" : "A;")
+                + (cbtnMtLV4Axis1.Checked ? cmbMtLV4Axis1Pos.Text.Substring(0, 4) : "000;") + ValToStr(neMtLV4Axis1Speed1.Value) + ValToStr(neMtLV4Axis1Acc1.Value)
+                + ValToStr(neMtLV4Axis1MaxLoadLimit.Value) + ValToStr(neMtLV4Axis1MinLoadLimit.Value)
+                + (cbtnMtLV4Axis1.Checked ? cmbMtLV4Axis1Load.Text.Substring(0, 4) : "000;") + cmbMtLV4Axis1LoadMode.SelectedIndex + ";"
+                + ValToStr(neMtLV4Axis1Speed2.Value) + ValToStr(neMtLV4Axis1Acc2.Value)
+                + ValToStr(neMtLV4Axis1MaxPosLimit.Value) + ValToStr(neMtLV4Axis1MinPosLimit.Value) + cmbMtLV4Axis1LoadCh.SelectedIndex.ToString("00") + ";";
+            string sA2 = (cbtnMtLV4Axis2.Checked ? "A2;Y;" : "A2;N;") + (cbtnMtLV4Axis2Relative.Checked ? "R;" : "A;")
+                + (cbtnMtLV4Axis2.Checked ? cmbMtLV4Axis2Pos.Text.Substring(0, 4) : "000;") + ValToStr(neMtLV4Axis2Speed1.Value) + ValToStr(neMtLV4Axis2Acc1.Value)
+                + ValToStr(neMtLV4Axis2MaxLoadLimit.Value) + ValToStr(neMtLV4Axis2MinLoadLimit.Value)
+                + (cbtnMtLV4Axis2.Checked ? cmbMtLV4Axis2Load.Text.Substring(0, 4) : "000;") + cmbMtLV4Axis2LoadMode.SelectedIndex + ";"
+                + ValToStr(neMtLV4Axis2Speed2.Value) + ValToStr(neMtLV4Axis2Acc2.Value)
+                + ValToStr(neMtLV4Axis2MaxPosLimit.Value) + ValToStr(neMtLV4Axis2MinPosLimit.Value) + cmbMtLV4Axis2LoadCh.SelectedIndex.ToString("00") + ";";
+            string sA3 = "A3;N;A;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;000;0;+0000.0000;+0000.0000;+0000.0000;+0000.0000;00;";
+            string sA4 = "A4;N;A;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;000;0;+0000.0000;+0000.0000;+0000.0000;+0000.0000;00;";
+            string sError = cbtnMtLV4_ErrorWithPosOrLoadLimit.Checked ? "Y;" : "N;";
+            // Axis 1 takes Substring(4), the later names Substring(3) with their leading ';'.
+            string sNames = (cbtnMtLV4Axis1.Checked ? cmbMtLV4Axis1Pos.Text.Substring(4) + cmbMtLV4Axis1Load.Text.Substring(3) : "None;None")
+                + (cbtnMtLV4Axis2.Checked ? cmbMtLV4Axis2Pos.Text.Substring(3) + cmbMtLV4Axis2Load.Text.Substring(3) : ";None;None") + ";None;None;None;None";
+            return "OC;221;" + sA1 + sA2 + sA3 + sA4 + sError + sNames + ";Ta;" + txtMtLV4StepTag.Text + ";$";
+        }
+        # endregion
+
         # region STEP MOVE - else
 
         /// <summary>

@@ -4,16 +4,12 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Runtime.Remoting.Metadata.W3cXsd2001; // for SoapTime
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.API.Native;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.Analysis;
 using NationalInstruments.Analysis.Math;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using System.Data.OleDb;
 
 namespace ElviNia

@@ -13,43 +13,14 @@ using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraTab.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraEditors.Repository;
 
-using ElviNia.FUNCTIONS;
-using ElviNia.CLASS;
-using ElviNia.AutoCode;
-
-using Edit_Txt;
-
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Net.Sockets;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.Drawing;
-using DevExpress.XtraGrid.Blending;
-using DevExpress.XtraRichEdit.API.Native;
-using FToolTip;
 
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
-using DevExpress.XtraCharts.Designer;
-using ElviNia.DataAccessMsAccess.MsAccess;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Import;
-using DevExpress.XtraRichEdit.Export;
-
-using DevExpress.XtraRichEdit.Services;
-using DevExpress.XtraRichEdit.Services.Implementation;
-using ElviNia.BLL;
 using Drawing2D = System.Drawing.Drawing2D;
 
 #endregion

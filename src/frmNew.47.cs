@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.UI;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.SignalGeneration;
 
 using Microsoft.Win32;
 
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Repository;
 
 namespace ElviNia

@@ -3,7 +3,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Soap;
-using DevExpress.XtraRichEdit;
 
 namespace ElviNia
 {

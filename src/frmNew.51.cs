@@ -4,16 +4,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Soap;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using Microsoft.VisualBasic;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.API.Native;
 
 #endregion
 

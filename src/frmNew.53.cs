@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.Serialization.Formatters.Soap;
-using NationalInstruments.Analysis.Enterprise;
 using NationalInstruments.UI.WindowsForms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using NationalInstruments.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 
 namespace ElviNia
 {

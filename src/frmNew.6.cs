@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Data;
 using System.Xml.Serialization;
 using NationalInstruments.UI;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;

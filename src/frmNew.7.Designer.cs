@@ -1,11 +1,6 @@
 namespace ElviNia {
     public partial class frmNew : System.Windows.Forms.Form {
         /// <summary>
-        /// 設計工具所需的變數。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// 清除任何使用中的資源。
         /// </summary>
         /// <param name="disposing">如果應該處置受控資源則為 true，否則為 false。</param>

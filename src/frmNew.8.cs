@@ -6,9 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using NationalInstruments.Analysis.Conversion; 
 using System.Runtime.InteropServices; 
-using NationalInstruments.Analysis.SpectralMeasurements;
 
 namespace ElviNia
 {

@@ -14,13 +14,10 @@ using System.Drawing;
 
 using DevExpress.XtraEditors.Controls;
 using System.Resources;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.Utils;
 
 using System.Data.SqlClient;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using NationalInstruments;
 

@@ -7,18 +7,14 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.ViewInfo;
 
 using NationalInstruments;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 
-using NationalInstruments.Analysis.SignalGeneration;
-using NationalInstruments.Analysis.Conversion;
 using Microsoft.VisualBasic;
 using NationalInstruments.Analysis.Math;
 

@@ -1,65 +1,20 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using System.Runtime.Serialization.Formatters.Soap;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraPrinting;
-using FunctionsOfC;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.Dsp.Filters;
-using DevExpress.XtraCharts.Wizard;
 
 namespace ElviNia
 {
     public partial class frmNew : System.Windows.Forms.Form
     {
-        private GridView gridView1;
-        private TextEdit txtM1StepTag;
-        private ComboBoxEdit cmbM1GlobalVar3;
-        private ComboBoxEdit cmbM1GlobalVar2;
-        private ComboBoxEdit cmbM1GlobalVar1;
-        private ComboBoxEdit cmbM1Operator;
-        private TextEdit txtM2StepTag;
-        private ComboBoxEdit cmbM2b;
-        private ComboBoxEdit cmbM2X;
-        private ComboBoxEdit cmbM2a;
-        private ComboBoxEdit cmbM2Y;
-        private NumericEdit neM2YLimit;
-        private ComboBoxEdit cmbMhSMG_GV1;
-        private NumericEdit neMhSMG_GV1;
-        private TextEdit txtMhSMGStepTag;
-        private ComboBoxEdit cmbMhSMG_GV10;
-        private NumericEdit neMhSMG_GV10;
-        private ComboBoxEdit cmbMhSMG_GV9;
-        private NumericEdit neMhSMG_GV9;
-        private ComboBoxEdit cmbMhSMG_GV8;
-        private NumericEdit neMhSMG_GV8;
-        private ComboBoxEdit cmbMhSMG_GV7;
-        private NumericEdit neMhSMG_GV7;
-        private ComboBoxEdit cmbMhSMG_GV6;
-        private NumericEdit neMhSMG_GV6;
-        private ComboBoxEdit cmbMhSMG_GV5;
-        private NumericEdit neMhSMG_GV5;
-        private ComboBoxEdit cmbMhSMG_GV4;
-        private NumericEdit neMhSMG_GV4;
-        private ComboBoxEdit cmbMhSMG_GV3;
-        private NumericEdit neMhSMG_GV3;
-        private ComboBoxEdit cmbMhSMG_GV2;
-        private NumericEdit neMhSMG_GV2;
-        private ComboBoxEdit cmbMhSMG_GV12;
-        private NumericEdit neMhSMG_GV12;
-        private ComboBoxEdit cmbMhSMG_GV11;
-        private NumericEdit neMhSMG_GV11;
-        private System.Data.DataSet dsTempProgram;
 
         #region Math Group Multiple Global Variable
 

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using NationalInstruments.UI;
-using DevExpress.XtraCharts;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Export;
 using DevExpress.XtraEditors.Controls;
 
 namespace ElviNia

@@ -10,9 +10,6 @@ using System.Drawing.Drawing2D;
 
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
-using NationalInstruments.Analysis.Graphics;
 using NationalInstruments.Analysis.Math;
 using NationalInstruments.Analysis;
 

@@ -1,17 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using ElviNia.HardwareComponents.NI6704;
-using ElviNia.HardwareComponents.NI6704.Axis.Configurations;
-using NationalInstruments.DAQmx;
-using DevExpress.XtraRichEdit.Layout;
 using NationalInstruments.UI.WindowsForms;
 using NationalInstruments.UI;
-using ElviNia.API.DataBase.Analysis;
-using ElviNia.Controls.SystemColor;
-using ElviNia.Forms.MainApplication.Managers.Analysis;
-using ElviNia.Forms.MainApplication.Managers.Graph;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 
 namespace ElviNia
@@ -19,6 +10,73 @@ namespace ElviNia
     public partial class frmNew : System.Windows.Forms.Form
     {
         #region "Move"
+
+        /// <summary>
+        /// Inserts a "Move to Bottom" step above the focused row. The protocol is built exactly as
+        /// in btnMtBModify_Click below; a change to the field layout goes into both.
+        /// </summary>
+        private void btnMtBInsert_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                txtMtBStepTag.Text = txtMtBStepTag.Text.Trim();
+                if (VerifyTagNameNGVName(txtMtBStepTag.Text))
+                {
+                    if (VerifyTag(txtMtBStepTag.Text, -1))
+                    {
+                        string sProtocol_Part1 = "OC;012;";
+                        string strParam1 = (cbtnMtBAxis1.Checked ? "A1;Y;" : "A1;N;")+ValToStr(neMtBAxis1Load.Value) + cmbMtBAxis1LoadCh.SelectedIndex.ToString("00") + ";" +
+                                           ValToStr(neMtBAxis1DeltaX.Value) + ValToStr(neMtBAxis1DeltaY.Value) + neMtBAxis1DeltaT.Value.ToString("000") + ";" +
+                                           ValToStr(neMtBAxis1RangeFrom.Value) + ValToStr(neMtBAxis1RangeTo.Value) +
+                                           ValToStr(neMtBAxis1Speed.Value) + ValToStr(neMtBAxis1Acc.Value) +
+                                           ValToStr(neMtBAxis1MaxPosLimit.Value) + ValToStr(neMtBAxis1MinPosLimit.Value) + ValToStr(neMtBAxis1HoldingTime.Value) +
+                                           (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(0, 4) : "000;");
+                        string strParam2 = (cbtnMtBAxis2.Checked ? "A2;Y;" : "A2;N;") + ValToStr(neMtBAxis2Load.Value) + cmbMtBAxis2LoadCh.SelectedIndex.ToString("00") + ";" +
+                                           ValToStr(neMtBAxis2DeltaX.Value) + ValToStr(neMtBAxis2DeltaY.Value) + neMtBAxis2DeltaT.Value.ToString("000") + ";" +
+                                           ValToStr(neMtBAxis2RangeFrom.Value) + ValToStr(neMtBAxis2RangeTo.Value) +
+                                           ValToStr(neMtBAxis2Speed.Value) + ValToStr(neMtBAxis2Acc.Value) +
+                                          ValToStr(neMtBAxis2MaxPosLimit.Value) + ValToStr(neMtBAxis2MinPosLimit.Value) +
+                                           ValToStr(neMtBAxis2HoldingTime.Value) +
+                                           (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(0, 4) : "000;");
+                        string strParam3 = (cbtnMtBAxis3.Checked ? "A3;Y;" : "A3;N;") + ValToStr(neMtBAxis3Load.Value) + cmbMtBAxis3LoadCh.SelectedIndex.ToString("00") + ";" +
+                                           ValToStr(neMtBAxis3DeltaX.Value) + ValToStr(neMtBAxis3DeltaY.Value) + neMtBAxis3DeltaT.Value.ToString("000") + ";" +
+                                           ValToStr(neMtBAxis3RangeFrom.Value) + ValToStr(neMtBAxis3RangeTo.Value) +
+                                           ValToStr(neMtBAxis3Speed.Value) + ValToStr(neMtBAxis3Acc.Value) +
+                                           ValToStr(neMtBAxis3MaxPosLimit.Value) + ValToStr(neMtBAxis3MinPosLimit.Value) + ValToStr(neMtBAxis3HoldingTime.Value) +
+                                           (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(0, 4) : "000;");
+                        string strParam4 = (cbtnMtBAxis4.Checked ? "A4;Y;" : "A4;N;") + ValToStr(neMtBAxis4Load.Value) + cmbMtBAxis4LoadCh.SelectedIndex.ToString("00") + ";" +
+                                           ValToStr(neMtBAxis4DeltaX.Value) + ValToStr(neMtBAxis4DeltaY.Value) + neMtBAxis4DeltaT.Value.ToString("000") + ";" +
+                                           ValToStr(neMtBAxis4RangeFrom.Value) + ValToStr(neMtBAxis4RangeTo.Value) +
+                                           ValToStr(neMtBAxis4Speed.Value) + ValToStr(neMtBAxis4Acc.Value) +
+                                           ValToStr(neMtBAxis4MaxPosLimit.Value) + ValToStr(neMtBAxis4MinPosLimit.Value) + ValToStr(neMtBAxis4HoldingTime.Value) +
+                                           (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(0, 4) : "000;");
+                        string strParam5 = cbtnMtB_ErrorWithPositionLimit.Checked ? "Y;" : "N;";
+                        string strParam6 = (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(4) : "None") + (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(3) : ";None") +
+                                           (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(3) : ";None") + (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(3) : ";None");
+                        string sProtocol_Part3 = ";Ta;" + txtMtBStepTag.Text + ";$";
+                        DataRow insrow = dsTempProgram.Tables[g.strTableProgram].NewRow();
+                        insrow["FUNCTION"] = "Move to Bottom";
+                        insrow["TAG"] = txtMtBStepTag.Text;
+                        insrow["PROTOCOL"] = sProtocol_Part1 + strParam1 + strParam2 + strParam3 + strParam4 + strParam5 + strParam6 + sProtocol_Part3;
+
+                        int nStepNum = gridView1.FocusedRowHandle;
+                        dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(insrow, nStepNum);
+
+                        UpdateStepNo();
+                        UpdateSequence();
+                        dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
+                    }
+                    else
+                    {
+                        MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
 
         private void btnMtBModify_Click(object sender, EventArgs e)
         {

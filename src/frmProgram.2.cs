@@ -10,7 +10,6 @@ using System.Threading;
 
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 using System.Drawing.Text;
 using System.Linq;
@@ -18,8 +17,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Runtime.Remoting;
 using DevExpress.LookAndFeel;
 using static ElviNia.frmProgram;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using System.Drawing;
 
 namespace ElviNia

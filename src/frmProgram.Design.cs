@@ -20,24 +20,17 @@ using System.Runtime.InteropServices;
 
 
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Primitive;
-using DevExpress.XtraGauges.Win.Base;
-using DevExpress.XtraGauges.Win.Gauges.Circular;
 using DevExpress.XtraGauges.Win.Gauges.State;
-using DevExpress.XtraGauges.Core.Drawing;
 
 using System.Drawing.Drawing2D;
 
 
-using DevExpress.XtraTreeList.Localization;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraBars.Helpers;
 
 namespace ElviNia
 {

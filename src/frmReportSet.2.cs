@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGauges.Core.Model;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Core.Drawing;
 
 namespace ElviNia
 {

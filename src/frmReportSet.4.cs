@@ -7,8 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
-using DevExpress.BandedGridForReport;
 using System.Reflection.Emit;
 namespace ElviNia
 {

@@ -6,7 +6,6 @@ using System.Data.SQLite;
 using System.IO;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 
 namespace ElviNia
 {

@@ -1,17 +1,10 @@
 using DevExpress.Utils;
-using DevExpress.XtraBars.Dialogs;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraRichEdit.Layout;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 using ElviNia.Properties;
 using System;
 using System.Collections.Generic;
@@ -26,7 +19,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using System.Xml.Serialization;
-using Util;
 
 namespace ElviNia
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;

@@ -4,17 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using NationalInstruments.Analysis.Conversion;
 using System.Windows;
 using System.IO.Ports;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraPrinting;
 
 namespace ElviNia

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic;
 using System.Collections.Generic;
-using DevExpress.XtraCharts;
 namespace ElviNia
 {
 	public partial class frmReportSetting

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using System.Runtime.Serialization.Formatters.Soap;
 using System.IO;
 using NationalInstruments.UI;
-using NationalInstruments.Analysis.SpectralMeasurements;
 namespace ElviNia
 {
     public partial class frmReportSetting : System.Windows.Forms.Form
@@ -13,6 +12,9 @@ namespace ElviNia
         ReportSetting tempReportSetting = new ReportSetting();
         ReportUseProgramFormat tempUseProgramFormat = new ReportUseProgramFormat();
         DataSet dsTempProgram = new DataSet("Program");
+        // Set once a report setting file was written from this window; btnUpdate_Click passes it on
+        // to g.bReportSettingUpdateRequired.
+        bool GbReportSettingUpdateRequired = false;
         public frmReportSetting()
         {
             InitializeComponent();

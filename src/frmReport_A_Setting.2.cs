@@ -9,8 +9,6 @@ using NationalInstruments.Analysis.Math;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;  
 
 using System.Runtime.Serialization.Formatters.Soap;
 

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using NationalInstruments.Analysis.Math;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;

@@ -1,16 +1,12 @@
 using System.Windows.Forms;
 
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Dsp;
 using System.Runtime.Serialization.Formatters.Soap;
-using NationalInstruments.Analysis.Conversion;
-using ElviNia.CommonClass;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace ElviNia
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraRichEdit;
 using System.IO;
 using System.Data.OleDb;
 using DevExpress.XtraCharts;

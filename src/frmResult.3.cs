@@ -8,13 +8,7 @@ using System.Runtime.InteropServices;               //DLLImport
 
 
 using NationalInstruments.Analysis;
-using NationalInstruments.Analysis.Signals;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.Monitoring;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.Analysis.Dsp.Filters;
 
 using System.IO;                                    //File function
 using System.Xml.Serialization;
@@ -22,10 +16,6 @@ using System.Xml.Serialization;
 
 using System.Data;
 using System.Data.OleDb;
-using Oracle.DataAccess.Client;
-
-//ZedGraph library
-using ZedGraph;
 
 //DevExpress Library
 using DevExpress.XtraEditors;
@@ -35,7 +25,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using DevExpress.XtraPivotGrid;
 
 using DevExpress.Utils;
 

@@ -6,19 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraTab;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
 														
 using NationalInstruments;
 using NationalInstruments.Analysis;
-using NationalInstruments.Analysis.Conversion;
-using NationalInstruments.Analysis.Dsp;
-using NationalInstruments.Analysis.Dsp.Filters;
-using NationalInstruments.Analysis.Dsp.Windows;
 using NationalInstruments.Analysis.Math;
-using NationalInstruments.Analysis.SignalGeneration;
-using NationalInstruments.Analysis.SpectralMeasurements;
-using NationalInstruments.Analysis.Statistics;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 

@@ -349,7 +349,7 @@ namespace ElviNia
             ref_myUserConfig.strName = txtName.Text;
         }
 
-        private string ValtoStr(double d)
+        internal static string ValtoStr(double d)
         {
             string sVal = "+0000.0000";
             if (d >= 0)

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
@@ -16,7 +15,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraDialogs;
 using DevExpress.XtraDialogs.FileExplorerExtensions;
-using DevExpress.Utils.MVVM;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Policy;

@@ -6,11 +6,6 @@ using System.ComponentModel;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Core.Resources;
-using DevExpress.XtraGauges.Core.Customization;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraCharts;
 
 namespace ElviNia
 {
@@ -220,9 +215,9 @@ namespace ElviNia
       {
          switch (App.myLanguage.iSelectedLanguage)
          {
-            case (int)ENUM_LANGUAGE.KOREAN: UpdateLanguageSkin_K(); break;  // Korean
-            case (int)ENUM_LANGUAGE.ENGLISH: UpdateLanguageSkin_E(); break;  // English
-            case (int)ENUM_LANGUAGE.CHINESE: UpdateLanguageSkin_C(); break;  // Chinese
+            case (int)MultiLanguage.LANGUAGE_SELECTED.KOREAN: UpdateLanguageSkin_K(); break;  // Korean
+            case (int)MultiLanguage.LANGUAGE_SELECTED.ENGLISH: UpdateLanguageSkin_E(); break;  // English
+            case (int)MultiLanguage.LANGUAGE_SELECTED.CHINESE: UpdateLanguageSkin_C(); break;  // Chinese
             default: UpdateLanguageSkin_E(); break;  // English
          }
       }

@@ -96,16 +96,16 @@ namespace ElviNia
             // UseCompensation checkbox at y=13.
             var iX = 5; var iY = 30; var iInterval = 5;
 
-            A1_Pos = new prgCmb(tblGV); A1_Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis1_SpeedLimit)); A1_Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis1_AccLimit));
+            A1_Pos = new prgCmb(tblGV, 0); A1_Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis1_SpeedLimit)); A1_Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis1_AccLimit));
             // Both load fields receive the positive and the negative limit from the system
             // configuration.
             A1_MaxLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit)); A1_MinLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
-            A1_Mode = new prgCmb("MODE1"); A1_RangeFrom = new prgTxt(); A1_RangeTo = new prgTxt(); A1_a = new prgCmb(tblGV); A1_b = new prgCmb(tblGV);
+            A1_Mode = new prgCmb("MODE1"); A1_RangeFrom = new prgTxt(); A1_RangeTo = new prgTxt(); A1_a = new prgCmb(tblGV, 0); A1_b = new prgCmb(tblGV, 0);
             A1_CompensatingLimit = new prgTxt();
 
-            A2_Pos = new prgCmb(tblGV); A2_Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis2_SpeedLimit)); A2_Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis2_AccLimit));
+            A2_Pos = new prgCmb(tblGV, 0); A2_Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis2_SpeedLimit)); A2_Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis2_AccLimit));
             A2_MaxLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit)); A2_MinLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit));
-            A2_Mode = new prgCmb("MODE1"); A2_RangeFrom = new prgTxt(); A2_RangeTo = new prgTxt(); A2_a = new prgCmb(tblGV); A2_b = new prgCmb(tblGV);
+            A2_Mode = new prgCmb("MODE1"); A2_RangeFrom = new prgTxt(); A2_RangeTo = new prgTxt(); A2_a = new prgCmb(tblGV, 0); A2_b = new prgCmb(tblGV, 0);
             A2_CompensatingLimit = new prgTxt();
 
             // All rows take the height of the position combo. If that height were 24, row n would

@@ -5,11 +5,6 @@ using System.ComponentModel;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Core.Drawing;
-using DevExpress.XtraGauges.Core.Resources;
-using DevExpress.XtraGauges.Core.Customization;
-using DevExpress.XtraGauges.Win.Gauges.Linear;
-using DevExpress.XtraCharts;
 
 namespace ElviNia
 {

@@ -95,13 +95,13 @@ namespace ElviNia {
         }
         private void UpdateLanguageSkin() {
             switch (App.myLanguage.iSelectedLanguage) {
-                case (int)eLanguage.KOREAN:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.KOREAN:
                 UpdateLanguageSkin_K();
                 break;
-                case (int)eLanguage.ENGLISH:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.ENGLISH:
                 UpdateLanguageSkin_E();
                 break;
-                case (int)eLanguage.CHINESE:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.CHINESE:
                 UpdateLanguageSkin_C();
                 break;
                 // Any unknown language falls back to English.

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;      // 최상위 네임스페이스
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.LookAndFeel;
 
@@ -369,19 +368,19 @@ namespace ElviNia
         {
             switch (iA1Unit)
             {
-                case (int)unit.kN:
+                case (int)Unit.kN:
                     UpdateUnit_A1_kN();
                     break;
-                case (int)unit.Nm:
+                case (int)Unit.Nm:
                     UpdateUnit_A1_Nm();
                     break;
-                case (int)unit.N:
+                case (int)Unit.N:
                     UpdateUnit_A1_N();
                     break;
-                case (int)unit.kgf:
+                case (int)Unit.kgf:
                     UpdateUnit_A1_kgf();
                     break;
-                case (int)unit.tnf:
+                case (int)Unit.tnf:
                     UpdateUnit_A1_tnf();
                     break;
                 default:
@@ -391,19 +390,19 @@ namespace ElviNia
 
             switch (iA2Unit)
             {
-                case (int)unit.kN:
+                case (int)Unit.kN:
                     UpdateUnit_A2_kN();
                     break;
-                case (int)unit.Nm:
+                case (int)Unit.Nm:
                     UpdateUnit_A2_Nm();
                     break;
-                case (int)unit.N:
+                case (int)Unit.N:
                     UpdateUnit_A2_N();
                     break;
-                case (int)unit.kgf:
+                case (int)Unit.kgf:
                     UpdateUnit_A2_kgf();
                     break;
-                case (int)unit.tnf:
+                case (int)Unit.tnf:
                     UpdateUnit_A2_tnf();
                     break;
                 default:

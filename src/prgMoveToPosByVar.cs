@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevExpress.XtraCharts;
 
 namespace ElviNia
 {
@@ -181,13 +180,13 @@ namespace ElviNia
         {
             switch (App.myLanguage.iSelectedLanguage)
             {
-                case (int)App.Language.Korean:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.KOREAN:
                     UpdateLanguageSkin_K();
                     break;
-                case (int)App.Language.English:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.ENGLISH:
                     UpdateLanguageSkin_E();
                     break;
-                case (int)App.Language.Chinese:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.CHINESE:
                     UpdateLanguageSkin_C();
                     break;
 

@@ -193,13 +193,13 @@ namespace ElviNia
         {
             switch (App.myLanguage.iSelectedLanguage)
             {
-                case (int)Language.Language.Korean:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.KOREAN:
                     UpdateLanguageSkin_K();
                     break;
-                case (int)Language.Language.English:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.ENGLISH:
                     UpdateLanguageSkin_E();
                     break;
-                case (int)Language.Language.Chinese:
+                case (int)MultiLanguage.LANGUAGE_SELECTED.CHINESE:
                     UpdateLanguageSkin_C();
                     break;
                 default:
@@ -305,19 +305,19 @@ namespace ElviNia
             // Axis Unit 에 맞게 Unit 덧붙이기.
             switch (iA1Unit)
             {
-                case (int)SIUnit.Unit.mmNkN:
+                case (int)Unit.kN:
                     UpdateUnit_A1_kN();
                     break;
-                case (int)SIUnit.Unit.degNm:
+                case (int)Unit.Nm:
                     UpdateUnit_A1_Nm();
                     break;
-                case (int)SIUnit.Unit.MPaNmm2:
+                case (int)Unit.N:
                     UpdateUnit_A1_N();
                     break;
-                case (int)SIUnit.Unit.mmNkgf:
+                case (int)Unit.kgf:
                     UpdateUnit_A1_kgf();
                     break;
-                case (int)SIUnit.Unit.mmNHT:
+                case (int)Unit.tnf:
                     UpdateUnit_A1_tnf();
                     break;
                 default:
@@ -327,19 +327,19 @@ namespace ElviNia
 
             switch (iA2Unit)
             {
-                case (int)SIUnit.Unit.mmNkN:
+                case (int)Unit.kN:
                     UpdateUnit_A2_kN();
                     break;
-                case (int)SIUnit.Unit.degNm:
+                case (int)Unit.Nm:
                     UpdateUnit_A2_Nm();
                     break;
-                case (int)SIUnit.Unit.MPaNmm2:
+                case (int)Unit.N:
                     UpdateUnit_A2_N();
                     break;
-                case (int)SIUnit.Unit.mmNkgf:
+                case (int)Unit.kgf:
                     UpdateUnit_A2_kgf();
                     break;
-                case (int)SIUnit.Unit.mmNHT:
+                case (int)Unit.tnf:
                     UpdateUnit_A2_tnf();
                     break;
                 default:

@@ -1,0 +1,198 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using ElviNia;
+using Xunit;
+
+namespace ElviNia.Tests
+{
+    /// <summary>
+    /// Jobs of the launcher window (frmApp, issue 7), driven through the program's own forms.
+    /// A station root with SIM / 127.0.0.1 is prepared the way the program's EDIT dialog writes it.
+    /// </summary>
+    [Collection("Stations")]
+    public class AppTests : IDisposable
+    {
+        internal static readonly string SrcDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "src"));
+
+        readonly string strRunDir;
+        readonly string strRootDir;
+        readonly string strOldCwd = Environment.CurrentDirectory;
+
+        public AppTests()
+        {
+            strRunDir = Path.Combine(Path.GetTempPath(), "apptests_" + Guid.NewGuid().ToString("N"));
+            strRootDir = Path.Combine(strRunDir, "root");
+            Directory.CreateDirectory(strRootDir);
+            Environment.CurrentDirectory = strRunDir;
+            File.WriteAllText("OACISRootDir.json", "{\"strRootDir\":\"" + strRootDir.Replace("\\", "\\\\") + "\"}");
+            WriteStations(strRootDir, "SIM", "127.0.0.1");
+            WriteXml(Path.Combine(strRootDir, "AppLanguage.xml"), new AppLanguage());
+            WriteXml(Path.Combine(strRootDir, "AppConfig.xml"), new AppConfig());
+            App.lsMain.Clear();
+        }
+
+        public void Dispose()
+        {
+            foreach (frmMain f in App.lsMain.ToArray()) { f.AllowExit(); }
+            App.lsMain.Clear();
+            Environment.CurrentDirectory = strOldCwd;
+        }
+
+        internal static void WriteStations(string val_strRoot, string val_strName, string val_strIP)
+        {
+            DataSet ds = App.myDataSetTemplate.dsOACISCenter.Clone();
+            DataRow dr = ds.Tables[0].NewRow();
+            dr[0] = val_strName;
+            dr[1] = val_strIP;
+            ds.Tables[0].Rows.Add(dr);
+            ds.WriteXml(Path.Combine(val_strRoot, "OACISCenter.xml"));
+            // The launcher copies the station defaults from <exe>\ElviNiaDefault; under the test
+            // runner the exe is the runner, so the station gets them from src beforehand.
+            string strSys = Path.Combine(val_strRoot, val_strName);
+            Directory.CreateDirectory(Path.Combine(strSys, "reportSetting"));
+            Directory.CreateDirectory(Path.Combine(strSys, "result"));
+            foreach (string f in new[] { "reportSetting/UseProgramFormat.rpux", "reportSetting/ReportSetting.rpsx", "result/ElviNia_Result_000.db" })
+            {
+                File.Copy(Path.Combine(SrcDir, "ElviNiaDefault", f), Path.Combine(strSys, f), true);
+            }
+        }
+
+        internal static object Call(object o, string m, params object[] args)
+        {
+            return o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        internal static T Get<T>(object o, string f)
+        {
+            return (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        frmApp StartApp()
+        {
+            frmApp app = new frmApp();
+            app.Show();
+            Application.DoEvents();
+            return app;
+        }
+
+        [Fact]
+        public void Start_OpensOneTileAndOneStationWithItsFolders()
+        {
+            frmApp app = StartApp();
+
+            Assert.Single(App.lsMain);
+            Assert.Single(Get<System.Collections.Generic.List<UC_OACIS>>(app, "lsOACIS_UC"));
+            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "reportSetting", "result", "resultBackUp", "resultLast", "teachingCurve", "calibration" })
+            {
+                Assert.True(Directory.Exists(Path.Combine(strRootDir, "SIM", d)), d);
+            }
+            app.Close();
+        }
+
+        [Fact]
+        public void TileFollowsTheStationConnection()
+        {
+            frmApp app = StartApp();
+            UC_OACIS tile = Get<System.Collections.Generic.List<UC_OACIS>>(app, "lsOACIS_UC")[0];
+
+            App.lsMain[0].myOACIS.bConnected = true;
+            Call(app, "ThreadOACISCenter_Update");
+            Color colOn = tile.lblName.Appearance.BackColor;
+            App.lsMain[0].myOACIS.bConnected = false;
+            Call(app, "ThreadOACISCenter_Update");
+
+            Assert.NotEqual(colOn, tile.lblName.Appearance.BackColor);
+            app.Close();
+        }
+
+        [Fact]
+        public void Edit_SaveWritesRootDirStationListAndLanguage()
+        {
+            string strNewRoot = Path.Combine(strRunDir, "root2");
+            Directory.CreateDirectory(strNewRoot);
+            DataSet ds = App.myDataSetTemplate.dsOACISCenter.Clone();
+            ds.ReadXml(Path.Combine(strRootDir, "OACISCenter.xml"));
+            DataRow dr = ds.Tables[0].NewRow();
+            dr[0] = "SIM2";
+            dr[1] = "127.0.0.2";
+            ds.Tables[0].Rows.Add(dr);
+
+            frmAppEdit edit = new frmAppEdit(ds);
+            edit.Show();
+            Get<DevExpress.XtraEditors.ButtonEdit>(edit, "txtRootDir").Text = strNewRoot;
+            edit.dsOACISCenterTemp = ds;
+            Call(edit, "BtnSave_Click", null, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+            Assert.Contains("root2", File.ReadAllText("OACISRootDir.json"));
+            DataSet back = App.myDataSetTemplate.dsOACISCenter.Clone();
+            back.ReadXml(Path.Combine(strNewRoot, "OACISCenter.xml"));
+            Assert.Equal(2, back.Tables[0].Rows.Count);
+            Assert.True(File.Exists(Path.Combine(strNewRoot, "AppLanguage.xml")));
+            edit.Close();
+        }
+
+        [Fact]
+        public void ErrorCode_ListsTheCodesOfTheHelpFile()
+        {
+            App.strDirPath_Help = Path.Combine(SrcDir, "help");
+            App.myLanguage = new AppLanguage();
+            frmErrCode f = new frmErrCode();
+            f.Show();
+            Application.DoEvents();
+
+            Assert.True(f.GdsErrCode.Tables[0].Rows.Count > 0);
+            f.Close();
+        }
+
+        [Fact]
+        public void AppConfig_OkWritesAppConfigXml()
+        {
+            App.myRootDir = new RootDir();
+            App.myRootDir.strRootDir = strRootDir;
+            frmAppConfig f = new frmAppConfig();
+            f.Show();
+            Assert.True(App.bFormAppConfig);
+            Get<DevExpress.XtraEditors.TextEdit>(f, "txtDataRetentionDays").Text = "30";
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "chkDataAutoDelete").Checked = true;
+            Call(f, "BtnSave_Click", null, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            AppConfig back;
+            using (var fs = File.OpenRead(Path.Combine(strRootDir, "AppConfig.xml")))
+            {
+                back = (AppConfig)new XmlSerializer(typeof(AppConfig)).Deserialize(fs);
+            }
+            Assert.Equal(30, back.iDataRetentionDays);
+            Assert.True(back.bDataAutoDelete);
+            f.Close();
+            Assert.False(App.bFormAppConfig);
+        }
+
+        [Fact]
+        public void Close_ClosesEveryStationAndSavesItsLayout()
+        {
+            frmApp app = StartApp();
+            frmMain main = App.lsMain[0];
+
+            app.Close();
+            Application.DoEvents();
+
+            Assert.True(main.IsDisposed || !main.Visible);
+            Assert.True(File.Exists(Path.Combine(strRootDir, "SIM", "configuration", "MainFormSet.json")));
+        }
+
+        static void WriteXml<T>(string val_strPath, T val_obj)
+        {
+            using (StreamWriter sw = new StreamWriter(val_strPath))
+            {
+                new XmlSerializer(typeof(T)).Serialize(sw, val_obj);
+            }
+        }
+    }
+}

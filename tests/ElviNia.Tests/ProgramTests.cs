@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ElviNia;
+using Xunit;
+using static ElviNia.Tests.AppTests;
+
+namespace ElviNia.Tests
+{
+    /// <summary>
+    /// Jobs of the program editor (frmProgram) and the program manager (frmPrgManager), issue 9.
+    /// Each job starts at the station window's menu, behind the admin password. Jobs that talk to
+    /// the controller run against the device stand-in (stubs/OacisDevice) on the station's IP.
+    /// </summary>
+    [Collection("Stations")]
+    public class ProgramTests : IDisposable
+    {
+        readonly string strSysDir;
+        readonly frmMain main;
+        readonly Process device;
+        readonly Dialogs dlg = new Dialogs();
+
+        public ProgramTests()
+        {
+            string strRoot = Path.Combine(Path.GetTempPath(), "prgtests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strRoot);
+            WriteStations(strRoot, "SIM", "127.0.0.1");
+            strSysDir = Path.Combine(strRoot, "SIM");
+            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "resultLast" })
+            {
+                Directory.CreateDirectory(Path.Combine(strSysDir, d));
+            }
+
+            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+
+            App.lsMain.Clear();
+            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
+            App.lsMain.Add(main);
+            main.Show();
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            Until(() => main.myOACIS.bConnected, 20);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmProgram || x is frmPrgManager).ToArray()) f.Close();
+            main.myOACIS.Stop();
+            main.AllowExit();
+            App.lsMain.Clear();
+            dlg.Dispose();
+            if (!device.HasExited) device.Kill();
+        }
+
+        static void Until(Func<bool> val_cond, int val_iSec)
+        {
+            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
+            while (!val_cond() && DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        frmProgram NewProgram()
+        {
+            Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_New").PerformClick();
+            return Open<frmProgram>();
+        }
+
+        /// <summary>Picks a step function as the accordion does, types the tag and presses INSERT.</summary>
+        static void Insert(frmProgram f, string val_strFunc, string val_strTag, Action<Control> val_fill = null)
+        {
+            Call(f, "UpdateClick_PerSelectedFunction", val_strFunc, false, "", "");
+            Get<DevExpress.XtraEditors.TextEdit>(f, "txtStepTag").Text = val_strTag;
+            if (val_fill != null) val_fill(Get<Control>(f, "plMain").Controls[0]);
+            Get<DevExpress.XtraEditors.SimpleButton>(f, "btnInsert").PerformClick();
+        }
+
+        static DataTable Steps(frmProgram f) { return Get<DataSet>(f, "dsProgramTemp").Tables["Program"]; }
+
+        static List<string> Tags(DataTable val_tbl)
+        {
+            return val_tbl.Rows.Cast<DataRow>().Select(r => r["TAG"].ToString()).ToList();
+        }
+
+        /// <summary>A small program of several kinds: move, DAQ, gage, loop.</summary>
+        static void Compose(frmProgram f)
+        {
+            Insert(f, "Loop End", "LE1");
+            // A Loop Start goes before its Loop End: focus the Loop End row, then insert.
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvPrg").FocusedRowHandle = Tags(Steps(f)).IndexOf("LE1");
+            Insert(f, "Loop Start", "LS1");
+            Insert(f, "Move to AI", "MA1");
+            Insert(f, "Delay", "DY1");
+            Insert(f, "DAQ", "DAQ1");
+            Insert(f, "Gaging Global Variable", "GG1");
+            Insert(f, "Wait to DI", "WD1");
+            Insert(f, "Jump Tag", "JT1");
+        }
+
+        [Fact]
+        public void NewProgram_BehindPassword_ComposesValidatesAndUndoes()
+        {
+            dlg.strPW = "not the password";
+            Assert.Null(NewProgram());
+            Assert.Contains("Password Error", dlg.Captions);
+
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            frmProgram f = NewProgram();
+            Assert.NotNull(f);
+            int iBase = Steps(f).Rows.Count;
+
+            Compose(f);
+            Assert.Equal(iBase + 8, Steps(f).Rows.Count);
+            DataRow rLS = Steps(f).Rows.Cast<DataRow>().First(r => r["TAG"].ToString() == "LS1");
+            Assert.StartsWith("OC;043;000;LE1;Ta;LS1;$", rLS["PROTOCOL"].ToString());
+
+            Insert(f, "Delay", "DY1");
+            Assert.Contains("Duplicate Tag Name Error", dlg.Captions);
+            Insert(f, "Delay", "");
+            Assert.Contains("EMPTY TAG ERROR", dlg.Captions);
+            Assert.Equal(iBase + 8, Steps(f).Rows.Count);
+
+            Call(f, "Edit_Undo");
+            Assert.Equal(iBase + 7, Steps(f).Rows.Count);
+        }
+
+        [Fact]
+        public void SaveAndSend_GoesToControllerAndFile_AndReadsBackTheSameSteps()
+        {
+            frmProgram f = NewProgram();
+            DataSet ds = Get<DataSet>(f, "dsProgramTemp");
+            ds.Tables["ProgramInfo"].Rows[0]["PROGRAM NUMBER"] = "005";
+            ds.Tables["ProgramInfo"].Rows[0]["PROGRAM NAME"] = "SEND";
+            Compose(f);
+            List<string> lsSent = Tags(Steps(f));
+            DataRow info = Get<DataSet>(f, "dsProgramTemp").Tables["ProgramInfo"].Rows[0];
+            string strFile = Convert.ToInt32(info["PROGRAM NUMBER"]).ToString("000") + "_" + info["PROGRAM NAME"] + ".prm";
+
+            Call(f, "BtnSave_ItemClick", null, null);
+
+            Assert.True(dlg.Captions.Contains("Save to PC"), string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+            Assert.True(File.Exists(Path.Combine(strSysDir, "program", strFile)));
+
+            string[] arrList;
+            Assert.Equal("OK", f.ReadAllProgramListFromOACIS(out arrList));
+            Assert.Contains(arrList, x => x.StartsWith(Convert.ToInt32(info["PROGRAM NUMBER"]).ToString("000")));
+            Call(f, "ReadtPrgFromOACIS", Convert.ToInt32(info["PROGRAM NUMBER"]).ToString("000"));
+            Assert.Equal(lsSent, Tags(Steps(f)));
+        }
+    }
+
+    /// <summary>
+    /// Answers the program's modal dialogs while a test runs: the password box gets strPW, a
+    /// message box is closed (its caption kept in Captions), the controller program list picks
+    /// the first entry.
+    /// </summary>
+    public class Dialogs : IDisposable
+    {
+        public string strPW = "";
+        public List<string> Captions = new List<string>();
+        public List<string> Texts = new List<string>();
+        readonly Timer tmr = new Timer { Interval = 50 };
+
+        public Dialogs()
+        {
+            tmr.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if (f is frmPW)
+                    {
+                        Get<DevExpress.XtraEditors.TextEdit>(f, "txtPW").Text = strPW;
+                        Call(f, "BtnOK_Click", null, EventArgs.Empty);
+                    }
+                    else if (f is frmProgram_OpenFromOACIS)
+                    {
+                        Call(f, "btnOK_Click", null, EventArgs.Empty);
+                    }
+                    else if (f.GetType().FullName.Contains("MessageBox"))
+                    {
+                        Captions.Add(f.Text);
+                        foreach (var fi in f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
+                            if (fi.FieldType == typeof(string)) Texts.Add(fi.GetValue(f) as string);
+                        f.DialogResult = f.Text == "Password Error" ? DialogResult.Cancel : DialogResult.Yes;
+                    }
+                }
+            };
+            tmr.Start();
+        }
+
+        public void Dispose() { tmr.Stop(); tmr.Dispose(); }
+    }
+}
