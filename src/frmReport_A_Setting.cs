@@ -12,6 +12,10 @@ namespace ElviNia
 {
     public partial class frmReport_A_Setting : Form
     {
+        public frmReport_A_Setting()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Container for designer-created components that are not controls; it is null until the
         /// designer adds such a component.

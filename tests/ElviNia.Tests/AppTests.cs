@@ -17,7 +17,8 @@ namespace ElviNia.Tests
     [Collection("Stations")]
     public class AppTests : IDisposable
     {
-        internal static readonly string SrcDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "src"));
+        // ElviNiaDefault and help are shipped beside the program, and so beside the tests.
+        internal static readonly string SrcDir = AppDomain.CurrentDomain.BaseDirectory;
 
         readonly string strRunDir;
         readonly string strRootDir;

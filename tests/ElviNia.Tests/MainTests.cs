@@ -72,6 +72,7 @@ namespace ElviNia.Tests
         [Fact]
         public void CycleComplete_CountsPassAndFailByTheReportSetting()
         {
+            main.myOACIS.myResult = new OACIS_Result();
             main.myOACIS.myReportSetting.bArrStatusPass[3] = false;
             main.myOACIS.myResult.iFM = -1;
             main.myOACIS.Flag_Result = true;
