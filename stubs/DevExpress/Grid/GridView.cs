@@ -311,7 +311,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     col = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Index).DefaultIfEmpty(-1).First();
                 if (col >= 0 && g.Rows[value].Visible)
                 {
-                    g.CurrentCell = g.Rows[value].Cells[col];
+                    // Mono's DataGridView can throw here while its rows lag behind the bound list;
+                    // a focus request the grid can't take yet is dropped, as an invalid handle is.
+                    try { g.CurrentCell = g.Rows[value].Cells[col]; }
+                    catch (ArgumentOutOfRangeException) { return; }
                     if (!g.MultiSelect || OptionsSelection.MultiSelectMode != GridMultiSelectMode.CellSelect)
                     { g.ClearSelection(); g.Rows[value].Selected = true; }
                 }
