@@ -83,7 +83,7 @@ namespace ElviNia
             }
             // A delimiter of 0 means none is used, so the label adds " : Not Use". Any other value
             // shows the plain hex byte.
-            if (temp != 0)
+            else if (temp != 0)
             {
                 lblStartDelimiter.Text = "0x" + temp.ToString("X2");
             }
@@ -111,7 +111,7 @@ namespace ElviNia
                 txtEndDelimiter.Text = "0";
                 lblEndDelimiter.Text = "0x" + temp.ToString("X2") + " : Not Use";
             }
-            if (temp != 0)
+            else if (temp != 0)
             {
                 lblEndDelimiter.Text = "0x" + temp.ToString("X2");
             }

@@ -297,7 +297,8 @@ namespace ElviNia
             }
 
 
-            ucConfig_RS232_1.chkRequestRequired.Checked = (val_mySysConfig.RS232Port1_ModeSetting.Substring(0, 1) == "Y") ? true : false;
+            // The first flag is Use Format in Scan In mode and Request Required in Data Out mode, as UpdateConfig writes it.
+            (ucConfig_RS232_1.tsEnabled.IsOn ? ucConfig_RS232_1.chkUseFormat : ucConfig_RS232_1.chkRequestRequired).Checked = (val_mySysConfig.RS232Port1_ModeSetting.Substring(0, 1) == "Y") ? true : false;
             ucConfig_RS232_1.txtStartingByteIndex.Text = val_mySysConfig.RS232Port1_ModeSetting.Substring(1, 2);
             ucConfig_RS232_1.txtLength.Text = val_mySysConfig.RS232Port1_ModeSetting.Substring(3, 2);
             ucConfig_RS232_1.txtTotalLength.Text = val_mySysConfig.RS232Port1_ModeSetting.Substring(5, 2);
@@ -343,7 +344,8 @@ namespace ElviNia
                 ucConfig_RS232_2.tsEnabled.IsOn = true;
             }
 
-            ucConfig_RS232_2.chkRequestRequired.Checked = (val_mySysConfig.RS232Port2_ModeSetting.Substring(0, 1) == "Y") ? true : false;
+            // The first flag is Use Format in Scan In mode and Request Required in Data Out mode, as UpdateConfig writes it.
+            (ucConfig_RS232_2.tsEnabled.IsOn ? ucConfig_RS232_2.chkUseFormat : ucConfig_RS232_2.chkRequestRequired).Checked = (val_mySysConfig.RS232Port2_ModeSetting.Substring(0, 1) == "Y") ? true : false;
             ucConfig_RS232_2.txtStartingByteIndex.Text = val_mySysConfig.RS232Port2_ModeSetting.Substring(1, 2);
             ucConfig_RS232_2.txtLength.Text = val_mySysConfig.RS232Port2_ModeSetting.Substring(3, 2);
             ucConfig_RS232_2.txtTotalLength.Text = val_mySysConfig.RS232Port2_ModeSetting.Substring(5, 2);

@@ -19,8 +19,12 @@ namespace OacisDevice
                 return 2;
             }
             Device myDevice = new Device();
-            using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, iPort)))
+            using (UdpClient udp = new UdpClient(AddressFamily.InterNetwork))
             {
+                // Mono sets SO_REUSEADDR by default, which lets a second stand-in share the port and
+                // take the replies: turned off, a second one fails to start.
+                udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                udp.Client.Bind(new IPEndPoint(IPAddress.Loopback, iPort));
                 Console.WriteLine("OACIS stand-in listening on 127.0.0.1:" + iPort + " (Ctrl+C to stop)");
                 // The machine moves on its own between requests: 20 ms ticks.
                 Thread threadTick = new Thread(() => { while (true) { Thread.Sleep(20); myDevice.Tick(); } });

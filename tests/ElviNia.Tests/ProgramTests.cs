@@ -35,7 +35,7 @@ namespace ElviNia.Tests
                 Directory.CreateDirectory(Path.Combine(strSysDir, d));
             }
 
-            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            string strDevice = FindDevice();
             device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
 
             App.lsMain.Clear();
@@ -54,6 +54,41 @@ namespace ElviNia.Tests
             App.lsMain.Clear();
             dlg.Dispose();
             if (!device.HasExited) device.Kill();
+        }
+
+        /// <summary>OacisDevice.exe beside the tests, else in stubs/OacisDevice above them.</summary>
+        [Fact]
+        public void SaveToPCOnly_ThenOpensReadOnlyWithTheSameSteps()
+        {
+            frmProgram f = NewProgram();
+            DataSet ds = Get<DataSet>(f, "dsProgramTemp");
+            ds.Tables["ProgramInfo"].Rows[0]["PROGRAM NUMBER"] = "001";
+            ds.Tables["ProgramInfo"].Rows[0]["PROGRAM NAME"] = "EXAMPLE";
+            ds.Tables["ProgramGlobalVar"].Rows[0][1] = "LOAD_MAX";
+            Compose(f);
+
+            Call(f, "BtnSaveToPC_ItemClick", null, null);
+
+            string strFile = Path.Combine(strSysDir, "program", "001_EXAMPLE.prm");
+            Assert.True(File.Exists(strFile), string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+            DataSet back = App.myDataSetTemplate.dsProgram.Clone();
+            back.ReadXml(strFile);
+            frmProgram ro = new frmProgram(back, true, "SIM", strSysDir, "127.0.0.1", 0);
+            ro.Show();
+            Assert.Equal(Tags(Steps(f)), Tags(Steps(ro)));
+            Assert.Equal("LOAD_MAX", Get<DataSet>(ro, "dsProgramTemp").Tables["ProgramGlobalVar"].Rows[0][1]);
+            ro.Close();
+        }
+
+        static string FindDevice()
+        {
+            string strRel = Path.Combine("stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            for (DirectoryInfo d = new DirectoryInfo(SrcDir); d != null; d = d.Parent)
+            {
+                if (File.Exists(Path.Combine(d.FullName, "OacisDevice.exe"))) return Path.Combine(d.FullName, "OacisDevice.exe");
+                if (File.Exists(Path.Combine(d.FullName, strRel))) return Path.Combine(d.FullName, strRel);
+            }
+            return "OacisDevice.exe";
         }
 
         static void Until(Func<bool> val_cond, int val_iSec)
@@ -102,7 +137,7 @@ namespace ElviNia.Tests
             Insert(f, "Loop Start", "LS1");
             Insert(f, "Move to AI", "MA1");
             Insert(f, "Delay", "DY1");
-            Insert(f, "DAQ", "DAQ1");
+            Insert(f, "DAQ", "DAQ1", p => Get<prgTxt>(p, "DAQTo").Txt.Text = "10");
             Insert(f, "Gaging Global Variable", "GG1");
             Insert(f, "Wait to DI", "WD1");
             Insert(f, "Jump Tag", "JT1");
@@ -121,7 +156,7 @@ namespace ElviNia.Tests
             int iBase = Steps(f).Rows.Count;
 
             Compose(f);
-            Assert.Equal(iBase + 8, Steps(f).Rows.Count);
+            Assert.True(iBase + 8 == Steps(f).Rows.Count, string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
             DataRow rLS = Steps(f).Rows.Cast<DataRow>().First(r => r["TAG"].ToString() == "LS1");
             Assert.StartsWith("OC;043;000;LE1;Ta;LS1;$", rLS["PROTOCOL"].ToString());
 
@@ -193,7 +228,7 @@ namespace ElviNia.Tests
                         Captions.Add(f.Text);
                         foreach (var fi in f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
                             if (fi.FieldType == typeof(string)) Texts.Add(fi.GetValue(f) as string);
-                        f.DialogResult = f.Text == "Password Error" ? DialogResult.Cancel : DialogResult.Yes;
+                        f.DialogResult = f.Text == "Password Error" ? DialogResult.Cancel : f.Text == "CHANGE ETHERNET PROPERTIES" ? DialogResult.OK : DialogResult.Yes;
                     }
                 }
             };

@@ -1,0 +1,328 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElviNia;
+using Xunit;
+using static ElviNia.Tests.AppTests;
+
+namespace ElviNia.Tests
+{
+    /// <summary>
+    /// Jobs of the configuration dialogs (issue 10): controller system config, user config, local
+    /// settings, signal labels and the controller's Ethernet settings. Each starts at the station
+    /// window's ribbon, behind the admin password, against the device stand-in on the station's IP.
+    /// </summary>
+    [Collection("Stations")]
+    public class ConfigTests : IDisposable
+    {
+        readonly string strSysDir;
+        readonly string strCfgDir;
+        readonly frmMain main;
+        readonly Process device;
+        readonly Dialogs dlg = new Dialogs();
+        readonly Timer tmrModal = new Timer { Interval = 50 };
+        // What to do with the next modal config form (local settings, signal labels) or file dialog.
+        Action<Form> actModal;
+        string strFileToOpen;
+
+        public ConfigTests()
+        {
+            string strRoot = Path.Combine(Path.GetTempPath(), "cfgtests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strRoot);
+            WriteStations(strRoot, "SIM", "127.0.0.1");
+            strSysDir = Path.Combine(strRoot, "SIM");
+            strCfgDir = Path.Combine(strSysDir, "configuration");
+            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "resultLast" })
+            {
+                Directory.CreateDirectory(Path.Combine(strSysDir, d));
+            }
+
+            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+
+            App.lsMain.Clear();
+            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
+            App.lsMain.Add(main);
+            main.Show();
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            Until(() => main.myOACIS.bConnected && main.myOACIS.mySystemConfig.name != null, 20);
+
+            tmrModal.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Modal || !f.Visible) continue;
+                    if ((f is frmLocalConfig || f is frmSignalLabelConfig) && actModal != null)
+                    {
+                        Action<Form> act = actModal;
+                        actModal = null;
+                        act(f);
+                    }
+                    else if (f.GetType().FullName.EndsWith("DialogForm") && strFileToOpen != null)
+                    {
+                        // The file dialog of the runtime: type the file name and press Open.
+                        object fd = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        BindingFlags bf = BindingFlags.Instance | BindingFlags.NonPublic;
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(fd)).Text = strFileToOpen;
+                        strFileToOpen = null;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(fd)).PerformClick();
+                    }
+                }
+            };
+            tmrModal.Start();
+        }
+
+        public void Dispose()
+        {
+            tmrModal.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmSystemConfig || x is frmUserConfig || x is frmEthernetProp).ToArray()) f.Close();
+            main.myOACIS.Stop();
+            main.AllowExit();
+            App.lsMain.Clear();
+            dlg.Dispose();
+            if (!device.HasExited) device.Kill();
+        }
+
+        static void Until(Func<bool> val_cond, int val_iSec)
+        {
+            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
+            while (!val_cond() && DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        void Menu(string val_strItem)
+        {
+            Get<DevExpress.XtraBars.BarButtonItem>(main, val_strItem).PerformClick();
+        }
+
+        static T Ctl<T>(object o, string f) { return Get<T>(o, f); }
+
+        [Fact]
+        public void SystemConfig_SavedToControllerAndFile_MainWindowRereadsIt()
+        {
+            dlg.strPW = "not the password";
+            Menu("menuConfig_System");
+            Assert.Null(Open<frmSystemConfig>());
+            Assert.Contains("Password Error", dlg.Captions);
+
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            Menu("menuConfig_System");
+            frmSystemConfig f = Open<frmSystemConfig>();
+            Assert.NotNull(f);
+            Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text = "CFGT";
+            Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text = "123.5";
+            Ctl<UCConfig_AICh>(f, "ucConfig_AICh2").txtMaxRange.Text = "500";
+            Ctl<UCConfig_Encoder>(f, "ucConfig_Encoder1").txtPulseRatio.Text = "2500";
+            UCConfig_RS232 rs = Ctl<UCConfig_RS232>(f, "ucConfig_RS232_1");
+            rs.cmbBaudRate.SelectedIndex = 3;
+            rs.tsEnabled.IsOn = true;
+            rs.chkUseFormat.Checked = true;
+
+            Call(f, "BtnSave_Click", null, EventArgs.Empty);
+
+            Assert.True(dlg.Captions.Contains("SAVE SYSTEM CONFIG"), string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+            string strFile = Directory.GetFiles(strCfgDir, "CFGT_*.oacx").Single();
+            // The station's poller sees the new config date-time in RS and reads UC again.
+            Until(() => main.myOACIS.mySystemConfig.name == "CFGT", 10);
+            config c = main.myOACIS.mySystemConfig;
+            Assert.Equal("CFGT", c.name);
+            Assert.Equal("+0123.5000", c.Axis1_SpeedLimit);
+            Assert.Equal("+0500.0000", c.AI2_MaxRange);
+            Assert.Equal("0002500", c.ET1_Use == "Y" ? c.ET1_PulseRatio : c.EL1_PulseRatio);
+            Assert.Equal("3", c.RS232Port1_BaudRate);
+            Assert.StartsWith("Y", c.RS232Port1_ModeSetting);
+
+            // Reopened from the file, the dialog shows what was saved, the RS232 format too.
+            rs.chkUseFormat.Checked = false;
+            Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text = "1";
+            Ctl<DevExpress.XtraEditors.CheckEdit>(f, "chkOpenFromOACIS").Checked = false;
+            strFileToOpen = strFile;
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(123.5, Convert.ToDouble(Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text));
+            Assert.True(rs.chkUseFormat.Checked);
+        }
+
+        [Fact]
+        public void SystemConfig_ValueNotANumber_IsRefusedAndNothingIsSent()
+        {
+            Menu("menuConfig_System");
+            frmSystemConfig f = Open<frmSystemConfig>();
+            string strVer = main.myOACIS.mySystemConfig.dateNtime;
+            Ctl<UCConfig_Encoder>(f, "ucConfig_Encoder1").txtPulseRatio.Text = "many";
+
+            Call(f, "BtnSave_Click", null, EventArgs.Empty);
+
+            Assert.Contains("SAVE SYS CONFIG ERROR", dlg.Captions);
+            Assert.Contains("Fail To Save To OACIS", dlg.Texts);
+            Assert.Empty(Directory.GetFiles(strCfgDir, "*.oacx"));
+            Assert.Equal(strVer, main.myOACIS.mySystemConfig.dateNtime);
+        }
+
+        [Fact]
+        public void SystemConfig_DelimiterAbove7F_FallsBackToNotUsed()
+        {
+            Menu("menuConfig_System");
+            UCConfig_RS232 rs = Ctl<UCConfig_RS232>(Open<frmSystemConfig>(), "ucConfig_RS232_1");
+
+            rs.txtStartDelimiter.Text = "13";
+            Assert.Equal("0x0D", rs.lblStartDelimiter.Text);
+            rs.txtStartDelimiter.Text = "200";
+            Assert.Equal("0", rs.txtStartDelimiter.Text);
+            Assert.EndsWith("Not Use", rs.lblStartDelimiter.Text);
+        }
+
+        [Fact]
+        public void UserConfig_ReadChangedSavedToControllerAndFile_OpenedFromFile()
+        {
+            Menu("menuConfig_User");
+            frmUserConfig f = Open<frmUserConfig>();
+            Assert.NotNull(f);
+            DataTable t = Get<DataSet>(f, "GdsUserConfig").Tables[0];
+            Assert.Equal(0.0, t.Rows[0][2]);
+            t.Rows[0][2] = 12.5;
+            t.Rows[127][2] = -3.0;
+            Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text = "UCT";
+            Ctl<DevExpress.XtraEditors.CheckEdit>(f, "chkSavePCOnly").Checked = false;
+
+            Call(f, "btnSave_Click", null, EventArgs.Empty);
+
+            string strFile = Directory.GetFiles(strCfgDir, "UCT_*.uocx").Single();
+            t.Rows[0][2] = 0.0;
+            Ctl<DevExpress.XtraEditors.CheckEdit>(f, "chkOpenFromOACIS").Checked = true;
+            Call(f, "btnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(12.5, t.Rows[0][2]);
+            Assert.Equal(-3.0, t.Rows[127][2]);
+
+            t.Rows[0][2] = 0.0;
+            Ctl<DevExpress.XtraEditors.CheckEdit>(f, "chkOpenFromOACIS").Checked = false;
+            strFileToOpen = strFile;
+            Call(f, "btnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(12.5, t.Rows[0][2]);
+            Assert.Equal("UCT", Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text);
+        }
+
+        [Fact]
+        public void LocalConfig_NewPasswordIsTheOneAsked_PollPeriodIsUsed()
+        {
+            actModal = f =>
+            {
+                Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtUpdatePeriod").Text = "250";
+                Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtPW").Text = "secret";
+                Call(f, "BtnSave_Click", null, EventArgs.Empty);
+            };
+            Menu("menuConfig_Local");
+
+            Assert.Equal("secret", main.myOACIS.myLocalConfig.strAdminPW);
+            Assert.Equal(250, main.myOACIS.myLocalConfig.iUpdateStatusPeriod);
+            Assert.Contains("<strAdminPW>secret</strAdminPW>", File.ReadAllText(Path.Combine(strCfgDir, "LocalConfig.locx")));
+
+            // The old password is refused now, the new one opens the dialogs.
+            Menu("menuConfig_User");
+            Assert.Null(Open<frmUserConfig>());
+            Assert.Contains("Password Error", dlg.Captions);
+            dlg.strPW = "secret";
+            Menu("menuConfig_User");
+            Assert.NotNull(Open<frmUserConfig>());
+
+            // A station opened later polls with the saved period.
+            main.myOACIS.Stop();
+            frmMain main2 = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
+            App.lsMain[0] = main2;
+            main2.Show();
+            main2.myOACIS.Stop();
+            Assert.Equal(250, main2.myOACIS.myLocalConfig.iUpdateStatusPeriod);
+            Assert.Equal(250, Get<Timer>(main2, "tmrMain").Interval);
+            main2.AllowExit();
+            App.lsMain[0] = main;
+        }
+
+        [Fact]
+        public void LocalConfig_PeriodNotANumber_KeepsTheOldSettings()
+        {
+            string strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            actModal = f =>
+            {
+                Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtUpdatePeriod").Text = "";
+                Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtPW").Text = "other";
+                Call(f, "BtnSave_Click", null, EventArgs.Empty);
+                Assert.True(f.Visible);
+                Call(f, "BtnCancel_Click", null, EventArgs.Empty);
+            };
+            Menu("menuConfig_Local");
+
+            Assert.Contains("Save Local Config Error", dlg.Captions);
+            Assert.Equal(strPW, main.myOACIS.myLocalConfig.strAdminPW);
+            Assert.False(File.Exists(Path.Combine(strCfgDir, "LocalConfig.locx")));
+        }
+
+        [Fact]
+        public void SignalLabels_InsertDeleteMove_MainWindowLabelsFollow()
+        {
+            actModal = f =>
+            {
+                var gv = Ctl<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvSignalLabelConfig");
+                DataTable t = Get<DataSet>(f, "dsSignalLabelConfigTemp").Tables[0];
+                gv.FocusedRowHandle = 0;
+                Call(f, "Insert_EncoderInput1_Click", null, EventArgs.Empty);       // after row 0
+                gv.FocusedRowHandle = t.Rows.Count - 1;
+                Call(f, "DELETE_Click", null, EventArgs.Empty);                      // the last row
+                gv.FocusedRowHandle = 1;
+                Call(f, "MOVE_UP_Click", null, EventArgs.Empty);                     // encoder first
+                Call(f, "BtnSave_Click", null, EventArgs.Empty);
+            };
+            DataTable before = main.myOACIS.dsSignalLabelConfig.Tables[0].Copy();
+            Menu("menuConfig_Label");
+
+            DataTable after = main.myOACIS.dsSignalLabelConfig.Tables[0];
+            Assert.Equal(before.Rows.Count, after.Rows.Count);
+            Assert.Equal("Encoder Input Ch 1", after.Rows[0]["SIGNAL Ch."]);
+            Assert.Equal(before.Rows[0]["SIGNAL Ch."], after.Rows[1]["SIGNAL Ch."]);
+            var labels = Get<System.Collections.Generic.List<UCSignalLabel>>(main, "GlsSignalLabels");
+            Assert.Equal(after.Rows.Cast<DataRow>().Select(r => r["TAG"].ToString()), labels.Select(l => l.lblName.Text));
+            DataSet file = App.myDataSetTemplate.dsSignalLabelConfig.Clone();
+            file.ReadXml(Path.Combine(strCfgDir, "SignalLabelFormat.slfx"));
+            Assert.Equal("Encoder Input Ch 1", file.Tables[0].Rows[0]["SIGNAL Ch."]);
+        }
+
+        [Fact]
+        public void Ethernet_ReadChangeAndReadAgain_StationIPStays()
+        {
+            Menu("menuTool_EditEthernetProp");
+            frmEthernetProp f = Open<frmEthernetProp>();
+            Assert.NotNull(f);
+            var ip = Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtTargetOACISIPAdd");
+            var mask = Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtTargetOACISSubnetMask");
+            var gate = Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtTargetOACISGateway");
+            Assert.Equal("127.0.0.1", ip.Text);
+
+            ip.Text = "192.168.10.20";
+            mask.Text = "255.255.255.0";
+            gate.Text = "192.168.10.1";
+            Call(f, "btnChangeEthernetProp_Click", null, EventArgs.Empty);
+            Assert.Contains("Success to Change Ethernet Properties", dlg.Texts);
+
+            ip.Text = mask.Text = gate.Text = "";
+            Call(f, "btnReadEthernetProp_Click", null, EventArgs.Empty);
+            Assert.Equal("192.168.10.20", ip.Text);
+            Assert.Equal("255.255.255.0", mask.Text);
+            Assert.Equal("192.168.10.1", gate.Text);
+            Call(f, "btnReadMACID_Click", null, EventArgs.Empty);
+            Assert.NotEqual("", Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtTargetOACISMACID").Text);
+
+            Assert.Equal("127.0.0.1", main.myOACIS.myLocalConfig.strOACISIPAdd);
+            Assert.Contains("127.0.0.1", File.ReadAllText(Path.Combine(Path.GetDirectoryName(strSysDir), "OACISCenter.xml")));
+        }
+    }
+}

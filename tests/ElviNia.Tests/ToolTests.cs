@@ -1,0 +1,147 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using ElviNia;
+using Xunit;
+using static ElviNia.Tests.AppTests;
+
+namespace ElviNia.Tests
+{
+    /// <summary>
+    /// Jobs of the TOOL menu (issue 12): teaching curves (frmTeachingCurve, sent to the device
+    /// stand-in) and sensor calibration (frmCalibration). Both open from the station window's menu,
+    /// behind the admin password.
+    /// </summary>
+    [Collection("Stations")]
+    public class ToolTests : IDisposable
+    {
+        readonly string strSysDir;
+        readonly frmMain main;
+        readonly Process device;
+        readonly Dialogs dlg = new Dialogs();
+        readonly Timer tmr = new Timer { Interval = 50 };
+        // The file the next file dialog is answered with, and the colour for the colour picker.
+        string strFile = "";
+        readonly Color colPick = Color.Red;
+
+        public ToolTests()
+        {
+            string strRoot = Path.Combine(Path.GetTempPath(), "tooltests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(strRoot);
+            WriteStations(strRoot, "SIM", "127.0.0.1");
+            strSysDir = Path.Combine(strRoot, "SIM");
+            foreach (string d in new[] { "configuration", "eventLog", "graph", "resultLast", "teachingCurve", "calibration" })
+            {
+                Directory.CreateDirectory(Path.Combine(strSysDir, d));
+            }
+
+            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+
+            App.lsMain.Clear();
+            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
+            App.lsMain.Add(main);
+            main.Show();
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            tmr.Tick += (s, e) => AnswerToolDialogs();
+            tmr.Start();
+        }
+
+        public void Dispose()
+        {
+            tmr.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmTeachingCurve || x is frmCalibration).ToArray()) f.Close();
+            main.myOACIS.Stop();
+            main.AllowExit();
+            App.lsMain.Clear();
+            dlg.Dispose();
+            if (!device.HasExited) device.Kill();
+        }
+
+        /// <summary>The colour picker gets colPick; a file dialog gets strFile in its name box.</summary>
+        void AnswerToolDialogs()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                if (!f.Modal || !f.Visible) continue;
+                if (f is FrmColorPicker)
+                {
+                    Get<DevExpress.XtraEditors.ColorPickEdit>(f, "ColpickCurve").Color = colPick;
+                    Call(f, "BtnOK_Click", null, EventArgs.Empty);
+                }
+                else if (f.GetType().FullName.Contains("FileDialog"))
+                {
+                    ComboBox name = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    name.Text = strFile;
+                    ((Button)f.AcceptButton).PerformClick();
+                }
+            }
+        }
+
+        static void Until(Func<bool> val_cond, int val_iSec)
+        {
+            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
+            while (!val_cond() && DateTime.Now < dtEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        T OpenTool<T>(string val_strMenu) where T : Form
+        {
+            Get<DevExpress.XtraBars.BarButtonItem>(main, val_strMenu).PerformClick();
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        [Fact]
+        public void TeachingCurve_FromCycleGraph_EditedCreatedAndSentToController()
+        {
+            Until(() => main.myOACIS.bConnected && !main.myOACIS.bThreadOACIS_Updating, 20);
+            DAQXY daq = new DAQXY { DAQName = "DAQ1", DAQNo = "0001", PN = "001", CN = "1", x = new[] { 0, 1.5, 3, 4.5 }, y = new[] { 0, 10.25, 20.5, 30 } };
+            strFile = Path.Combine(strSysDir, "graph", "cycle.gphx");
+            using (StreamWriter sw = new StreamWriter(strFile)) new XmlSerializer(typeof(DAQXY)).Serialize(sw, daq);
+
+            dlg.strPW = "not the password";
+            Assert.Null(OpenTool<frmTeachingCurve>("menuTool_SetTeachingCurve"));
+            Assert.Contains("Password Error", dlg.Captions);
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            frmTeachingCurve f = OpenTool<frmTeachingCurve>("menuTool_SetTeachingCurve");
+            Assert.NotNull(f);
+
+            // Open the cycle's graph as the third source, in the picked colour.
+            Get<DevExpress.XtraEditors.RadioGroup>(f, "RdgOpen").SelectedIndex = 2;
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            DevExpress.XtraCharts.ChartControl cht = Get<DevExpress.XtraCharts.ChartControl>(f, "ChtGraph");
+            Assert.Equal(4, cht.Series[2].Points.Count);
+            Assert.Equal(colPick.ToArgb(), cht.Series[2].View.Color.ToArgb());
+
+            // Create curve #1 from it with an offset of 1, then edit its last point.
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "CmbCurve1Source").SelectedIndex = 2;
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtCurve1OffsetValue").Text = "1";
+            Call(f, "BtnCurve1Create_Click", null, EventArgs.Empty);
+            DataTable tbl = Get<DataSet>(f, "GdsTeachingCurve1").Tables[0];
+            Assert.Equal(11.25, Convert.ToDouble(tbl.Rows[1]["Y"]));
+            tbl.Rows[3]["Y"] = 35.5;
+            Call(f, "xgvCurve1_CellValueChanged", null, null);
+            Assert.Equal(35.5, cht.Series[0].Points[3].Values[0]);
+
+            // Save as curve 03 "TC": to the controller and to the PC.
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "CmbCurve1SaveAs").SelectedIndex = 2;
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtCurve1Name").Text = "TC";
+            Call(f, "BtnCurve1SaveAs_Click", null, EventArgs.Empty);
+
+            Assert.Contains("Success to download", dlg.Captions);
+            Assert.True(File.Exists(Path.Combine(strSysDir, "teachingCurve", "TeachingCurve-03-TC.tchx")));
+            TeachingCurve back = (TeachingCurve)Call(main.myOACIS, "Read_TeachingCurve", 3);
+            Assert.Equal("TC", back.strName);
+            Assert.Equal(tbl.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["X"])), back.x);
+            Assert.Equal(tbl.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])), back.y);
+        }
+    }
+}
