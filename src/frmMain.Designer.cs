@@ -729,6 +729,7 @@ namespace ElviNia
             this.splitConLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitConLeft.Horizontal = false;
             this.splitConLeft.SplitterPosition = 400;
+            this.splitConLeft.Panel1.MinSize = 480;
             this.splitConLeft.Name = "splitConLeft";
             // 
             // splitConReport
@@ -743,6 +744,7 @@ namespace ElviNia
             this.splitConReportR.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitConReportR.Horizontal = false;
             this.splitConReportR.SplitterPosition = 420;
+            this.splitConReportR.Panel1.MinSize = 300;
             this.splitConReportR.Name = "splitConReportR";
             // 
             // splitConCenter
@@ -751,6 +753,7 @@ namespace ElviNia
             this.splitConCenter.Horizontal = false;
             this.splitConCenter.SplitterPosition = 520;
             this.splitConCenter.CollapsePanel = DevExpress.XtraEditors.SplitCollapsePanel.Panel2;
+            this.splitConCenter.Panel1.MinSize = 480;
             this.splitConCenter.Name = "splitConCenter";
             // 
             // splitConC
@@ -758,6 +761,7 @@ namespace ElviNia
             this.splitConC.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitConC.Horizontal = false;
             this.splitConC.SplitterPosition = 300;
+            this.splitConC.Panel1.MinSize = 200;
             this.splitConC.Name = "splitConC";
             // 
             // splitConData
@@ -765,6 +769,7 @@ namespace ElviNia
             this.splitConData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitConData.Horizontal = true;
             this.splitConData.SplitterPosition = 500;
+            this.splitConData.Panel1.MinSize = 300;
             this.splitConData.Name = "splitConData";
             // 
             // xgcMain
@@ -1028,6 +1033,8 @@ namespace ElviNia
             this.ComJog_txtSpd.Size = new System.Drawing.Size(100, 24);
             this.ComJog_txtSpd.EditValue = "+0001.0000";
             this.ComJog_txtSpd.Name = "ComJog_txtSpd";
+            this.ComJog_txtSpd.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.ComJog_txtSpd.Properties.Mask.EditMask = "+0000.0000;-0000.0000";
             this.ComJog_txtSpd.EditValueChanged += new System.EventHandler(this.ComJog_txtSpd_EditValueChanged);
             // 
             // lblComJogAcc
@@ -1043,6 +1050,8 @@ namespace ElviNia
             this.ComJog_txtAcc.Size = new System.Drawing.Size(100, 24);
             this.ComJog_txtAcc.EditValue = "+0010.0000";
             this.ComJog_txtAcc.Name = "ComJog_txtAcc";
+            this.ComJog_txtAcc.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.ComJog_txtAcc.Properties.Mask.EditMask = "+0000.0000;-0000.0000";
             this.ComJog_txtAcc.EditValueChanged += new System.EventHandler(this.ComJog_txtAcc_EditValueChanged);
             // 
             // lblComJogPos
@@ -1058,6 +1067,8 @@ namespace ElviNia
             this.ComJog_txtPos.Size = new System.Drawing.Size(100, 24);
             this.ComJog_txtPos.EditValue = "+0000.0000";
             this.ComJog_txtPos.Name = "ComJog_txtPos";
+            this.ComJog_txtPos.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.ComJog_txtPos.Properties.Mask.EditMask = "+0000.0000;-0000.0000";
             this.ComJog_txtPos.EditValueChanged += new System.EventHandler(this.ComJog_txtPos_EditValueChanged);
             // 
             // lblComJogMaxLoad
@@ -1073,6 +1084,8 @@ namespace ElviNia
             this.ComJog_txtMaxLoadLimit.Size = new System.Drawing.Size(100, 24);
             this.ComJog_txtMaxLoadLimit.EditValue = "+0000.0000";
             this.ComJog_txtMaxLoadLimit.Name = "ComJog_txtMaxLoadLimit";
+            this.ComJog_txtMaxLoadLimit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.ComJog_txtMaxLoadLimit.Properties.Mask.EditMask = "+0000.0000;-0000.0000";
             this.ComJog_txtMaxLoadLimit.EditValueChanged += new System.EventHandler(this.ComJog_txtMaxLoadLimit_EditValueChanged);
             // 
             // lblComJogMinLoad
@@ -1088,6 +1101,8 @@ namespace ElviNia
             this.ComJog_txtMinLoadLimit.Size = new System.Drawing.Size(100, 24);
             this.ComJog_txtMinLoadLimit.EditValue = "+0000.0000";
             this.ComJog_txtMinLoadLimit.Name = "ComJog_txtMinLoadLimit";
+            this.ComJog_txtMinLoadLimit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.ComJog_txtMinLoadLimit.Properties.Mask.EditMask = "+0000.0000;-0000.0000";
             this.ComJog_txtMinLoadLimit.EditValueChanged += new System.EventHandler(this.ComJog_txtMinLoadLimit_EditValueChanged);
             // 
             // ComJog_chkIsInc
@@ -1415,7 +1430,7 @@ namespace ElviNia
             this.splitConReport.Panel2.Controls.Add(this.splitConCenter);
             this.splitConCenter.Panel1.Controls.Add(this.splitConC);
             this.splitConC.Panel2.Controls.Add(this.splitConData);
-            this.splitConLeft.Panel1.Controls.Add(this.xgcMain);
+            this.splitConLeft.Panel1.Controls.Add(this.uc_MainDIO);
             this.splitConReportR.Panel1.Controls.Add(this.gcReport);
             this.gcReport.Controls.Add(this.Report_gagePassFail);
             this.gcReport.Controls.Add(this.Report_lblTime);
@@ -1424,7 +1439,7 @@ namespace ElviNia
             this.gcReport.Controls.Add(this.lblTotalPass);
             this.gcReport.Controls.Add(this.lblTotalFail);
             this.gcReport.Controls.Add(this.xscReport);
-            this.splitConReportR.Panel2.Controls.Add(this.uc_MainDIO);
+            this.splitConReportR.Panel2.Controls.Add(this.xgcMain);
             this.splitConC.Panel1.Controls.Add(this.ComMain_btnPrev);
             this.splitConC.Panel1.Controls.Add(this.ComMain_btnNext);
             this.splitConC.Panel1.Controls.Add(this.ComMain_btnResetOverlay);
@@ -1525,6 +1540,7 @@ namespace ElviNia
             this.xgvMainData.Name = "xgvMainData";
             this.xgvMainData.OptionsBehavior.Editable = false;
             this.xgvMainData.OptionsView.ShowGroupPanel = false;
+            this.xgvMainData.OptionsView.ColumnAutoWidth = false;
             // 
             // xgvRealTimeAI
             // 

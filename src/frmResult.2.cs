@@ -661,9 +661,9 @@ namespace ElviNia
                                         foreach (FileInfo myFiles in fileInf)
                                         {
                                             // Deletes only files named "ElviNia_Result_" plus a
-                                            // three-character PN and ".mdb" (23 characters in
+                                            // three-character PN and ".mdb" (22 characters in
                                             // all), and always keeps the _000 template.
-                                            if (myFiles.Name.Length == 23 && myFiles.Name.Substring(0, 16) == "ElviNia_Result_" && myFiles.Name.Substring(16, 3) != "000")
+                                            if (myFiles.Name.Length == 22 && myFiles.Name.Substring(0, 15) == "ElviNia_Result_" && myFiles.Name.Substring(15, 3) != "000")
                                             {
                                                 myFiles.Delete();
                                             }

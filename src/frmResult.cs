@@ -125,7 +125,7 @@ namespace ElviNia
         System.Data.DataSet GdsHead = new DataSet();
         System.Data.DataSet GdsSPCData = new DataSet("SPC");
         DataTable GtblSPCData = new DataTable("SPC");
-        OleDbConnection GadoCon = new OleDbConnection();
+        OleDbConnection GadoCon;
 
 
         /// <summary>
@@ -147,12 +147,12 @@ namespace ElviNia
             System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(g.pathResultDir);
             System.IO.FileInfo[] files = dir.GetFiles();
             foreach (System.IO.FileInfo f in files) {
-                // Picks only result databases whose name is exactly 23 characters: the
-                // 16-character prefix, a 3-character program number and the 4-character ".mdb".
-                // Program number "000" is skipped. The list shows the first 19 characters (prefix
+                // Picks only result databases whose name is exactly 22 characters: the
+                // 15-character prefix, a 3-character program number and the 4-character ".mdb".
+                // Program number "000" is skipped. The list shows the first 18 characters (prefix
                 // plus number), and the ".mdb" is added back when the file is opened.
-                if (f.Name.Length == 23 && f.Name.Substring(0, 16) == "ElviNia_Result_" && f.Name.Substring(16, 3) != "000" && f.Extension == ".mdb") {
-                    cmbDataViewPN.Items.Add(f.Name.Substring(0, 19));
+                if (f.Name.Length == 22 && f.Name.Substring(0, 15) == "ElviNia_Result_" && f.Name.Substring(15, 3) != "000" && f.Extension == ".mdb") {
+                    cmbDataViewPN.Items.Add(f.Name.Substring(0, 18));
                 }
             }
             teFrom.Time = System.DateTime.Now;
@@ -224,7 +224,7 @@ namespace ElviNia
                 MessageBox.Show("You need to select proper Program in the list", "NO TARGET PROGRAM NUMBER");
                 return;
             }
-            // Rebuilds the file path from the listed 19-character name. The combo box text must
+            // Rebuilds the file path from the listed 18-character name. The combo box text must
             // stay in the "ElviNia_Result_NNN" form or the open fails.
             ReadNShowData(g.pathResultDir + "\\" + cmbDataViewPN.Text + ".mdb");
             return;
@@ -606,10 +606,10 @@ namespace ElviNia
                 System.IO.FileInfo[] files = dir.GetFiles();
                 foreach (System.IO.FileInfo f in files) {
                     // Same name rule as at form load, but the extension is not checked here. Any
-                    // other 23-character file with the same prefix and a non-"000" number is
+                    // other 22-character file with the same prefix and a non-"000" number is
                     // listed too.
-                    if (f.Name.Length == 23 && f.Name.Substring(0, 16) == "ElviNia_Result_" && f.Name.Substring(16, 3) != "000") {
-                        cmbDataViewPN.Items.Add(f.Name.Substring(0, 19));
+                    if (f.Name.Length == 22 && f.Name.Substring(0, 15) == "ElviNia_Result_" && f.Name.Substring(15, 3) != "000") {
+                        cmbDataViewPN.Items.Add(f.Name.Substring(0, 18));
                     }
                 }
                 g.bMainConnectionToOACIS_Enabled = true;

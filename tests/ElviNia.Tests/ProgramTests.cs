@@ -168,6 +168,21 @@ namespace ElviNia.Tests
 
             Call(f, "Edit_Undo");
             Assert.Equal(iBase + 7, Steps(f).Rows.Count);
+
+            // MODIFY rewrites the focused step; COPY + PASTE gives the copy the next free tag,
+            // also inside its protocol; CUT takes a step out again.
+            var xgv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvPrg");
+            xgv.FocusedRowHandle = Tags(Steps(f)).IndexOf("DY1");
+            Call(f, "UpdateClick", xgv.FocusedRowHandle);
+            Get<prgTxt>(Get<Control>(f, "plMain").Controls[0], "Duration").Txt.Text = "2";
+            Get<DevExpress.XtraEditors.SimpleButton>(f, "btnModify").PerformClick();
+            Call(f, "COPY_Click", null, EventArgs.Empty);
+            Call(f, "PASTE_Click", null, EventArgs.Empty);
+            Assert.Equal("OC;046;+0002.0000;Ta;DY2;$", Steps(f).Rows[Tags(Steps(f)).IndexOf("DY2")]["PROTOCOL"]);
+            xgv.FocusedRowHandle = Tags(Steps(f)).IndexOf("DY2");
+            Call(f, "CUT_Click", null, EventArgs.Empty);
+            Assert.DoesNotContain("DY2", Tags(Steps(f)));
+            Assert.Equal(iBase + 7, Steps(f).Rows.Count);
         }
 
         [Fact]
@@ -193,16 +208,134 @@ namespace ElviNia.Tests
             Call(f, "ReadtPrgFromOACIS", Convert.ToInt32(info["PROGRAM NUMBER"]).ToString("000"));
             Assert.Equal(lsSent, Tags(Steps(f)));
         }
+
+        static List<string> FileTags(string val_strFile)
+        {
+            DataSet ds = App.myDataSetTemplate.dsProgram.Clone();
+            ds.ReadXml(val_strFile);
+            return Tags(ds.Tables["Program"]);
+        }
+
+        [Fact]
+        public void OpenExampleAndOpenFromPC_LoadTheFileSteps()
+        {
+            string strExample = Path.Combine(SrcDir, "ProgramExample", "001_EXAMPLE.prm");
+            frmProgram f = NewProgram();
+
+            dlg.strFile = strExample;
+            Get<DevExpress.XtraBars.BarButtonItem>(f, "btnOpenExample").PerformClick();
+            Assert.Equal(FileTags(strExample), Tags(Steps(f)));
+
+            string strFile = Path.Combine(strSysDir, "program", "007_COPY.prm");
+            File.WriteAllText(strFile, File.ReadAllText(strExample).Replace(">EXAMPLE<", ">COPY<").Replace("<PROGRAM_x0020_NUMBER>1<", "<PROGRAM_x0020_NUMBER>7<"));
+            dlg.strFile = strFile;
+            Get<DevExpress.XtraBars.BarButtonItem>(f, "btnOpenFromPC").PerformClick();
+            Assert.Equal(FileTags(strExample), Tags(Steps(f)));
+            Assert.EndsWith("#007 : COPY", f.Text);
+        }
+
+        [Fact]
+        public void OpenFromController_LoadsTheChosenSlot()
+        {
+            DataSet dsCurrent = Get<DataSet>(main, "GdsCurrentPrg");
+            Until(() => dsCurrent.Tables["Program"].Rows.Count > 0, 10);
+            frmProgram f = NewProgram();
+
+            // The list comes from @UP; the dialog takes its first entry, 001 (the device's "SIM PRESS").
+            Get<DevExpress.XtraBars.BarButtonItem>(f, "btnOpenFromOACIS").PerformClick();
+
+            Assert.Equal("SIM PRESS", Get<DataSet>(f, "dsProgramTemp").Tables["ProgramInfo"].Rows[0]["PROGRAM NAME"]);
+            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)));
+        }
+
+        [Fact]
+        public void EditCurrentProgram_OpensTheStationsProgram()
+        {
+            Until(() => Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"].Rows.Count > 0, 10);
+
+            Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_Edit").PerformClick();
+
+            frmProgram f = Open<frmProgram>();
+            Assert.NotNull(f);
+            Assert.Contains("PRESS", Tags(Steps(f)));
+            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)));
+        }
+
+        frmPrgManager Manager()
+        {
+            Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_Manager").PerformClick();
+            return Open<frmPrgManager>();
+        }
+
+        static DataTable Slots(frmPrgManager m) { return Get<DataSet>(m, "dsPrgList").Tables["PROGRAMLIST"]; }
+
+        static void Press(frmPrgManager m, string val_strButton) { Get<DevExpress.XtraEditors.SimpleButton>(m, val_strButton).PerformClick(); }
+
+        [Fact]
+        public void Manager_CopiesCallsAndErasesSlots()
+        {
+            frmPrgManager m = Manager();
+            Assert.Equal("SIM PRESS", Slots(m).Rows[0][2]);
+
+            // COPY TO: ticked slot 3 gets the focused slot 1 under a new name, and a .prm file.
+            Slots(m).Rows[2][0] = true;
+            Slots(m).Rows[2][4] = "PART B";
+            Get<DevExpress.XtraEditors.CheckEdit>(m, "ChkCopyWNewName").Checked = true;
+            Get<DevExpress.XtraEditors.CheckEdit>(m, "ChkCopyToPC").Checked = true;
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(m, "xgvPrgList").FocusedRowHandle = 0;
+            Press(m, "btnCopyTo");
+            Assert.Equal("PART B", Slots(m).Rows[2][2]);
+            Assert.True(File.Exists(Path.Combine(strSysDir, "program", "003_PART B.prm")));
+
+            // CALL makes the focused slot the station's current program.
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(m, "xgvPrgList").FocusedRowHandle = 2;
+            Press(m, "btnCall");
+            Until(() => main.myOACIS.strCurrentPrgNo == "003", 5);
+            Assert.Equal("003", main.myOACIS.strCurrentPrgNo);
+
+            // ERASE refuses the current program, and erases another.
+            Slots(m).Rows[2][0] = true;
+            Press(m, "btnErase");
+            Assert.Contains("ERASE ERROR", dlg.Captions);
+            Slots(m).Rows[2][0] = false;
+            Slots(m).Rows[0][0] = true;
+            Press(m, "btnErase");
+            Press(m, "btnRefresh");
+            Assert.Equal("", Slots(m).Rows[0][2]);
+            Assert.Equal("PART B", Slots(m).Rows[2][2]);
+        }
+
+        [Fact]
+        public void Manager_UploadsToAndDownloadsFromPrmFiles()
+        {
+            frmPrgManager m = Manager();
+
+            // UPLOAD backs the ticked slot up to program\001_SIM PRESS.prm.
+            Slots(m).Rows[0][0] = true;
+            Press(m, "BtnUpload");
+            string strFile = Path.Combine(strSysDir, "program", "001_SIM PRESS.prm");
+            Assert.True(File.Exists(strFile));
+
+            // DOWNLOAD sends a .prm file to the slot its PROGRAM NUMBER names.
+            string strFile9 = Path.Combine(strSysDir, "program", "009_NINE.prm");
+            File.WriteAllText(strFile9, File.ReadAllText(strFile).Replace(">SIM PRESS<", ">NINE<").Replace("<PROGRAM_x0020_NUMBER>1<", "<PROGRAM_x0020_NUMBER>9<"));
+            dlg.strFile = strFile9;
+            Press(m, "BtnDownload");
+            Assert.Equal("NINE", Slots(m).Rows[8][2]);
+            Assert.Equal(FileTags(strFile), FileTags(strFile9));
+        }
     }
 
     /// <summary>
     /// Answers the program's modal dialogs while a test runs: the password box gets strPW, a
     /// message box is closed (its caption kept in Captions), the controller program list picks
-    /// the first entry.
+    /// the first entry, an open-file dialog opens strFile.
     /// </summary>
     public class Dialogs : IDisposable
     {
         public string strPW = "";
+        /// <summary>The file the next open-file dialog gets, typed into its name box.</summary>
+        public string strFile;
         public List<string> Captions = new List<string>();
         public List<string> Texts = new List<string>();
         readonly Timer tmr = new Timer { Interval = 50 };
@@ -222,6 +355,14 @@ namespace ElviNia.Tests
                     else if (f is frmProgram_OpenFromOACIS)
                     {
                         Call(f, "btnOK_Click", null, EventArgs.Empty);
+                    }
+                    else if (f.GetType().FullName.EndsWith("DialogForm") && strFile != null)
+                    {
+                        var bf = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                        object fd = f.GetType().GetField("owner", bf).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(fd)).Text = strFile;
+                        strFile = null;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(fd)).PerformClick();
                     }
                     else if (f.GetType().FullName.Contains("MessageBox"))
                     {

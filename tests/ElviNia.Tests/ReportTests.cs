@@ -85,14 +85,27 @@ namespace ElviNia.Tests
         {
             string strReport = Path.Combine(strSysDir, "report");
             int iBefore = Directory.GetFiles(strReport, "*.pdf", SearchOption.AllDirectories).Length;
+            Assert.True(Until(() => main.myOACIS.myStatusCode == STATUSCODE.ReadyForRunning, 10));
             Get<DevExpress.XtraEditors.SimpleButton>(main, "ComOp_btnRunPrg").PerformClick();
-            Assert.True(Until(() => Directory.GetFiles(strReport, "*.pdf", SearchOption.AllDirectories).Length > iBefore, 30), "no report after RUN PROGRAM: connected " + main.myOACIS.bConnected + ", " + string.Join(" | ", Directory.GetFiles(Path.Combine(strSysDir, "eventLog"), "*.txt", SearchOption.AllDirectories).Select(File.ReadAllText)));
+            Assert.True(Until(() => Directory.GetFiles(strReport, "*.pdf", SearchOption.AllDirectories).Length > iBefore, 30), "no report after RUN PROGRAM");
             return Directory.GetFiles(strReport, "*.*", SearchOption.AllDirectories);
         }
 
         [Fact]
         public void CycleReport_WritesSvgPngAndPdfWithTheValues_AndOverlayAddsTheCurve()
         {
+            // The layout (saved as frmReportSet saves it) plots the cycle's DAQ1 curve, which the
+            // device's program 001 records.
+            ReportSettingX rs = new ReportSettingX(main.myOACIS.myReportSetting);
+            rs.Plot_bArrEnabled[0] = true;
+            rs.Plot_iArrSource[0] = 0;
+            rs.Plot_strArrDAQName[0] = "DAQ1";
+            using (FileStream fs = new FileStream(Path.Combine(strSysDir, "reportSetting", "ReportSetting.rpsx"), FileMode.Create))
+            {
+                new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(ReportSettingX)).WriteObject(fs, rs);
+            }
+            main.myOACIS.Flag_Config_ReportSet = true;
+            Assert.True(Until(() => !main.myOACIS.Flag_Config_ReportSet, 5));
             Menu("menuView_GraphOverlay");
             string[] arrFiles = RunCycle();
 
@@ -116,8 +129,137 @@ namespace ElviNia.Tests
             Assert.True(ov.ChtGraph.Series.Count > iSeries);
         }
 
+        /// <summary>Clicks a button of the form; a file dialog it opens gets val_strFile and is accepted.</summary>
+        static void Click(Form f, string val_strButton, string val_strFile = null)
+        {
+            Timer tmr = new Timer { Interval = 100 };
+            tmr.Tick += (s, e) =>
+            {
+                Form fd = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible && x.GetType().FullName.Contains("FileDialog"));
+                if (fd == null || val_strFile == null) return;
+                tmr.Stop();
+                Control[] all = Descendants(fd).ToArray();
+                all.OfType<ComboBox>().First(c => c.GetType().Name.Contains("FileName") || c.Name.Contains("fileName") || c.DropDownStyle == ComboBoxStyle.DropDown).Text = val_strFile;
+                all.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open")).PerformClick();
+            };
+            tmr.Start();
+            Control btn = Get<Control>(f, val_strButton);
+            btn.GetType().GetMethod("PerformClick").Invoke(btn, null);
+            tmr.Stop();
+            Application.DoEvents();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control d in Descendants(k)) yield return d;
+            }
+        }
+
+        [Fact]
+        public void ReportLayout_EditPreviewSaveCopyAndUsePerProgram_MainReloadsIt()
+        {
+            Menu("menuConfig_Report");
+            frmReportSet f = Open<frmReportSet>();
+            Assert.NotNull(f);
+            Assert.True(main.myOACIS.bFormReportSet);
+
+            Get<DevExpress.XtraEditors.TextEdit>(f, "txtReportName").Text = "PRESS REPORT";
+            foreach (string b in new[] { "btnWinAdd", "btnDivXAdd", "btnDivYAdd", "btnPlotAdd" }) Click(f, b);
+            Assert.Single(Get<System.Collections.Generic.List<UC_ReportSet_Win>>(f, "lsWin"));
+            Assert.Single(Get<System.Collections.Generic.List<UC_ReportSet_Div>>(f, "lsDivX"));
+            Click(f, "btnRefresh");
+            Assert.True(Get<DevExpress.XtraCharts.ChartControl>(f, "graphReport").Series.Count > 0);
+
+            // Save as the layout of program 001, copy it to 002, and let 001 use its own layout.
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbSaveAs").SelectedIndex = 1;
+            Click(f, "btnSaveAs");
+            Assert.Contains("SAVE REPORT SETTING", dlg.Captions);
+            Get<System.Data.DataSet>(f, "dsReportCopyToTemp").Tables[0].Rows[2][1] = true;
+            Click(f, "BtnCopyTo");
+            Assert.True(File.Exists(Path.Combine(strSysDir, "reportSetting", "ReportSetting_002.rpsx")), string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+            Get<System.Data.DataSet>(f, "dsReportUsePrgFormatTemp").Tables[0].Rows[1][1] = true;
+            Click(f, "btnSaveUsePrg");
+
+            Assert.True(Until(() => !main.myOACIS.Flag_Config_ReportSet && main.myOACIS.myReportSetting.strReportName == "PRESS REPORT", 10),
+                main.myOACIS.myReportSetting.strReportName + " | " + string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+            Assert.Equal(1, main.myOACIS.myReportSetting.CustomWin_bArrVisible.Count(x => x));
+        }
+
+        [Fact]
+        public void ReportViewer_ListsTheDayFolderAndShowsTheChosenPdf()
+        {
+            string strPdf = RunCycle().Single(x => x.EndsWith(".pdf"));
+
+            Menu("menuView_Report");
+            frmViewReport f = Open<frmViewReport>();
+            Assert.True(main.myOACIS.bFormViewReport);
+            DevExpress.XtraGrid.Views.Grid.GridView gdv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "feaGdv");
+            Assert.True(Until(() => gdv.RowCount >= 3, 5));
+            int iRow = Enumerable.Range(0, gdv.RowCount).Single(r => gdv.GetRowCellValue(r, "Name").ToString() == Path.GetFileName(strPdf));
+            gdv.FocusedRowHandle = iRow;
+            Application.DoEvents();
+
+            DevExpress.XtraPdfViewer.PdfViewer viewer = Get<DevExpress.XtraPdfViewer.PdfViewer>(f, "pdfViewer");
+            Assert.True(viewer.Visible);
+            Assert.Contains(Path.GetFileName(strPdf), viewer.Controls[0].Text);
+            f.Close();
+            Assert.False(main.myOACIS.bFormViewReport);
+        }
+
+        [Fact]
+        public void GraphViewer_OverlaysTwoCycleGraphsAndSavesImages()
+        {
+            RunCycle();
+            RunCycle();
+
+            Menu("menuView_Graph");
+            frmViewGraph f = Open<frmViewGraph>();
+            DevExpress.XtraGrid.Views.Grid.GridView gdv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "feaGdv");
+            Assert.True(Until(() => gdv.RowCount >= 2, 5));
+            Descendants(Get<Control>(f, "feaGvc")).OfType<DataGridView>().Single().SelectAll();
+            Click(f, "BtnOpen");
+            DevExpress.XtraCharts.ChartControl cht = Get<DevExpress.XtraCharts.ChartControl>(f, "ChtReport");
+            // Series 0 is the chart's empty first series; the two curves follow it.
+            Assert.True(Until(() => cht.Series.Count == 3, 5));
+            Assert.True(cht.Series[2].Points.Count > 10);
+            Assert.EndsWith(" &2", cht.Titles[0].Text);
+
+            foreach (string c in new[] { "ChkSaveAsFormat_Bmp", "ChkSaveAsFormat_Gif", "ChkSaveAsFormat_Jpeg", "ChkSaveAsFormat_Png" })
+                Get<DevExpress.XtraEditors.CheckEdit>(f, c).Checked = true;
+            string strSave = Path.Combine(strSysDir, "overlay");
+            Click(f, "BtnSaveAs", strSave);
+            Assert.Contains("SAVE AS GRAPH", dlg.Captions);
+            foreach (string ext in new[] { ".bmp", ".gif", ".jpeg", ".png" })
+            {
+                using (System.Drawing.Image img = System.Drawing.Image.FromFile(strSave + ext)) Assert.True(img.Width > 100, ext);
+            }
+        }
+
+        [Fact]
+        public void RealTimeGV_ShowsTheDeviceValuesWhileOpen_AndClosingReturnsToStatusPolling()
+        {
+            Menu("menuView_RealTimeGV");
+            frmViewRealTimeGV f = Open<frmViewRealTimeGV>();
+            Assert.True(main.myOACIS.bRTMode);
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "chkDataTrendEnable").Checked = true;
+            Get<DevExpress.XtraEditors.SimpleButton>(main, "ComOp_btnRunPrg").PerformClick();
+
+            // GV119 of the device is its next result number, never 0.
+            System.Data.DataTable tbl = f.xgcRealTimeGV.DataSource as System.Data.DataTable;
+            Assert.True(Until(() => Convert.ToDouble(tbl.Rows[118][2]) > 0, 10));
+            DevExpress.XtraCharts.ChartControl trend = Get<DevExpress.XtraCharts.ChartControl>(f, "graphTrend");
+            Assert.True(Until(() => trend.Series.Count > 1 && trend.Series[1].Points.Count > 0, 10));
+
+            f.Close();
+            Assert.False(main.myOACIS.bRTMode);
+            Assert.False(main.myOACIS.bFormViewRealTimeGV);
+        }
+
         /// <summary>The text a PDF shows, read by pdftotext (Debian's poppler-utils).</summary>
-        static string PdfText(string val_strPdf)
+        internal static string PdfText(string val_strPdf)
         {
             Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + val_strPdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
             string strText = p.StandardOutput.ReadToEnd();

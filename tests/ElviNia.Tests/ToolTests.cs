@@ -74,13 +74,18 @@ namespace ElviNia.Tests
                     Get<DevExpress.XtraEditors.ColorPickEdit>(f, "ColpickCurve").Color = colPick;
                     Call(f, "BtnOK_Click", null, EventArgs.Empty);
                 }
-                else if (f.GetType().FullName.Contains("FileDialog"))
+                else if (f.AcceptButton != null && Descendants(f).OfType<ComboBox>().Any(c => c.DropDownStyle == ComboBoxStyle.DropDown))
                 {
-                    ComboBox name = f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    ComboBox name = Descendants(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     name.Text = strFile;
                     ((Button)f.AcceptButton).PerformClick();
                 }
             }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
 
         static void Until(Func<bool> val_cond, int val_iSec)
@@ -142,6 +147,85 @@ namespace ElviNia.Tests
             Assert.Equal("TC", back.strName);
             Assert.Equal(tbl.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["X"])), back.x);
             Assert.Equal(tbl.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])), back.y);
+
+            // The controller's cached curve 03 opens as curve #2.
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "ChkReadFromOACIS").Checked = true;
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "CmbTeachingCurveListInOACIS").SelectedIndex = 2;
+            Get<DevExpress.XtraEditors.RadioGroup>(f, "RdgOpen").SelectedIndex = 1;
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(back.y, Get<DataSet>(f, "GdsTeachingCurve2").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])));
+        }
+
+        /// <summary>The last cycle's result as the station writes it: GV1-10 measured, GV11-20 master.</summary>
+        void WriteLastResult(double[] val_dMeasured, double[] val_dMaster)
+        {
+            main.myOACIS.myResult = new OACIS_Result();
+            for (int i = 0; i < 120; i++) main.myOACIS.myResult.strArrGV[i] = "0";
+            for (int i = 0; i < val_dMeasured.Length; i++)
+            {
+                main.myOACIS.myResult.strArrGV[i] = val_dMeasured[i].ToString();
+                main.myOACIS.myResult.strArrGV[i + 10] = val_dMaster[i].ToString();
+            }
+            Call(main.myOACIS, "Save_LastResult_Csv");
+        }
+
+        [Fact]
+        public void Calibration_ReadsLastResult_RefreshesRegression_SavesPdf()
+        {
+            // Calibration uses files only; no cycle of the device may rewrite resultLast.csv meanwhile.
+            main.myOACIS.Stop();
+            WriteLastResult(new[] { 0.5, 50.7, 100.2, 149.6, 201.1 }, new[] { 0.0, 50, 100, 150, 200 });
+            dlg.strPW = "not the password";
+            Assert.Null(OpenTool<frmCalibration>("menuTool_Calibration"));
+            Assert.Contains("Password Error", dlg.Captions);
+            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+            frmCalibration f = OpenTool<frmCalibration>("menuTool_Calibration");
+            Assert.NotNull(f);
+
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtPntQty").Text = "5";
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtFullScale").Text = "200";
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtModel").Text = "LC";
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtDescription").Text = "T1";
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "ChkWithMaster").Checked = true;
+            Call(f, "BtnReadData_Click", null, EventArgs.Empty);
+            Call(f, "BtnRefresh_Click", null, EventArgs.Empty);
+
+            string strSlope = Get<DevExpress.XtraEditors.TextEdit>(f, "TxtSlope").Text;
+            string strLin = Get<DevExpress.XtraEditors.TextEdit>(f, "TxtLinearity").Text;
+            Assert.Equal("1.0002", strSlope);
+            Assert.True(Convert.ToDouble(strLin) > 0);
+
+            strFile = Path.Combine(strSysDir, "calibration", "LC-report.pdf");
+            Call(f, "BtnSaveToPDF_Click", null, EventArgs.Empty);
+            Assert.True(File.Exists(strFile));
+            Assert.Single(Directory.GetFiles(Path.Combine(strSysDir, "calibration"), "LC_T1_*.pdf"));
+            string strText = ReportTests.PdfText(strFile);
+            Assert.Contains(strSlope, strText);
+            Assert.Contains(strLin, strText);
+        }
+
+        [Fact]
+        public void Calibration_WithoutLastResult_ShowsTheReadError()
+        {
+            main.myOACIS.Stop();
+            frmCalibration f = OpenTool<frmCalibration>("menuTool_Calibration");
+            Get<DevExpress.XtraEditors.TextEdit>(f, "TxtPntQty").Text = "5";
+            Call(f, "BtnReadData_Click", null, EventArgs.Empty);
+
+            Assert.Contains("Read Calibration Data ExErr", dlg.Captions);
+        }
+
+        [Fact]
+        public void Regression_SlopeOffsetAndErrorsInPercentOfFullScale()
+        {
+            CalibrationResult r = new ClsCalibration().CalculateCal(new double[] { 0, 1, 2, 3 }, new double[] { 1, 3, 5, 8 }, 10);
+
+            Assert.True(r.bSuccess);
+            Assert.Equal(2.3, r.dA, 10);
+            Assert.Equal(0.8, r.dB, 10);
+            // Accuracy: worst |y - x| = 5; linearity: worst |y - (ax + b)| = 0.4.
+            Assert.Equal(50, r.dAccuracy, 10);
+            Assert.Equal(4, r.dLinearity, 10);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraCharts.ChartControl: keeps what the code sets and draws it with the plain
-// renderer in ChartDrawing.cs; ExportToImage writes that drawing as PNG, ExportToSvg as SVG.
+// renderer in ChartDrawing.cs; ExportToImage writes that drawing as PNG, BMP, GIF or JPEG, ExportToSvg as SVG.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -57,7 +57,10 @@ namespace DevExpress.XtraCharts
             using (var bmp = new Bitmap(sz.Width, sz.Height))
             {
                 using (var g = Graphics.FromImage(bmp)) ChartRenderer.Paint(g, prims, plot, sz.Width, sz.Height);
-                bmp.Save(filePath, System.Drawing.Imaging.ImageFormat.Png);
+                // Through a managed stream, so that MONO_IOMAP maps a path with backslashes.
+                var fmt = format == DevExpress.Drawing.DXImageFormat.Bmp ? System.Drawing.Imaging.ImageFormat.Bmp : format == DevExpress.Drawing.DXImageFormat.Gif ? System.Drawing.Imaging.ImageFormat.Gif
+                    : format == DevExpress.Drawing.DXImageFormat.Jpeg ? System.Drawing.Imaging.ImageFormat.Jpeg : System.Drawing.Imaging.ImageFormat.Png;
+                using (var fs = File.Create(filePath)) bmp.Save(fs, fmt);
             }
         }
 

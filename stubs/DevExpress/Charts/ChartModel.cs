@@ -173,7 +173,8 @@ namespace DevExpress.XtraCharts
     /// <summary>An axis range: automatic (from the data) or fixed by MinValue / MaxValue.</summary>
     public partial class Range
     {
-        object min, max;
+        // An automatic range of an empty chart reads 0 to 1; the stand-in does not compute it from the data.
+        object min = 0d, max = 1d;
         public bool Auto { get; set; } = true;
         public object MinValue { get => min; set { min = value; Auto = false; } }
         public object MaxValue { get => max; set { max = value; Auto = false; } }

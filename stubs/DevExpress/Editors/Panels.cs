@@ -182,11 +182,14 @@ namespace DevExpress.XtraEditors
         public SplitGroupPanel() { AutoScroll = false; }
         public BorderStyles BorderStyle { get; set; }
         public bool ShowCaption { get; set; }
+        /// <summary>The container never makes this panel narrower (or lower) than this.</summary>
+        public int MinSize { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    /// <summary>Two panels with a movable splitter; Horizontal = side by side. SplitterPosition is Panel1's width (or height).</summary>
+    /// <summary>Two panels with a movable splitter; Horizontal = side by side. SplitterPosition is Panel1's width (or height),
+    /// held within both panels' MinSize.</summary>
     public partial class SplitContainerControl : BaseControl
     {
         readonly Splitter splitter = new Splitter { MinSize = 0, MinExtra = 0 };
@@ -215,20 +218,25 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition { get => position; set { position = Math.Max(0, value); Arrange(); SplitterPositionChanged?.Invoke(this, EventArgs.Empty); } }
         public SplitFixedPanel FixedPanel { get; set; } = SplitFixedPanel.Panel1;
         public SplitCollapsePanel CollapsePanel { get; set; }
-        /// <summary>Hides CollapsePanel (Panel1 when it is None).</summary>
+        /// <summary>Hides CollapsePanel; no effect while it is None.</summary>
         public bool Collapsed { get => collapsed; set { collapsed = value; Arrange(); } }
         public SplitPanelVisibility PanelVisibility { get => visibility; set { visibility = value; Arrange(); } }
         public bool IsSplitterFixed { get => !splitter.Enabled; set => splitter.Enabled = !value; }
         public event EventHandler SplitterPositionChanged;
         public event EventHandler SplitterMoved;
 
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
+
         void Arrange()
         {
             SuspendLayout();
             Panel1.Dock = splitter.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
             Panel2.Dock = DockStyle.Fill;
-            if (horizontal) Panel1.Width = position; else Panel1.Height = position;
-            bool hide1 = visibility == SplitPanelVisibility.Panel2 || (collapsed && CollapsePanel != SplitCollapsePanel.Panel2);
+            int total = (horizontal ? Width : Height) - (horizontal ? splitter.Width : splitter.Height);
+            int size = Math.Max(0, Math.Min(Math.Max(position, Panel1.MinSize), total - Panel2.MinSize));
+            if (horizontal) Panel1.Width = size; else Panel1.Height = size;
+            splitter.MinSize = Panel1.MinSize; splitter.MinExtra = Panel2.MinSize;
+            bool hide1 = visibility == SplitPanelVisibility.Panel2 || (collapsed && CollapsePanel == SplitCollapsePanel.Panel1);
             bool hide2 = visibility == SplitPanelVisibility.Panel1 || (collapsed && CollapsePanel == SplitCollapsePanel.Panel2);
             Panel1.Visible = !hide1;
             Panel2.Visible = !hide2;

@@ -106,7 +106,16 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>Sizes the column to its content.</summary>
         public void BestFit() => Width = GetBestWidth();
 
-        public int GetBestWidth() => Column?.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true) ?? Width;
+        /// <summary>Widest of the caption and the cell texts (Mono's GetPreferredWidth gives only the minimum width).</summary>
+        public int GetBestWidth()
+        {
+            var g = Column?.DataGridView;
+            if (g == null) return Width;
+            int w = TextRenderer.MeasureText(Column.HeaderText ?? "", g.Font).Width;
+            foreach (DataGridViewRow r in g.Rows)
+                if (!r.IsNewRow) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r.Cells[Column.Index].Value), g.Font).Width);
+            return w + 16;
+        }
     }
 
     public partial class OptionsColumn

@@ -263,7 +263,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void CheckRowCount()
         {
-            if (RowCount == lastCount) return;
+            // While a new DataSource is bound the old rows go before the new columns come: the
+            // count is reported once the columns are there (DataBindingComplete).
+            if (RowCount == lastCount || Grid != null && Grid.Columns.Count == 0) return;
             lastCount = RowCount;
             RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
