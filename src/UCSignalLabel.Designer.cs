@@ -40,7 +40,7 @@ namespace ElviNia
             this.lblValue.Appearance.Options.UseFont = true;
             this.lblValue.Appearance.Options.UseForeColor = true;
             this.lblValue.Appearance.Options.UseTextOptions = true;
-            this.lblValue.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lblValue.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblValue.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblValue.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblValue.Location = new System.Drawing.Point(140, 0);

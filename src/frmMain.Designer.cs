@@ -455,12 +455,14 @@ namespace ElviNia
             // 
             // BtnMinimizeForm
             // 
+            this.BtnMinimizeForm.Caption = "MINIMIZE";
             this.BtnMinimizeForm.Id = 26;
             this.BtnMinimizeForm.Name = "BtnMinimizeForm";
             this.BtnMinimizeForm.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BtnMinimizeForm_ItemClick);
             // 
             // BtnMaximizeForm
             // 
+            this.BtnMaximizeForm.Caption = "MAXIMIZE";
             this.BtnMaximizeForm.Id = 27;
             this.BtnMaximizeForm.Name = "BtnMaximizeForm";
             this.BtnMaximizeForm.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.BtnMaximizeForm_ItemClick);

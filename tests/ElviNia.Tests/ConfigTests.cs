@@ -41,7 +41,7 @@ namespace ElviNia.Tests
                 Directory.CreateDirectory(Path.Combine(strSysDir, d));
             }
 
-            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
+            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
             device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
 
             App.lsMain.Clear();
