@@ -139,6 +139,23 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void Help_ListsTheManualsOfTheHelpFolder()
+        {
+            // The manuals (PDF) are not in the repo; the window lists the PDFs of the help folder.
+            App.strDirPath_Help = Path.Combine(strRunDir, "help");
+            Directory.CreateDirectory(App.strDirPath_Help);
+            File.WriteAllText(Path.Combine(App.strDirPath_Help, "Manual.pdf"), "%PDF-1.4");
+            frmHelp f = new frmHelp();
+            f.Show();
+            Application.DoEvents();
+
+            Assert.True(App.bFormAppHelp);
+            DevExpress.XtraGrid.Views.Grid.GridView v = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "feaGdv");
+            Assert.Contains(System.Linq.Enumerable.Range(0, v.RowCount), i => Convert.ToString(v.GetRowCellValue(i, "Name")) == "Manual.pdf");
+            f.Close();
+        }
+
+        [Fact]
         public void ErrorCode_ListsTheCodesOfTheHelpFile()
         {
             App.strDirPath_Help = Path.Combine(SrcDir, "help");

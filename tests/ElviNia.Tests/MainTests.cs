@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ElviNia;
 using Xunit;
@@ -18,6 +20,7 @@ namespace ElviNia.Tests
     {
         readonly string strSysDir;
         readonly frmMain main;
+        Process device;
 
         public MainTests()
         {
@@ -40,11 +43,37 @@ namespace ElviNia.Tests
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmEventLog || x is frmAbout || x is frmDebug).ToArray()) f.Close();
+            if (device != null && !device.HasExited) device.Kill();
             main.AllowExit();
             App.lsMain.Clear();
         }
 
         T Ctl<T>(string name) { return Get<T>(main, name); }
+
+        /// <summary>Starts the device stand-in and marks the station connected and ready; returns its request log.</summary>
+        System.Collections.Generic.List<string> Connect()
+        {
+            var lines = new System.Collections.Generic.List<string>();
+            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
+            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            device.OutputDataReceived += (s, e) => { lock (lines) { if (e.Data != null) lines.Add(e.Data); } };
+            device.BeginOutputReadLine();
+            Assert.True(Sent(lines, "listening"));
+            main.myOACIS.bConnected = true;
+            main.myOACIS.myStatusCode = STATUSCODE.ReadyForRunning;
+            return lines;
+        }
+
+        static bool Sent(System.Collections.Generic.List<string> lines, string request)
+        {
+            for (int i = 0; i < 250; i++)
+            {
+                lock (lines) { if (lines.Any(l => l.Contains(request))) return true; }
+                System.Threading.Thread.Sleep(20);
+            }
+            return false;
+        }
 
         void Tick()
         {
@@ -67,6 +96,21 @@ namespace ElviNia.Tests
             Assert.Equal("HOME: ON", Ctl<DevExpress.XtraBars.BarStaticItem>("barHome").Caption);
             Assert.Equal("STEP: 003", Ctl<DevExpress.XtraBars.BarStaticItem>("barStepNo").Caption);
             Assert.Equal("ReadyForRunning", Ctl<DevExpress.XtraBars.BarStaticItem>("barStatusCode").Caption);
+        }
+
+        [Fact]
+        public void FirstScan_LayoutShowsGridsChartsAndCommands()
+        {
+            typeof(frmMain).GetField("GbThdMainFirstScan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, true);
+            Call(main, "ThreadMain_Update");
+            main.Bounds = new System.Drawing.Rectangle(0, 0, 1580, 980);
+            Application.DoEvents();
+
+            foreach (string c in new[] { "xgcMain", "xgcMainData", "graphReport", "graphTrend", "gcCommand", "gcReport", "uc_MainDIO" })
+            {
+                Control ctl = Ctl<Control>(c);
+                Assert.True(ctl.Visible && ctl.Width > 150 && ctl.Height > 150, c + " " + ctl.Size);
+            }
         }
 
         [Fact]
@@ -133,6 +177,104 @@ namespace ElviNia.Tests
             Assert.Equal(1, Get<DataSet>(f, "GdsData").Tables[0].Rows.Count);
             f.Close();
             Assert.False(main.myOACIS.bFormViewData);
+        }
+        [Fact]
+        public void OperatorCommands_AndDO_AreSentToTheDevice()
+        {
+            var lines = Connect();
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComOp_btnRunPrg").PerformClick();
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComOp_btnHoming").PerformClick();
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComOp_btnReset").PerformClick();
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComDO_btn05").PerformClick();
+
+            Assert.True(Sent(lines, "@PC;S;$"));
+            Assert.True(Sent(lines, "@PC;H;$"));
+            Assert.True(Sent(lines, "@PC;R;$"));
+            Assert.True(Sent(lines, "@PC;D;05;O;$"));
+        }
+
+        [Fact]
+        public void Jog_PositionIsHeldToTheAxisLimit()
+        {
+            var lines = Connect();
+            main.myOACIS.mySystemConfig.Axis1_PosPositionLimit = "+0100.0000";
+            main.myOACIS.mySystemConfig.Axis1_NegPositionLimit = "-0100.0000";
+            Ctl<DevExpress.XtraEditors.TextEdit>("ComJog_txtPos").Text = "500";
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComJog_btnRun").PerformClick();
+
+            Assert.Equal("+0100.0000", Ctl<DevExpress.XtraEditors.TextEdit>("ComJog_txtPos").Text);
+            Assert.True(Sent(lines, "@JO;A;1;+0100.0000;"));
+        }
+
+        [Fact]
+        public void AxisUtilities_SetSerialSendsTheNumber()
+        {
+            var lines = Connect();
+            Ctl<DevExpress.XtraEditors.TextEdit>("ComMisc_txtSetSN").Text = "SN9";
+            Ctl<DevExpress.XtraEditors.SimpleButton>("ComMisc_btnSetSerial").PerformClick();
+
+            Assert.True(Sent(lines, ">SN1;SN9;"));
+        }
+
+        [Fact]
+        public void ResetCount_ClearsPassAndFail()
+        {
+            main.myOACIS.myResult = new OACIS_Result();
+            main.myOACIS.myResult.iFM = -1;
+            main.myOACIS.Flag_Result = true;
+            Call(main, "ThreadMain_Update");
+            Call(main, "gcReport_CustomButtonClick", null, null);
+
+            Assert.Equal("00000", Ctl<DevExpress.XtraEditors.LabelControl>("lblTotalPass").Text);
+        }
+
+        [Fact]
+        public void Views_OverlayShowsItsResetButton_RealTimeAIRetitlesTheTrend()
+        {
+            Ctl<DevExpress.XtraBars.BarCheckItem>("menuView_GraphOverlay").Checked = true;
+            Ctl<DevExpress.XtraEditors.ToggleSwitch>("tsRealTimeAI").IsOn = true;
+
+            Assert.True(Ctl<DevExpress.XtraEditors.SimpleButton>("ComMain_btnResetOverlay").Visible);
+            Assert.False(Ctl<DevExpress.XtraEditors.SimpleButton>("ComMain_btnNext").Visible);
+            Assert.True(Ctl<DevExpress.XtraEditors.ToggleSwitch>("tsRealTimeAIRun").Enabled);
+        }
+
+        [Fact]
+        public void EventLog_ShowsTheStationLog()
+        {
+            main.myOACIS.myLog.MonthDirDailyTXT("event for the test");
+            Call(main, "MenuView_EventLog_ItemClick", null, null);
+            Application.DoEvents();
+
+            frmEventLog f = Application.OpenForms.OfType<frmEventLog>().Single();
+            Assert.Contains(f.Controls.Find("splitConMain", true)[0].Controls.OfType<Control>().SelectMany(c => c.Controls.OfType<TextBox>()), t => t.Text.Contains("event for the test"));
+        }
+
+        [Fact]
+        public void About_ShowsVersionAndFirmware()
+        {
+            main.myOACIS.iFWVer_Main = 1400;
+            Call(main, "MenuHelp_About_ItemClick", null, null);
+
+            frmAbout f = Application.OpenForms.OfType<frmAbout>().Single();
+            Assert.Contains(Descendants(f), c => c.Text.Contains("1400"));
+        }
+
+        [Fact]
+        public void Debug_RightAdminPasswordOpensTheDebugWindow()
+        {
+            using (Dialogs dlg = new Dialogs())
+            {
+                dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
+                Call(main, "menuTool_Debug_ItemClick", null, null);
+            }
+
+            Assert.True(main.myOACIS.bFormDebug);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
     }
 }

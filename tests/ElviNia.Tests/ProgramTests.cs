@@ -245,7 +245,8 @@ namespace ElviNia.Tests
             Get<DevExpress.XtraBars.BarButtonItem>(f, "btnOpenFromOACIS").PerformClick();
 
             Assert.Equal("SIM PRESS", Get<DataSet>(f, "dsProgramTemp").Tables["ProgramInfo"].Rows[0]["PROGRAM NAME"]);
-            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)));
+            // The editor puts the two fieldbus steps first.
+            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)).Skip(2));
         }
 
         [Fact]
@@ -258,7 +259,8 @@ namespace ElviNia.Tests
             frmProgram f = Open<frmProgram>();
             Assert.NotNull(f);
             Assert.Contains("PRESS", Tags(Steps(f)));
-            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)));
+            // The editor puts the two fieldbus steps first.
+            Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)).Skip(2));
         }
 
         frmPrgManager Manager()

@@ -35,9 +35,7 @@ namespace ElviNia.Tests
             }
 
             // When a device stand-in already listens on the port, this one exits and that one is used.
-            string strDevice = Path.Combine(SrcDir, "..", "stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
-            // (built with --artifacts-path: bin/ElviNia.Tests/debug beside bin/OacisDevice/debug)
-            if (!File.Exists(strDevice)) strDevice = Path.Combine(SrcDir, "..", "..", "OacisDevice", "debug", "OacisDevice.exe");
+            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
             device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
 
             App.lsMain.Clear();
@@ -45,7 +43,8 @@ namespace ElviNia.Tests
             App.lsMain.Add(main);
             main.Show();
             dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
-            Until(() => main.myOACIS.bConnected && main.myOACIS.strCurrentPrgNo == "001", 20);
+            // Connected, and the window shows the device's program 001.
+            Until(() => main.myOACIS.bConnected && Get<System.Data.DataSet>(main, "GdsCurrentPrg").Tables["Program"].Rows.Count > 0, 20);
         }
 
         public void Dispose()
@@ -91,21 +90,29 @@ namespace ElviNia.Tests
             return Directory.GetFiles(strReport, "*.*", SearchOption.AllDirectories);
         }
 
-        [Fact]
-        public void CycleReport_WritesSvgPngAndPdfWithTheValues_AndOverlayAddsTheCurve()
+        /// <summary>
+        /// Saves the default layout, changed by val_change, as frmReportSet saves it and lets the
+        /// window reload it. It plots the cycle's DAQ1 curve, which the device's program 001 records.
+        /// </summary>
+        void SaveLayout(Action<ReportSettingX> val_change)
         {
-            // The layout (saved as frmReportSet saves it) plots the cycle's DAQ1 curve, which the
-            // device's program 001 records.
             ReportSettingX rs = new ReportSettingX(main.myOACIS.myReportSetting);
             rs.Plot_bArrEnabled[0] = true;
             rs.Plot_iArrSource[0] = 0;
             rs.Plot_strArrDAQName[0] = "DAQ1";
+            val_change(rs);
             using (FileStream fs = new FileStream(Path.Combine(strSysDir, "reportSetting", "ReportSetting.rpsx"), FileMode.Create))
             {
                 new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(ReportSettingX)).WriteObject(fs, rs);
             }
             main.myOACIS.Flag_Config_ReportSet = true;
             Assert.True(Until(() => !main.myOACIS.Flag_Config_ReportSet, 5));
+        }
+
+        [Fact]
+        public void CycleReport_WritesSvgPngAndPdfWithTheValues_AndOverlayAddsTheCurve()
+        {
+            SaveLayout(rs => { });
             Menu("menuView_GraphOverlay");
             string[] arrFiles = RunCycle();
 
@@ -135,11 +142,11 @@ namespace ElviNia.Tests
             Timer tmr = new Timer { Interval = 100 };
             tmr.Tick += (s, e) =>
             {
-                Form fd = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible && x.GetType().FullName.Contains("FileDialog"));
+                Form fd = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible && x.GetType().FullName.Contains("DialogForm"));
                 if (fd == null || val_strFile == null) return;
                 tmr.Stop();
                 Control[] all = Descendants(fd).ToArray();
-                all.OfType<ComboBox>().First(c => c.GetType().Name.Contains("FileName") || c.Name.Contains("fileName") || c.DropDownStyle == ComboBoxStyle.DropDown).Text = val_strFile;
+                all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = val_strFile;
                 all.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open")).PerformClick();
             };
             tmr.Start();
@@ -186,6 +193,46 @@ namespace ElviNia.Tests
             Assert.True(Until(() => !main.myOACIS.Flag_Config_ReportSet && main.myOACIS.myReportSetting.strReportName == "PRESS REPORT", 10),
                 main.myOACIS.myReportSetting.strReportName + " | " + string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
             Assert.Equal(1, main.myOACIS.myReportSetting.CustomWin_bArrVisible.Count(x => x));
+        }
+
+        [Fact]
+        public void ReportLayout_OpensAnRpsxAndTakesTheGVNamesOfAPrm()
+        {
+            System.Data.DataSet prg = Get<System.Data.DataSet>(main, "GdsCurrentPrg").Copy();
+            prg.Tables["ProgramGlobalVar"].Rows[0]["NAME"] = "Force";
+            string strPrm = Path.Combine(strSysDir, "program", "001_SIM PRESS.prm");
+            prg.WriteXml(strPrm);
+            ReportSettingX rs = new ReportSettingX(main.myOACIS.myReportSetting);
+            rs.strReportName = "OLD LAYOUT";
+            string strRpsx = Path.Combine(strSysDir, "reportSetting", "ReportSetting_007.rpsx");
+            using (FileStream fs = new FileStream(strRpsx, FileMode.Create))
+            {
+                new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(ReportSettingX)).WriteObject(fs, rs);
+            }
+
+            Menu("menuConfig_Report");
+            frmReportSet f = Open<frmReportSet>();
+            Click(f, "btnOpenPrg", strPrm);
+            Assert.Equal("001;Force", Get<string[]>(f, "GstrArrGVName")[0]);
+            Click(f, "btnOpen", strRpsx);
+            Assert.Contains("READ REPORT SETTING", dlg.Captions);
+            Assert.Equal("ReportSetting_007 : OLD LAYOUT", Get<Control>(f, "lblCurrent").Text);
+            Assert.Equal("OLD LAYOUT", Get<DevExpress.XtraEditors.TextEdit>(f, "txtReportName").Text);
+        }
+
+        [Fact]
+        public void Overlay_KeepsTheLastOverlayQtyCurves()
+        {
+            SaveLayout(rs => rs.iOverlayQty = 2);
+            Menu("menuView_GraphOverlay");
+            RunCycle();
+            RunCycle();
+            RunCycle();
+
+            UC_GraphOverlay ov = Get<UC_GraphOverlay>(main, "myGraphOverlay");
+            Assert.Equal("2", ov.LblCnt.Text);
+            // The empty first series and one DAQ1 curve of each of the last two cycles.
+            Assert.Equal(3, ov.ChtGraph.Series.Count);
         }
 
         [Fact]

@@ -61,7 +61,8 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
             {
                 path = value ?? "";
                 Refresh();
-                Assistant?.PathChanged(this, path);
+                // A file list passes on its focused file (the first row is focused without a FocusedRowChanged).
+                Assistant?.PathChanged(this, this is GridControlExtension g ? g.FocusedPath : path);
             }
         }
 

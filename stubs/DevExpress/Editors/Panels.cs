@@ -232,9 +232,12 @@ namespace DevExpress.XtraEditors
             SuspendLayout();
             Panel1.Dock = splitter.Dock = horizontal ? DockStyle.Left : DockStyle.Top;
             Panel2.Dock = DockStyle.Fill;
-            int total = (horizontal ? Width : Height) - (horizontal ? splitter.Width : splitter.Height);
+            int total = (horizontal ? ClientSize.Width : ClientSize.Height) - (horizontal ? splitter.Width : splitter.Height);
             int size = Math.Max(0, Math.Min(Math.Max(position, Panel1.MinSize), total - Panel2.MinSize));
-            if (horizontal) Panel1.Width = size; else Panel1.Height = size;
+            // Both panels get their size at once (not only when the docking runs), so that children anchored
+            // while the layout is suspended keep their distances to the final edges.
+            if (horizontal) { Panel1.Width = size; Panel2.Width = Math.Max(0, total - size); Panel1.Height = Panel2.Height = ClientSize.Height; }
+            else { Panel1.Height = size; Panel2.Height = Math.Max(0, total - size); Panel1.Width = Panel2.Width = ClientSize.Width; }
             splitter.MinSize = Panel1.MinSize; splitter.MinExtra = Panel2.MinSize;
             bool hide1 = visibility == SplitPanelVisibility.Panel2 || (collapsed && CollapsePanel == SplitCollapsePanel.Panel1);
             bool hide2 = visibility == SplitPanelVisibility.Panel1 || (collapsed && CollapsePanel == SplitCollapsePanel.Panel2);
