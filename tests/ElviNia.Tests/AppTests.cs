@@ -144,7 +144,9 @@ namespace ElviNia.Tests
             // The manuals (PDF) are not in the repo; the window lists the PDFs of the help folder.
             App.strDirPath_Help = Path.Combine(strRunDir, "help");
             Directory.CreateDirectory(App.strDirPath_Help);
-            File.WriteAllText(Path.Combine(App.strDirPath_Help, "Manual.pdf"), "%PDF-1.4");
+            PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument();
+            pdf.AddPage();
+            pdf.Save(Path.Combine(App.strDirPath_Help, "Manual.pdf"));
             frmHelp f = new frmHelp();
             f.Show();
             Application.DoEvents();

@@ -26,13 +26,19 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
 
         /// <summary>
-        /// Text typed by the user that its mask does not accept (e.g. an emptied "\d{1,4}" box) raises TextChanged only;
-        /// EditValue keeps the last accepted text, and leaving the box puts that text back. Text set by code is taken as is.
+        /// In a box with a regular-expression or numeric mask, what the user types raises TextChanged at once and is taken
+        /// as the EditValue (EditValueChanged) when the user presses Enter or leaves the box, if the mask accepts it;
+        /// otherwise leaving the box puts the last accepted text back. Text set by code is taken as is, at once.
         /// </summary>
         protected virtual void OnEditorTextChanged()
         {
             if (EditorControl.Text == lastText) return;
-            if (!settingText && !MaskAccepts(EditorControl.Text)) { OnTextChanged(EventArgs.Empty); return; }
+            if (!settingText && HasMask()) { OnTextChanged(EventArgs.Empty); return; }
+            CommitText();
+        }
+
+        void CommitText()
+        {
             OldEditValue = lastText;
             lastText = EditorControl.Text;
             OnTextChanged(EventArgs.Empty);
@@ -49,15 +55,36 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLeave(EventArgs e)
         {
-            if (EditorControl is TextBox && EditorControl.Text != lastText) Text = lastText;
+            TakeTypedText();
             base.OnLeave(e);
         }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter) TakeTypedText();
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        void TakeTypedText()
+        {
+            if (!(EditorControl is TextBox) || EditorControl.Text == lastText) return;
+            if (MaskAccepts(EditorControl.Text)) CommitText();
+            else Text = lastText;
+        }
+
+        string MaskKind()
+        {
+            var p = Properties;
+            return (p.MaskSettings.Get("MaskManagerType") as Type)?.Name ?? p.Mask.MaskType.ToString();
+        }
+
+        bool HasMask() { string kind = MaskKind(); return kind.StartsWith("Numeric") || kind.StartsWith("RegEx"); }
 
         /// <summary>Whether the text matches the regular-expression or numeric mask (true when there is none or it cannot be read).</summary>
         bool MaskAccepts(string text)
         {
             var p = Properties;
-            string kind = (p.MaskSettings.Get("MaskManagerType") as Type)?.Name ?? p.Mask.MaskType.ToString();
+            string kind = MaskKind();
             string mask = p.MaskSettings.Get("mask") as string ?? p.Mask.EditMask;
             if (text == "" && Equals(p.MaskSettings.Get("allowBlankInput"), true)) return true;
             if (kind.StartsWith("Numeric")) return double.TryParse(text, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out _);
