@@ -390,7 +390,7 @@ namespace ElviNia {
                 } else {
                     //Configurations Update if Ver or DateTime changed
                     if ((myStatus.strNewConfigVer != strConfigVer_Old || myStatus.strNewConfigDateTime != strConfigDateTime_Old)) {
-                        Read_Config();
+                        if (Read_Config()) Flag_Config = true;
                     }
                     //Current Program Update if No or Name or DateTime changed
                     if (

@@ -842,6 +842,13 @@ namespace ElviNia
                     myOACIS.Flag_ReadCurrentPrg = false;
                 }
 
+                //Configuration changed: the title shows its name and version
+                if (myOACIS.Flag_Config == true)
+                {
+                    this.Text = GstrSysName + " : " + myOACIS.mySystemConfig.name + " : " + myOACIS.mySystemConfig.version;
+                    myOACIS.Flag_Config = false;
+                }
+
                 //5. Result Update
                 if (myOACIS.Flag_Result == true)
                 {

@@ -143,6 +143,9 @@ namespace ElviNia.Tests
             Assert.Equal("0002500", c.ET1_Use == "Y" ? c.ET1_PulseRatio : c.EL1_PulseRatio);
             Assert.Equal("3", c.RS232Port1_BaudRate);
             Assert.StartsWith("Y", c.RS232Port1_ModeSetting);
+            // The main window shows the new configuration's name in its title.
+            Until(() => main.Text.Contains("CFGT"), 5);
+            Assert.Contains("CFGT", main.Text);
 
             // Reopened from the file, the dialog shows what was saved, the RS232 format too.
             rs.chkUseFormat.Checked = false;

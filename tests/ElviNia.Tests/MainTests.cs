@@ -242,7 +242,8 @@ namespace ElviNia.Tests
         [Fact]
         public void EventLog_ShowsTheStationLog()
         {
-            main.myOACIS.myLog.MonthDirDailyTXT("event for the test");
+            // The poll thread logs to the same file; a write that meets one of its writes fails and returns false.
+            while (!main.myOACIS.myLog.MonthDirDailyTXT("event for the test")) System.Threading.Thread.Sleep(10);
             Call(main, "MenuView_EventLog_ItemClick", null, null);
             Application.DoEvents();
 
