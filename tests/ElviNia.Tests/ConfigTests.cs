@@ -17,38 +17,17 @@ namespace ElviNia.Tests
     /// window's ribbon, behind the admin password, against the device stand-in on the station's IP.
     /// </summary>
     [Collection("Stations")]
-    public class ConfigTests : IDisposable
+    public class ConfigTests : StationTests
     {
-        readonly string strSysDir;
         readonly string strCfgDir;
-        readonly frmMain main;
-        readonly Process device;
-        readonly Dialogs dlg = new Dialogs();
         readonly Timer tmrModal = new Timer { Interval = 50 };
         // What to do with the next modal config form (local settings, signal labels) or file dialog.
         Action<Form> actModal;
         string strFileToOpen;
 
-        public ConfigTests()
+        public ConfigTests() : base("cfgtests_", "configuration", "eventLog", "graph", "program", "report", "resultLast")
         {
-            string strRoot = Path.Combine(Path.GetTempPath(), "cfgtests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(strRoot);
-            WriteStations(strRoot, "SIM", "127.0.0.1");
-            strSysDir = Path.Combine(strRoot, "SIM");
             strCfgDir = Path.Combine(strSysDir, "configuration");
-            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "resultLast" })
-            {
-                Directory.CreateDirectory(Path.Combine(strSysDir, d));
-            }
-
-            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-
-            App.lsMain.Clear();
-            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
-            App.lsMain.Add(main);
-            main.Show();
-            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
             Until(() => main.myOACIS.bConnected && main.myOACIS.mySystemConfig.name != null, 20);
 
             tmrModal.Tick += (s, e) =>
@@ -76,30 +55,10 @@ namespace ElviNia.Tests
             tmrModal.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             tmrModal.Stop();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmSystemConfig || x is frmUserConfig || x is frmEthernetProp).ToArray()) f.Close();
-            main.myOACIS.Stop();
-            main.AllowExit();
-            App.lsMain.Clear();
-            dlg.Dispose();
-            if (!device.HasExited) device.Kill();
-        }
-
-        static void Until(Func<bool> val_cond, int val_iSec)
-        {
-            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
-            while (!val_cond() && DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        static T Open<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().LastOrDefault();
+            CloseStation(x => x is frmSystemConfig || x is frmUserConfig || x is frmEthernetProp);
         }
 
         void Menu(string val_strItem)

@@ -17,43 +17,16 @@ namespace ElviNia.Tests
     /// the controller run against the device stand-in (stubs/OacisDevice) on the station's IP.
     /// </summary>
     [Collection("Stations")]
-    public class ProgramTests : IDisposable
+    public class ProgramTests : StationTests
     {
-        readonly string strSysDir;
-        readonly frmMain main;
-        readonly Process device;
-        readonly Dialogs dlg = new Dialogs();
-
-        public ProgramTests()
+        public ProgramTests() : base("prgtests_", "configuration", "eventLog", "graph", "program", "report", "resultLast")
         {
-            string strRoot = Path.Combine(Path.GetTempPath(), "prgtests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(strRoot);
-            WriteStations(strRoot, "SIM", "127.0.0.1");
-            strSysDir = Path.Combine(strRoot, "SIM");
-            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "resultLast" })
-            {
-                Directory.CreateDirectory(Path.Combine(strSysDir, d));
-            }
-
-            string strDevice = FindDevice();
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-
-            App.lsMain.Clear();
-            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
-            App.lsMain.Add(main);
-            main.Show();
-            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
             Until(() => main.myOACIS.bConnected, 20);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmProgram || x is frmPrgManager).ToArray()) f.Close();
-            main.myOACIS.Stop();
-            main.AllowExit();
-            App.lsMain.Clear();
-            dlg.Dispose();
-            if (!device.HasExited) device.Kill();
+            CloseStation(x => x is frmProgram || x is frmPrgManager);
         }
 
         /// <summary>OacisDevice.exe beside the tests, else in stubs/OacisDevice above them.</summary>
@@ -78,32 +51,6 @@ namespace ElviNia.Tests
             Assert.Equal(Tags(Steps(f)), Tags(Steps(ro)));
             Assert.Equal("LOAD_MAX", Get<DataSet>(ro, "dsProgramTemp").Tables["ProgramGlobalVar"].Rows[0][1]);
             ro.Close();
-        }
-
-        static string FindDevice()
-        {
-            string strRel = Path.Combine("stubs", "OacisDevice", "bin", "Debug", "net48", "OacisDevice.exe");
-            for (DirectoryInfo d = new DirectoryInfo(SrcDir); d != null; d = d.Parent)
-            {
-                if (File.Exists(Path.Combine(d.FullName, "OacisDevice.exe"))) return Path.Combine(d.FullName, "OacisDevice.exe");
-                if (File.Exists(Path.Combine(d.FullName, strRel))) return Path.Combine(d.FullName, strRel);
-            }
-            return "OacisDevice.exe";
-        }
-
-        static void Until(Func<bool> val_cond, int val_iSec)
-        {
-            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
-            while (!val_cond() && DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        static T Open<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().LastOrDefault();
         }
 
         frmProgram NewProgram()

@@ -16,61 +16,17 @@ namespace ElviNia.Tests
     /// device stand-in (stubs/OacisDevice), which runs its program 001.
     /// </summary>
     [Collection("Stations")]
-    public class ReportTests : IDisposable
+    public class ReportTests : StationTests
     {
-        readonly string strSysDir;
-        readonly frmMain main;
-        readonly Process device;
-        readonly Dialogs dlg = new Dialogs();
-
-        public ReportTests()
+        public ReportTests() : base("reptests_", "configuration", "eventLog", "graph", "program", "report", "resultLast")
         {
-            string strRoot = Path.Combine(Path.GetTempPath(), "reptests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(strRoot);
-            WriteStations(strRoot, "SIM", "127.0.0.1");
-            strSysDir = Path.Combine(strRoot, "SIM");
-            foreach (string d in new[] { "configuration", "eventLog", "graph", "program", "report", "resultLast" })
-            {
-                Directory.CreateDirectory(Path.Combine(strSysDir, d));
-            }
-
-            // When a device stand-in already listens on the port, this one exits and that one is used.
-            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-
-            App.lsMain.Clear();
-            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
-            App.lsMain.Add(main);
-            main.Show();
-            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
             // Connected, and the window shows the device's program 001.
             Until(() => main.myOACIS.bConnected && Get<System.Data.DataSet>(main, "GdsCurrentPrg").Tables["Program"].Rows.Count > 0, 20);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmReportSet || x is frmViewReport || x is frmViewGraph || x is frmViewRealTimeGV).ToArray()) f.Close();
-            main.myOACIS.Stop();
-            main.AllowExit();
-            App.lsMain.Clear();
-            dlg.Dispose();
-            if (!device.HasExited) device.Kill();
-        }
-
-        static bool Until(Func<bool> val_cond, int val_iSec)
-        {
-            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
-            while (!val_cond() && DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-            return val_cond();
-        }
-
-        static T Open<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().LastOrDefault();
+            CloseStation(x => x is frmReportSet || x is frmViewReport || x is frmViewGraph || x is frmViewRealTimeGV);
         }
 
         void Menu(string val_strItem)

@@ -18,49 +18,23 @@ namespace ElviNia.Tests
     /// behind the admin password.
     /// </summary>
     [Collection("Stations")]
-    public class ToolTests : IDisposable
+    public class ToolTests : StationTests
     {
-        readonly string strSysDir;
-        readonly frmMain main;
-        readonly Process device;
-        readonly Dialogs dlg = new Dialogs();
         readonly Timer tmr = new Timer { Interval = 50 };
         // The file the next file dialog is answered with, and the colour for the colour picker.
         string strFile = "";
         readonly Color colPick = Color.Red;
 
-        public ToolTests()
+        public ToolTests() : base("tooltests_", "configuration", "eventLog", "graph", "resultLast", "teachingCurve", "calibration")
         {
-            string strRoot = Path.Combine(Path.GetTempPath(), "tooltests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(strRoot);
-            WriteStations(strRoot, "SIM", "127.0.0.1");
-            strSysDir = Path.Combine(strRoot, "SIM");
-            foreach (string d in new[] { "configuration", "eventLog", "graph", "resultLast", "teachingCurve", "calibration" })
-            {
-                Directory.CreateDirectory(Path.Combine(strSysDir, d));
-            }
-
-            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-
-            App.lsMain.Clear();
-            main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
-            App.lsMain.Add(main);
-            main.Show();
-            dlg.strPW = main.myOACIS.myLocalConfig.strAdminPW;
             tmr.Tick += (s, e) => AnswerToolDialogs();
             tmr.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             tmr.Stop();
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x is frmTeachingCurve || x is frmCalibration).ToArray()) f.Close();
-            main.myOACIS.Stop();
-            main.AllowExit();
-            App.lsMain.Clear();
-            dlg.Dispose();
-            if (!device.HasExited) device.Kill();
+            CloseStation(x => x is frmTeachingCurve || x is frmCalibration);
         }
 
         /// <summary>The colour picker gets colPick; a file dialog gets strFile in its name box.</summary>
@@ -86,16 +60,6 @@ namespace ElviNia.Tests
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-        }
-
-        static void Until(Func<bool> val_cond, int val_iSec)
-        {
-            DateTime dtEnd = DateTime.Now.AddSeconds(val_iSec);
-            while (!val_cond() && DateTime.Now < dtEnd)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
         }
 
         T OpenTool<T>(string val_strMenu) where T : Form
