@@ -12,8 +12,65 @@ namespace ElviNia
         #region "Move"
 
         /// <summary>
-        /// Inserts a "Move to Bottom" step above the focused row. The protocol is built exactly as
-        /// in btnMtBModify_Click below; a change to the field layout goes into both.
+        /// The "Move to Bottom" protocol from the panel, as Insert and Modify store it.
+        /// </summary>
+        private string MtBProtocol()
+        {
+            //----------OPERATION CODE--------
+            string sProtocol_Part1 = "OC;012;";
+            //----------DATA--------
+
+            string strParam1 = (cbtnMtBAxis1.Checked ? "A1;Y;" : "A1;N;")+ValToStr(neMtBAxis1Load.Value) + cmbMtBAxis1LoadCh.SelectedIndex.ToString("00") + ";" +
+                               ValToStr(neMtBAxis1DeltaX.Value) + ValToStr(neMtBAxis1DeltaY.Value) + neMtBAxis1DeltaT.Value.ToString("000") + ";" +
+                               ValToStr(neMtBAxis1RangeFrom.Value) + ValToStr(neMtBAxis1RangeTo.Value) +
+                               ValToStr(neMtBAxis1Speed.Value) + ValToStr(neMtBAxis1Acc.Value) +
+                               ValToStr(neMtBAxis1MaxPosLimit.Value) + ValToStr(neMtBAxis1MinPosLimit.Value) + ValToStr(neMtBAxis1HoldingTime.Value) +
+                               (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(0, 4) : "000;");
+            // Each axis block always has the same field order whether or not the
+            // axis is enabled; only the Y/N flag and the variable field change. A
+            // disabled axis sends "000;" in place of the first 4 characters of the
+            // variable name, which keeps the field count fixed.
+            string strParam2 = (cbtnMtBAxis2.Checked ? "A2;Y;" : "A2;N;") + ValToStr(neMtBAxis2Load.Value) + cmbMtBAxis2LoadCh.SelectedIndex.ToString("00") + ";" +
+                               ValToStr(neMtBAxis2DeltaX.Value) + ValToStr(neMtBAxis2DeltaY.Value) + neMtBAxis2DeltaT.Value.ToString("000") + ";" +
+                               ValToStr(neMtBAxis2RangeFrom.Value) + ValToStr(neMtBAxis2RangeTo.Value) +
+                               ValToStr(neMtBAxis2Speed.Value) + ValToStr(neMtBAxis2Acc.Value) +
+                              ValToStr(neMtBAxis2MaxPosLimit.Value) + ValToStr(neMtBAxis2MinPosLimit.Value) +
+                               ValToStr(neMtBAxis2HoldingTime.Value) +
+                               (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(0, 4) : "000;");
+            string strParam3 = (cbtnMtBAxis3.Checked ? "A3;Y;" : "A3;N;") + ValToStr(neMtBAxis3Load.Value) + cmbMtBAxis3LoadCh.SelectedIndex.ToString("00") + ";" +
+                               ValToStr(neMtBAxis3DeltaX.Value) + ValToStr(neMtBAxis3DeltaY.Value) + neMtBAxis3DeltaT.Value.ToString("000") + ";" +
+                               ValToStr(neMtBAxis3RangeFrom.Value) + ValToStr(neMtBAxis3RangeTo.Value) +
+                               ValToStr(neMtBAxis3Speed.Value) + ValToStr(neMtBAxis3Acc.Value) +
+                               ValToStr(neMtBAxis3MaxPosLimit.Value) + ValToStr(neMtBAxis3MinPosLimit.Value) + ValToStr(neMtBAxis3HoldingTime.Value) +
+                               (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(0, 4) : "000;");
+            string strParam4 = (cbtnMtBAxis4.Checked ? "A4;Y;" : "A4;N;") + ValToStr(neMtBAxis4Load.Value) + cmbMtBAxis4LoadCh.SelectedIndex.ToString("00") + ";" +
+                               ValToStr(neMtBAxis4DeltaX.Value) + ValToStr(neMtBAxis4DeltaY.Value) + neMtBAxis4DeltaT.Value.ToString("000") + ";" +
+                               ValToStr(neMtBAxis4RangeFrom.Value) + ValToStr(neMtBAxis4RangeTo.Value) +
+                               ValToStr(neMtBAxis4Speed.Value) + ValToStr(neMtBAxis4Acc.Value) +
+                               ValToStr(neMtBAxis4MaxPosLimit.Value) + ValToStr(neMtBAxis4MinPosLimit.Value) + ValToStr(neMtBAxis4HoldingTime.Value) +
+                               (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(0, 4) : "000;");
+            // Global flag, not per axis: Y or N for whether reaching a position
+            // limit is treated as an error.
+            string strParam5 = cbtnMtB_ErrorWithPositionLimit.Checked ? "Y;" : "N;";
+            // Unlike the per-axis parts, the first entry uses Substring(4) and the
+            // others Substring(3), so axis 1 drops its leading four characters
+            // while axes 2 to 4 keep the fourth character as their separator. An
+            // unchecked axis 1 yields "None" and later ones ";None", so the list
+            // always has four entries separated by ';'.
+            string strParam6 = (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(4) : "None") + (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(3) : ";None") +
+                               (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(3) : ";None") + (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(3) : ";None");
+
+            // Every protocol line ends with the tag followed by '$' as the
+            // terminator; the leading ';' closes the variable list built just
+            // above.
+            string sProtocol_Part3 = ";Ta;" + txtMtBStepTag.Text + ";$";
+
+            return sProtocol_Part1 + strParam1 + strParam2 + strParam3 + strParam4 + strParam5 + strParam6
+                   + sProtocol_Part3;
+        }
+
+        /// <summary>
+        /// Inserts a "Move to Bottom" step above the focused row, with the protocol Modify writes.
         /// </summary>
         private void btnMtBInsert_Click(object sender, EventArgs e)
         {
@@ -24,40 +81,10 @@ namespace ElviNia
                 {
                     if (VerifyTag(txtMtBStepTag.Text, -1))
                     {
-                        string sProtocol_Part1 = "OC;012;";
-                        string strParam1 = (cbtnMtBAxis1.Checked ? "A1;Y;" : "A1;N;")+ValToStr(neMtBAxis1Load.Value) + cmbMtBAxis1LoadCh.SelectedIndex.ToString("00") + ";" +
-                                           ValToStr(neMtBAxis1DeltaX.Value) + ValToStr(neMtBAxis1DeltaY.Value) + neMtBAxis1DeltaT.Value.ToString("000") + ";" +
-                                           ValToStr(neMtBAxis1RangeFrom.Value) + ValToStr(neMtBAxis1RangeTo.Value) +
-                                           ValToStr(neMtBAxis1Speed.Value) + ValToStr(neMtBAxis1Acc.Value) +
-                                           ValToStr(neMtBAxis1MaxPosLimit.Value) + ValToStr(neMtBAxis1MinPosLimit.Value) + ValToStr(neMtBAxis1HoldingTime.Value) +
-                                           (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(0, 4) : "000;");
-                        string strParam2 = (cbtnMtBAxis2.Checked ? "A2;Y;" : "A2;N;") + ValToStr(neMtBAxis2Load.Value) + cmbMtBAxis2LoadCh.SelectedIndex.ToString("00") + ";" +
-                                           ValToStr(neMtBAxis2DeltaX.Value) + ValToStr(neMtBAxis2DeltaY.Value) + neMtBAxis2DeltaT.Value.ToString("000") + ";" +
-                                           ValToStr(neMtBAxis2RangeFrom.Value) + ValToStr(neMtBAxis2RangeTo.Value) +
-                                           ValToStr(neMtBAxis2Speed.Value) + ValToStr(neMtBAxis2Acc.Value) +
-                                          ValToStr(neMtBAxis2MaxPosLimit.Value) + ValToStr(neMtBAxis2MinPosLimit.Value) +
-                                           ValToStr(neMtBAxis2HoldingTime.Value) +
-                                           (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(0, 4) : "000;");
-                        string strParam3 = (cbtnMtBAxis3.Checked ? "A3;Y;" : "A3;N;") + ValToStr(neMtBAxis3Load.Value) + cmbMtBAxis3LoadCh.SelectedIndex.ToString("00") + ";" +
-                                           ValToStr(neMtBAxis3DeltaX.Value) + ValToStr(neMtBAxis3DeltaY.Value) + neMtBAxis3DeltaT.Value.ToString("000") + ";" +
-                                           ValToStr(neMtBAxis3RangeFrom.Value) + ValToStr(neMtBAxis3RangeTo.Value) +
-                                           ValToStr(neMtBAxis3Speed.Value) + ValToStr(neMtBAxis3Acc.Value) +
-                                           ValToStr(neMtBAxis3MaxPosLimit.Value) + ValToStr(neMtBAxis3MinPosLimit.Value) + ValToStr(neMtBAxis3HoldingTime.Value) +
-                                           (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(0, 4) : "000;");
-                        string strParam4 = (cbtnMtBAxis4.Checked ? "A4;Y;" : "A4;N;") + ValToStr(neMtBAxis4Load.Value) + cmbMtBAxis4LoadCh.SelectedIndex.ToString("00") + ";" +
-                                           ValToStr(neMtBAxis4DeltaX.Value) + ValToStr(neMtBAxis4DeltaY.Value) + neMtBAxis4DeltaT.Value.ToString("000") + ";" +
-                                           ValToStr(neMtBAxis4RangeFrom.Value) + ValToStr(neMtBAxis4RangeTo.Value) +
-                                           ValToStr(neMtBAxis4Speed.Value) + ValToStr(neMtBAxis4Acc.Value) +
-                                           ValToStr(neMtBAxis4MaxPosLimit.Value) + ValToStr(neMtBAxis4MinPosLimit.Value) + ValToStr(neMtBAxis4HoldingTime.Value) +
-                                           (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(0, 4) : "000;");
-                        string strParam5 = cbtnMtB_ErrorWithPositionLimit.Checked ? "Y;" : "N;";
-                        string strParam6 = (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(4) : "None") + (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(3) : ";None") +
-                                           (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(3) : ";None") + (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(3) : ";None");
-                        string sProtocol_Part3 = ";Ta;" + txtMtBStepTag.Text + ";$";
                         DataRow insrow = dsTempProgram.Tables[g.strTableProgram].NewRow();
                         insrow["FUNCTION"] = "Move to Bottom";
                         insrow["TAG"] = txtMtBStepTag.Text;
-                        insrow["PROTOCOL"] = sProtocol_Part1 + strParam1 + strParam2 + strParam3 + strParam4 + strParam5 + strParam6 + sProtocol_Part3;
+                        insrow["PROTOCOL"] = MtBProtocol();
 
                         int nStepNum = gridView1.FocusedRowHandle;
                         dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(insrow, nStepNum);
@@ -110,62 +137,12 @@ namespace ElviNia
                         // not exist yet.
                         if (VerifyTag(txtMtBStepTag.Text, gridView1.FocusedRowHandle))
                         {
-                            //----------OPERATION CODE--------
-                            string sProtocol_Part1 = "OC;012;";
-                            //----------DATA--------
-
-                            string strParam1 = (cbtnMtBAxis1.Checked ? "A1;Y;" : "A1;N;")+ValToStr(neMtBAxis1Load.Value) + cmbMtBAxis1LoadCh.SelectedIndex.ToString("00") + ";" +
-                                               ValToStr(neMtBAxis1DeltaX.Value) + ValToStr(neMtBAxis1DeltaY.Value) + neMtBAxis1DeltaT.Value.ToString("000") + ";" +
-                                               ValToStr(neMtBAxis1RangeFrom.Value) + ValToStr(neMtBAxis1RangeTo.Value) +
-                                               ValToStr(neMtBAxis1Speed.Value) + ValToStr(neMtBAxis1Acc.Value) +
-                                               ValToStr(neMtBAxis1MaxPosLimit.Value) + ValToStr(neMtBAxis1MinPosLimit.Value) + ValToStr(neMtBAxis1HoldingTime.Value) +
-                                               (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(0, 4) : "000;");
-                            // Each axis block always has the same field order whether or not the
-                            // axis is enabled; only the Y/N flag and the variable field change. A
-                            // disabled axis sends "000;" in place of the first 4 characters of the
-                            // variable name, which keeps the field count fixed.
-                            string strParam2 = (cbtnMtBAxis2.Checked ? "A2;Y;" : "A2;N;") + ValToStr(neMtBAxis2Load.Value) + cmbMtBAxis2LoadCh.SelectedIndex.ToString("00") + ";" +
-                                               ValToStr(neMtBAxis2DeltaX.Value) + ValToStr(neMtBAxis2DeltaY.Value) + neMtBAxis2DeltaT.Value.ToString("000") + ";" +
-                                               ValToStr(neMtBAxis2RangeFrom.Value) + ValToStr(neMtBAxis2RangeTo.Value) +
-                                               ValToStr(neMtBAxis2Speed.Value) + ValToStr(neMtBAxis2Acc.Value) +
-                                              ValToStr(neMtBAxis2MaxPosLimit.Value) + ValToStr(neMtBAxis2MinPosLimit.Value) +
-                                               ValToStr(neMtBAxis2HoldingTime.Value) +
-                                               (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(0, 4) : "000;");
-                            string strParam3 = (cbtnMtBAxis3.Checked ? "A3;Y;" : "A3;N;") + ValToStr(neMtBAxis3Load.Value) + cmbMtBAxis3LoadCh.SelectedIndex.ToString("00") + ";" +
-                                               ValToStr(neMtBAxis3DeltaX.Value) + ValToStr(neMtBAxis3DeltaY.Value) + neMtBAxis3DeltaT.Value.ToString("000") + ";" +
-                                               ValToStr(neMtBAxis3RangeFrom.Value) + ValToStr(neMtBAxis3RangeTo.Value) +
-                                               ValToStr(neMtBAxis3Speed.Value) + ValToStr(neMtBAxis3Acc.Value) +
-                                               ValToStr(neMtBAxis3MaxPosLimit.Value) + ValToStr(neMtBAxis3MinPosLimit.Value) + ValToStr(neMtBAxis3HoldingTime.Value) +
-                                               (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(0, 4) : "000;");
-                            string strParam4 = (cbtnMtBAxis4.Checked ? "A4;Y;" : "A4;N;") + ValToStr(neMtBAxis4Load.Value) + cmbMtBAxis4LoadCh.SelectedIndex.ToString("00") + ";" +
-                                               ValToStr(neMtBAxis4DeltaX.Value) + ValToStr(neMtBAxis4DeltaY.Value) + neMtBAxis4DeltaT.Value.ToString("000") + ";" +
-                                               ValToStr(neMtBAxis4RangeFrom.Value) + ValToStr(neMtBAxis4RangeTo.Value) +
-                                               ValToStr(neMtBAxis4Speed.Value) + ValToStr(neMtBAxis4Acc.Value) +
-                                               ValToStr(neMtBAxis4MaxPosLimit.Value) + ValToStr(neMtBAxis4MinPosLimit.Value) + ValToStr(neMtBAxis4HoldingTime.Value) +
-                                               (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(0, 4) : "000;");
-                            // Global flag, not per axis: Y or N for whether reaching a position
-                            // limit is treated as an error.
-                            string strParam5 = cbtnMtB_ErrorWithPositionLimit.Checked ? "Y;" : "N;";
-                            // Unlike the per-axis parts, the first entry uses Substring(4) and the
-                            // others Substring(3), so axis 1 drops its leading four characters
-                            // while axes 2 to 4 keep the fourth character as their separator. An
-                            // unchecked axis 1 yields "None" and later ones ";None", so the list
-                            // always has four entries separated by ';'.
-                            string strParam6 = (cbtnMtBAxis1.Checked ? cmbMtBAxis1FMVar.Text.Substring(4) : "None") + (cbtnMtBAxis2.Checked ? cmbMtBAxis2FMVar.Text.Substring(3) : ";None") +
-                                               (cbtnMtBAxis3.Checked ? cmbMtBAxis3FMVar.Text.Substring(3) : ";None") + (cbtnMtBAxis4.Checked ? cmbMtBAxis4FMVar.Text.Substring(3) : ";None");
-
-                            // Every protocol line ends with the tag followed by '$' as the
-                            // terminator; the leading ';' closes the variable list built just
-                            // above.
-                            string sProtocol_Part3 = ";Ta;" + txtMtBStepTag.Text + ";$";
-
                             //Update value
                             dsTempProgram.Tables[g.strTableProgram].Rows[nStepNum]["TAG"] = txtMtBStepTag.Text;
                             // The PROTOCOL text is rebuilt in full from the current control
                             // values, so any field the operator did not touch is still re-encoded
                             // from what the panel shows.
-                            dsTempProgram.Tables[g.strTableProgram].Rows[nStepNum]["PROTOCOL"] = sProtocol_Part1 + strParam1 + strParam2 + strParam3 + strParam4 + strParam5 + strParam6
-                                                                                                 + sProtocol_Part3;
+                            dsTempProgram.Tables[g.strTableProgram].Rows[nStepNum]["PROTOCOL"] = MtBProtocol();
                             // Step numbers and sequence are recomputed before AcceptChanges, so
                             // the renumbered values are committed together with the edited row.
                             UpdateStepNo();
