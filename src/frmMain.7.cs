@@ -226,11 +226,26 @@ namespace ElviNia
                 Update_CycleComplete_Report_Data();
             }
 
-            //3. Last results grid and data trend (the trend is not touched while it shows real-time AI)
+            //3. Last results grid and data trend (the trend is not touched while it shows real-time AI).
+            //   The trend is built from the database only while it has no series yet; otherwise the
+            //   new result's values are added to its series (series 0 is the placeholder), as
+            //   Initialize_DataTrendPlots plots a row, so points cleared by RESET stay cleared. It keeps
+            //   the last iMainDataQty points, as when built.
             Initialize_MainData(myOACIS.strCurrentPrgNo);
-            if (!tsRealTimeAI.IsOn)
+            if (!tsRealTimeAI.IsOn && graphTrend.Series.Count < 2)
             {
                 Initialize_DataTrend();
+            }
+            else if (!tsRealTimeAI.IsOn)
+            {
+                for (int i = 0, k = 1; i < myOACIS.iArrDataTrendGVNo.Length; i++)
+                {
+                    for (int j = 0; j < myOACIS.iArrDataTrendGVNo[i].Length; j++, k++)
+                    {
+                        graphTrend.Series[k].Points.Add(new SeriesPoint(Convert.ToInt32(rst.strCN1).ToString(), rst.dArrGV[myOACIS.iArrDataTrendGVNo[i][j] - 1]));
+                        if (graphTrend.Series[k].Points.Count > myOACIS.myReportSetting.iMainDataQty) graphTrend.Series[k].Points.RemoveAt(0);
+                    }
+                }
             }
 
             //4. Cycle report

@@ -131,6 +131,28 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void DataTrend_ResetHoldsOverTheNextCycles()
+        {
+            File.Copy(Path.Combine(strSysDir, "result", "ElviNia_Result_000.db"), Path.Combine(strSysDir, "result", "ElviNia_Result_001.db"));
+            main.myOACIS.strCurrentPrgNo = "001";
+            main.myOACIS.myResult = new OACIS_Result { strCN2 = "1", iFM = -1, strSN = "SN1", strTime = DateTime.Now.ToString("yyMMddHHmmss") };
+            var series = Ctl<DevExpress.XtraCharts.ChartControl>("graphTrend").Series;
+            for (int i = 1; i <= 5; i++)
+            {
+                if (i == 4) Ctl<DevExpress.XtraEditors.SimpleButton>("ComMain_btnResetDataTrend").PerformClick();
+                main.myOACIS.myResult.strCN1 = i.ToString("00000000");
+                main.myOACIS.myResult.dArrGV[0] = i;
+                Assert.True(new ClsSQLite(strSysDir).Insert_Result(out int iErr, "ElviNia_Result_001.db", main.myOACIS.myResult));
+                main.myOACIS.Flag_Result = true;
+                Call(main, "ThreadMain_Update");
+                if (i == 3) Assert.Equal(3, series[1].Points.Count);
+            }
+
+            Assert.All(series.Skip(1), s => Assert.Equal(2, s.Points.Count));
+            Assert.Equal("5", series[1].Points[1].Argument);
+        }
+
+        [Fact]
         public void DOButtons_ShowTheOutputState()
         {
             main.myOACIS.myStatus.bDO3 = true;
