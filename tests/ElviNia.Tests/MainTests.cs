@@ -114,6 +114,21 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void CommandPanel_CaptionCloseButtonHidesThePanel_ToolCommandShowsIt()
+        {
+            main.Bounds = new System.Drawing.Rectangle(0, 0, 1580, 980);
+            Application.DoEvents();
+            var gc = Ctl<DevExpress.XtraEditors.GroupControl>("gcCommand");
+            var pt = new System.Drawing.Point(gc.Width - 15, 10);
+
+            Assert.Null(gc.GetChildAtPoint(pt));
+            Call(gc, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, pt.X, pt.Y, 0));
+            Assert.False(gc.Visible);
+            Ctl<DevExpress.XtraBars.BarButtonItem>("menuTool_Command").PerformClick();
+            Assert.True(gc.Visible);
+        }
+
+        [Fact]
         public void CycleComplete_CountsPassAndFailByTheReportSetting()
         {
             main.myOACIS.myResult = new OACIS_Result();

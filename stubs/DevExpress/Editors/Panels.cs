@@ -137,6 +137,8 @@ namespace DevExpress.XtraEditors
         public Locations CaptionLocation { get; set; }
         public List<GroupBoxButton> CustomHeaderButtons { get; } = new List<GroupBoxButton>();
         public event BaseButtonEventHandler CustomButtonClick;
+        /// <summary>Mono docks children within DisplayRectangle and ignores Padding, so the caption is kept out of it here.</summary>
+        public override Rectangle DisplayRectangle => new Rectangle(Padding.Left, Padding.Top, Math.Max(0, ClientSize.Width - Padding.Horizontal), Math.Max(0, ClientSize.Height - Padding.Vertical));
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 
