@@ -130,6 +130,7 @@ namespace ElviNia
             myLocalConfigTemp.strAdminPW = txtPW.Text;
             myLocalConfigTemp.bResetCnt = ChkResetCnt.Checked;
             myLocalConfigTemp.dtResetCnt = XteResetCnt.Time;
+            myLocalConfigTemp.iResetCntHHmm = XteResetCnt.Time.Hour * 100 + XteResetCnt.Time.Minute;
         }
         private void BtnSave_Click(object sender, EventArgs e)
         {

@@ -182,6 +182,7 @@ namespace ElviNia.Tests
             {
                 Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtUpdatePeriod").Text = "250";
                 Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtPW").Text = "secret";
+                Ctl<DevExpress.XtraEditors.TimeEdit>(f, "XteResetCnt").Time = new DateTime(2025, 1, 1, 14, 35, 0);
                 Call(f, "BtnSave_Click", null, EventArgs.Empty);
             };
             Menu("menuConfig_Local");
@@ -206,6 +207,8 @@ namespace ElviNia.Tests
             main2.myOACIS.Stop();
             Assert.Equal(250, main2.myOACIS.myLocalConfig.iUpdateStatusPeriod);
             Assert.Equal(250, Get<Timer>(main2, "tmrMain").Interval);
+            // It resets the counters at the saved time.
+            Assert.Equal(1435, main2.myOACIS.myLocalConfig.iResetCntHHmm);
             main2.AllowExit();
             App.lsMain[0] = main;
         }
