@@ -1282,7 +1282,7 @@ namespace ElviNia
             // 
             this.ComMisc_cmbSetAsAbsValueCh.Location = new System.Drawing.Point(5, 40);
             this.ComMisc_cmbSetAsAbsValueCh.Size = new System.Drawing.Size(100, 24);
-            this.ComMisc_cmbSetAsAbsValueCh.Properties.Items.AddRange(new object[] { "AI1", "AI2", "AI3", "AI4", "AI5", "AI6", "Ch 7", "Ch 8", "Ch 9", "Ch 10", "Ch 11", "Ch 12", "Ch 13" });
+            this.ComMisc_cmbSetAsAbsValueCh.Properties.Items.AddRange(new object[] { "Analog Input #1", "Analog Input #2", "Analog Input #3", "Analog Input #4", "Analog Input #5", "Analog Input #6", "Encoder Line Drive #1", "Encoder Line Drive #2", "Encoder TTL #1", "Encoder TTL #2", "Axis #1 Position", "Axis #2 Position", "Time(sec)" });
             this.ComMisc_cmbSetAsAbsValueCh.SelectedIndex = 0;
             this.ComMisc_cmbSetAsAbsValueCh.Name = "ComMisc_cmbSetAsAbsValueCh";
             // 

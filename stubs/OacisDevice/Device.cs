@@ -245,18 +245,18 @@ namespace OacisDevice
         }
         double Ch(int i) { return (i < 2 ? dPos[i] : 0) + dChOfs[i]; }
 
-        // Channel codes as the PC writes them (ComRevConverter.AIChV5ToV4).
+        // Channel codes as the PC writes them (ComRevConverter.AIChV5ToV4): 01..06 AI1..AI6,
+        // 25/26 encoder line drive #1/#2 (counters Ch1/Ch2), 21/22 encoder TTL #1/#2 (Ch3/Ch4),
+        // 17/18 axis 1/2 position, 00 time.
         double Chan(string c)
         {
             switch (c)
             {
-                case "01": return dPos[0];
-                case "02": return dPos[1];
-                case "03": case "04": case "05": case "06": return AI(I(c) - 3);
-                case "25": case "26": return AI(I(c) - 21);
-                case "21": case "22": return dEIOfs[I(c) - 17];
-                case "17": case "18": return Ch(I(c) - 17);
-                default: return AI(0);
+                case "01": case "02": case "03": case "04": case "05": case "06": return AI(I(c) - 1);
+                case "25": case "26": return Ch(I(c) - 25);
+                case "21": case "22": return Ch(I(c) - 19);
+                case "17": case "18": return dPos[I(c) - 17];
+                default: return dRunT;
             }
         }
 
@@ -264,11 +264,9 @@ namespace OacisDevice
         {
             switch (c)
             {
-                case "01": case "02": { int a = I(c) - 1; dPos[a] = v; bMoving[a] = false; break; }
-                case "03": case "04": case "05": case "06": case "25": case "26":
-                    { int i = c[0] == '0' ? I(c) - 3 : I(c) - 21; dAIOfs[i] += v - AI(i); break; }
-                case "21": case "22": dEIOfs[I(c) - 17] = v; break;
-                case "17": case "18": { int i = I(c) - 17; dChOfs[i] += v - Ch(i); break; }
+                case "17": case "18": { int a = I(c) - 17; dPos[a] = v; bMoving[a] = false; break; }
+                case "01": case "02": case "03": case "04": case "05": case "06": { int i = I(c) - 1; dAIOfs[i] += v - AI(i); break; }
+                case "25": case "26": case "21": case "22": { int i = I(c) - (c[1] >= '5' ? 25 : 19); dChOfs[i] += v - Ch(i); break; }
                 default: throw new FormatException("channel " + c);
             }
         }
@@ -396,7 +394,7 @@ namespace OacisDevice
         static IEnumerable<string> DefaultProgram()
         {
             string[] steps = {
-                "OC;062;Y;01;03;010;+0000.0000;+0030.0000;000;000;END;Ta;DAQ1;$",
+                "OC;062;Y;17;01;010;+0000.0000;+0030.0000;000;000;END;Ta;DAQ1;$",
                 "OC;001;A1;Y;A;+0005.0000;+0020.0000;+0100.0000;+9000.0000;-9000.0000;A2;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A3;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A4;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;Ta;APPROACH;$",
                 "OC;001;A1;Y;A;+0012.0000;+0005.0000;+0100.0000;+9000.0000;-9000.0000;A2;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A3;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A4;N;A;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;Ta;PRESS;$",
                 "OC;006;A1;Y;+0020.0000;+0100.0000;+9000.0000;-9000.0000;A2;N;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A3;N;+0000.0000;+0000.0000;+0000.0000;+0000.0000;A4;N;+0000.0000;+0000.0000;+0000.0000;+0000.0000;Ta;RETURN;$",
@@ -577,8 +575,8 @@ namespace OacisDevice
             {
                 string[] s = lsSteps[i];
                 if (s.Length > 2 && s[2] == "Y" && (s[1] == "062" || s[1] == "063") && s.Length > 8) lsDaq.Add(new Daq { No = s[8], XCh = s[3], YCh = s[4], iStep = i });
-                if (s.Length > 7 && s[2] == "Y" && s[1] == "071") lsDaq.Add(new Daq { No = s[7], XCh = "01", YCh = "03", iStep = i });
-                if (s.Length > 12 && s[2] == "Y" && s[1] == "072") lsDaq.Add(new Daq { No = s[12], XCh = "01", YCh = "03", iStep = i });
+                if (s.Length > 7 && s[2] == "Y" && s[1] == "071") lsDaq.Add(new Daq { No = s[7], XCh = "17", YCh = "01", iStep = i });
+                if (s.Length > 12 && s[2] == "Y" && s[1] == "072") lsDaq.Add(new Daq { No = s[12], XCh = "17", YCh = "01", iStep = i });
             }
             // A new part each cycle: its contact point and stiffness vary.
             dContact = p.Home[0] + 10 + rnd.NextDouble();

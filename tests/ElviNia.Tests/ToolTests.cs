@@ -120,6 +120,21 @@ namespace ElviNia.Tests
             Assert.Equal(back.y, Get<DataSet>(f, "GdsTeachingCurve2").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])));
         }
 
+        [Fact]
+        public void SetAsAbsValue_SetsTheChosenChannelOnTheMainWindow()
+        {
+            Assert.True(Until(() => main.myOACIS.myStatusCode == STATUSCODE.ReadyForRunning, 20));
+            var lbls = Get<System.Collections.Generic.List<UCSignalLabel>>(main, "GlsSignalLabels");
+            Func<string, double> Reading = n => Convert.ToDouble(lbls.Single(l => l.lblName.Text == n).lblValue.Text);
+
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(main, "ComMisc_cmbSetAsAbsValueCh").SelectedIndex = 0;
+            Get<DevExpress.XtraEditors.TextEdit>(main, "ComMisc_txtSetAsAbsValueVal").Text = "7.5";
+            Get<DevExpress.XtraEditors.SimpleButton>(main, "ComMisc_btnSetAsAbsValue").PerformClick();
+
+            Assert.True(Until(() => Math.Abs(Reading("Analog Input Ch 1") - 7.5) < 0.1, 5));
+            Assert.Equal(0, Reading("Axis1 Position"));
+        }
+
         /// <summary>The last cycle's result as the station writes it: GV1-10 measured, GV11-20 master.</summary>
         void WriteLastResult(double[] val_dMeasured, double[] val_dMaster)
         {
