@@ -626,7 +626,7 @@ namespace ElviNia
                 for (int i = 0; i < strOpenFileNames.Length; i++)
                 {
                     // The slot is taken from the file's own PROGRAM NUMBER, not from the grid.
-                    DataSet dsPrg = new DataSet();
+                    DataSet dsPrg = App.myDataSetTemplate.dsProgram.Clone();
                     dsPrg.ReadXml(strOpenFileNames[i]);
                     // The first file that fails stops the batch. The files before it stay on the
                     // controller.

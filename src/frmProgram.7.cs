@@ -508,13 +508,18 @@ namespace ElviNia
 
                 if (GbArrUndo[GiUndoIndex])
                 {
-                    // The form's DataSet is replaced by a copy, so the grid has to be rebound to
-                    // the new Program table.
+                    // The form's DataSet is replaced by a copy, so the grids and the title's hook
+                    // have to be rebound to its tables.
                     dsProgramTemp = dsArrProgramUndo[GiUndoIndex].Copy();
 
                     dsProgramTemp.AcceptChanges();
 
                     xgcPrg.DataSource = dsProgramTemp.Tables["Program"];
+                    myPrgConfig.xgcPrgInfo.DataSource = dsProgramTemp.Tables["ProgramInfo"];
+                    myPrgConfig.xgcPrgHomePos.DataSource = dsProgramTemp.Tables["ProgramHomePos"];
+                    myPrgConfig.xgcPrgGV.DataSource = dsProgramTemp.Tables["ProgramGlobalVar"];
+                    GtblPrgConfig = dsProgramTemp.Tables["ProgramInfo"];
+                    GtblPrgConfig.ColumnChanged += new System.Data.DataColumnChangeEventHandler(PrgInfoTable_ColumnChanged);
 
                     // The slot is cleared after use so the same snapshot is not restored twice.
                     GbArrUndo[GiUndoIndex] = false;

@@ -116,6 +116,18 @@ namespace ElviNia.Tests
             Call(f, "Edit_Undo");
             Assert.Equal(iBase + 7, Steps(f).Rows.Count);
 
+            // After UNDO the settings grids still edit the program: SAVE ONLY PC keeps their edits.
+            prgPrgConfig cfg = Get<prgPrgConfig>(f, "myPrgConfig");
+            ((DataTable)cfg.xgcPrgInfo.DataSource).Rows[0]["PROGRAM NUMBER"] = 12;
+            ((DataTable)cfg.xgcPrgGV.DataSource).Rows[1]["NAME"] = "PEAK_FORCE";
+            ((DataTable)cfg.xgcPrgGV.DataSource).Rows[1]["SAVE"] = true;
+            Assert.Contains("#012", f.Text);
+            Call(f, "BtnSaveToPC_ItemClick", null, null);
+            DataSet back = App.myDataSetTemplate.dsProgram.Clone();
+            back.ReadXml(Directory.GetFiles(Path.Combine(strSysDir, "program"), "012_*.prm").Single());
+            Assert.Equal("PEAK_FORCE", back.Tables["ProgramGlobalVar"].Rows[1]["NAME"]);
+            Assert.Equal(true, back.Tables["ProgramGlobalVar"].Rows[1]["SAVE"]);
+
             // MODIFY rewrites the focused step; COPY + PASTE gives the copy the next free tag,
             // also inside its protocol; CUT takes a step out again.
             var xgv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvPrg");
@@ -272,6 +284,14 @@ namespace ElviNia.Tests
             Press(m, "BtnDownload");
             Assert.Equal("NINE", Slots(m).Rows[8][2]);
             Assert.Equal(FileTags(strFile), FileTags(strFile9));
+
+            // Variable 1 is saved (Y) in slot 1, so it comes back saved from slot 9 too.
+            Slots(m).Rows[0][0] = false;
+            Slots(m).Rows[8][0] = true;
+            Press(m, "BtnUpload");
+            DataSet back = App.myDataSetTemplate.dsProgram.Clone();
+            back.ReadXml(strFile9);
+            Assert.Equal(true, back.Tables["ProgramGlobalVar"].Rows[0]["SAVE"]);
         }
     }
 
