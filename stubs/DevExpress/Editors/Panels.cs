@@ -2,6 +2,7 @@
 // (DevExpress WinForms is not available here). Drawn plainly with System.Windows.Forms.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -142,7 +143,17 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 
-        Rectangle ButtonRect(int i) => new Rectangle(Width - (i + 1) * (CaptionHeight + 2) - 2, 2, CaptionHeight, CaptionHeight - 4);
+        /// <summary>The i-th visible header button from the right, as wide as its caption.</summary>
+        Rectangle ButtonRect(int i)
+        {
+            int x = Width - 2, w = 0;
+            foreach (var hb in CustomHeaderButtons.Where(b => b.Visible).Take(i + 1))
+            {
+                w = Math.Max(CaptionHeight, TextRenderer.MeasureText(hb.Caption, Font).Width + 8);
+                x -= w + 2;
+            }
+            return new Rectangle(x, 2, w, CaptionHeight - 4);
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -193,6 +193,9 @@ namespace DevExpress.XtraEditors
             };
             Combo.KeyPress += (s, e) => { if (Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard) e.Handled = true; };
             Combo.KeyDown += (s, e) => { if ((Properties.ReadOnly || Properties.TextEditStyle != TextEditStyles.Standard) && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)) e.Handled = true; };
+            Combo.SizeChanged += (s, e) => FitDropDown();
+            // Mono shows an item chosen in the list by keyboard without selecting it
+            Combo.DropDownClosed += (s, e) => BeginInvoke((Action)(() => { int i = IndexOfText(Combo.Text); if (i >= 0 && Combo.SelectedIndex != i) Combo.SelectedIndex = i; }));
             Combo.DropDown += (s, e) => { if (Properties.ReadOnly) BeginInvoke((Action)(() => Combo.DroppedDown = false)); };
             Combo.MouseDown += (s, e) => { if (!Properties.ReadOnly && Properties.TextEditStyle != TextEditStyles.Standard && !Combo.DroppedDown) Combo.DroppedDown = true; };
         }
@@ -282,6 +285,7 @@ namespace DevExpress.XtraEditors
                 c.Items.Clear();
                 foreach (var i in ListItems) c.Items.Add(i ?? "");
                 c.EndUpdate();
+                FitDropDown();
                 int ni = IndexOfText(text);
                 c.SelectedIndex = ni;
                 if (ni < 0) c.Text = text;
@@ -291,6 +295,9 @@ namespace DevExpress.XtraEditors
                 CheckValueChanged();
             }
         }
+
+        /// <summary>The list opens as wide as the box, or wider when its items need it to be read.</summary>
+        void FitDropDown() => Combo.DropDownWidth = Math.Max(Combo.Width, Combo.Items.Cast<object>().Select(i => TextRenderer.MeasureText(Combo.GetItemText(i), Combo.Font).Width + SystemInformation.VerticalScrollBarWidth + 4).DefaultIfEmpty(1).Max());
 
         bool SameItems(ComboBox c)
         {
