@@ -144,16 +144,26 @@ namespace ElviNia.Tests
             // The manuals (PDF) are not in the repo; the window lists the PDFs of the help folder.
             App.strDirPath_Help = Path.Combine(strRunDir, "help");
             Directory.CreateDirectory(App.strDirPath_Help);
-            PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument();
-            pdf.AddPage();
-            pdf.Save(Path.Combine(App.strDirPath_Help, "Manual.pdf"));
+            string[] strNames = { "Manual.pdf", "ElviNia Operation Manual.pdf" };
+            foreach (string n in strNames)
+            {
+                PdfSharp.Pdf.PdfDocument pdf = new PdfSharp.Pdf.PdfDocument();
+                pdf.AddPage();
+                pdf.Save(Path.Combine(App.strDirPath_Help, n));
+            }
             frmHelp f = new frmHelp();
             f.Show();
             Application.DoEvents();
 
             Assert.True(App.bFormAppHelp);
+            // Each name is listed in a cell shown wide enough to read it.
             DevExpress.XtraGrid.Views.Grid.GridView v = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "feaGdv");
-            Assert.Contains(System.Linq.Enumerable.Range(0, v.RowCount), i => Convert.ToString(v.GetRowCellValue(i, "Name")) == "Manual.pdf");
+            DataGridView dgv = (DataGridView)Get<Control>(f, "feaGvc").Controls[0];
+            foreach (string n in strNames)
+            {
+                int i = System.Linq.Enumerable.Single(System.Linq.Enumerable.Range(0, v.RowCount), r => Convert.ToString(v.GetRowCellValue(r, "Name")) == n);
+                Assert.True(dgv.GetCellDisplayRectangle(v.Columns["Name"].AbsoluteIndex, i, true).Width >= TextRenderer.MeasureText(n, dgv.Font).Width, n);
+            }
             f.Close();
         }
 

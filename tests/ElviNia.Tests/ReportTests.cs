@@ -208,6 +208,27 @@ namespace ElviNia.Tests
             DevExpress.XtraPdfViewer.PdfViewer viewer = Get<DevExpress.XtraPdfViewer.PdfViewer>(f, "pdfViewer");
             Assert.True(viewer.Visible);
             Assert.Contains(Path.GetFileName(strPdf), viewer.Controls[0].Text);
+
+            // Up-folder with the cycle's last file focused lists the month's day folder, with no message.
+            gdv.FocusedRowHandle = gdv.RowCount - 1;
+            Click(f, "BtnUpDir");
+            Application.DoEvents();
+            Assert.Empty(dlg.Captions);
+            Assert.Equal(1, gdv.RowCount);
+            Assert.Equal(Path.GetFileName(Path.GetDirectoryName(strPdf)), gdv.GetRowCellValue(0, "Name"));
+
+            // A double-click on the folder's name, as the mouse sends it, opens the folder.
+            DataGridView dgv = Descendants(Get<Control>(f, "feaGvc")).OfType<DataGridView>().Single();
+            System.Drawing.Rectangle rc = dgv.GetCellDisplayRectangle(gdv.Columns["Name"].AbsoluteIndex, 0, false);
+            foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 })
+            {
+                // Each click goes to the control under the mouse: the name's edit box once one is open.
+                Control c = dgv.EditingControl ?? dgv;
+                System.Drawing.Point pt = c.PointToClient(dgv.PointToScreen(new System.Drawing.Point(rc.Left + 5, rc.Top + 5)));
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1), (IntPtr)(pt.Y << 16 | pt.X)) });
+            }
+            Assert.True(Until(() => Enumerable.Range(0, gdv.RowCount).Any(r => gdv.GetRowCellValue(r, "Name").ToString() == Path.GetFileName(strPdf)), 5));
             f.Close();
             Assert.False(main.myOACIS.bFormViewReport);
         }

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraDialogs.FileExplorerAssistant and its extensions (DevExpress WinForms is not available here).
-// A TreeList shows folders, a GridControl lists the folder's sub-folders and files (Name, Date Modified, Type, Size),
+// A TreeList shows folders, a GridControl lists the folder's sub-folders and files (icon, Name, Date Modified, Type, Size),
 // a preview panel shows a text file; NavigationBindings pass the current path from one to the next.
 using System;
 using System.Collections.Generic;
@@ -171,6 +171,8 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
         {
             if (grid == null) return;
             var t = new DataTable();
+            // An icon column comes first, before Name, as in the file explorer's list.
+            t.Columns.Add("Icon", typeof(Bitmap));
             t.Columns.Add("Name", typeof(string));
             t.Columns.Add("Date Modified", typeof(DateTime));
             t.Columns.Add("Type", typeof(string));
@@ -180,13 +182,13 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
                 try
                 {
                     foreach (var d in new DirectoryInfo(CurrentPath).GetDirectories().OrderBy(d => d.Name))
-                        t.Rows.Add(d.Name, d.LastWriteTime, "Folder", DBNull.Value);
+                        t.Rows.Add(Icon(Brushes.Goldenrod), d.Name, d.LastWriteTime, "Folder", DBNull.Value);
                     // Only the first filter's patterns apply, as a file dialog starts with its first filter.
                     var first = filter.Split('|').Skip(1).FirstOrDefault() ?? "*";
                     var patterns = first.Split(';').Select(s => s.Trim());
                     var files = patterns.SelectMany(p => new DirectoryInfo(CurrentPath).GetFiles(p)).GroupBy(f => f.FullName).Select(g => g.First()).OrderBy(f => f.Name);
                     foreach (var f in files)
-                        t.Rows.Add(f.Name, f.LastWriteTime, f.Extension.TrimStart('.').ToUpperInvariant() + " File", f.Length);
+                        t.Rows.Add(Icon(Brushes.White), f.Name, f.LastWriteTime, f.Extension.TrimStart('.').ToUpperInvariant() + " File", f.Length);
                 }
                 catch (Exception) { }
             }
@@ -194,11 +196,25 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
             if (grid.MainView is DevExpress.XtraGrid.Views.Grid.GridView v && !hooked)
             {
                 hooked = true;
+                // Names are not edited in the list, so a double-click on one reaches DoubleClick.
+                v.OptionsBehavior.Editable = false;
                 v.FocusedRowChanged += (s, e) => Assistant?.PathChanged(this, FocusedPath);
             }
         }
 
         bool hooked;
+
+        /// <summary>A plain IconSize picture: a box in the given colour (a folder or a file).</summary>
+        Bitmap Icon(Brush fill)
+        {
+            var b = new Bitmap(IconSize.Width, IconSize.Height);
+            using (var g = Graphics.FromImage(b))
+            {
+                g.FillRectangle(fill, 1, 2, b.Width - 3, b.Height - 5);
+                g.DrawRectangle(Pens.Gray, 1, 2, b.Width - 3, b.Height - 5);
+            }
+            return b;
+        }
     }
 
     /// <summary>Shows the text of the file passed to CurrentPath in a read-only text box on Control.</summary>

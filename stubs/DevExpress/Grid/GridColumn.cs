@@ -106,14 +106,14 @@ namespace DevExpress.XtraGrid.Columns
         /// <summary>Sizes the column to its content.</summary>
         public void BestFit() => Width = GetBestWidth();
 
-        /// <summary>Widest of the caption and the cell texts (Mono's GetPreferredWidth gives only the minimum width).</summary>
+        /// <summary>Widest of the caption and the cell texts or pictures (Mono's GetPreferredWidth gives only the minimum width).</summary>
         public int GetBestWidth()
         {
             var g = Column?.DataGridView;
             if (g == null) return Width;
             int w = TextRenderer.MeasureText(Column.HeaderText ?? "", g.Font).Width;
             foreach (DataGridViewRow r in g.Rows)
-                if (!r.IsNewRow) w = Math.Max(w, TextRenderer.MeasureText(Convert.ToString(r.Cells[Column.Index].Value), g.Font).Width);
+                if (!r.IsNewRow) w = Math.Max(w, r.Cells[Column.Index].Value is System.Drawing.Image im ? im.Width : TextRenderer.MeasureText(Convert.ToString(r.Cells[Column.Index].Value), g.Font).Width);
             return w + 16;
         }
     }

@@ -250,9 +250,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void CheckFocusedRow()
         {
-            // While the DataGridView rebuilds its rows (new binding, sort, disposal) the focus is left as it was.
+            // While the DataGridView rebuilds its rows (new binding, sort, disposal) the focus is left as it was;
+            // while a new DataSource is bound, the old rows stay as the current cell is cleared.
             var g = Grid;
-            if (g == null || g.Disposing || g.IsDisposed) return;
+            if (g == null || g.Disposing || g.IsDisposed || g.DataSource != GridControl.DataSource) return;
             if (g.Rows.Count == 0 && g.DataSource != null && g.BindingContext[g.DataSource, g.DataMember].Count > 0) return;
             int now = FocusedRowHandle;
             if (now == lastFocused) return;
