@@ -374,6 +374,8 @@ namespace ElviNia
             // the layout from being written.
             SaveFormSet();
 
+            tmrMain.Stop();
+
             try
             {
                 myOACIS.Stop();

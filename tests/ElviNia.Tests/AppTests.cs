@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -136,6 +137,30 @@ namespace ElviNia.Tests
             Assert.Equal(2, back.Tables[0].Rows.Count);
             Assert.True(File.Exists(Path.Combine(strNewRoot, "AppLanguage.xml")));
             edit.Close();
+        }
+
+        [Fact]
+        public void Edit_SaveRebuildsTheStationsWithNoCanceledPopUp()
+        {
+            System.Diagnostics.Process device = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(SrcDir, "OacisDevice.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            frmApp app = StartApp();
+            // SAVE is pressed once the station has polled its device for a while, with a status
+            // left waiting for the station window (the UI thread held past a poll).
+            Timer tmr = new Timer { Interval = 3000 };
+            tmr.Tick += (s, e) => { tmr.Stop(); System.Threading.Thread.Sleep(500); Call(Application.OpenForms.OfType<frmAppEdit>().First(), "BtnSave_Click", null, EventArgs.Empty); };
+            tmr.Start();
+            Call(app, "BtnEdit_Click", null, EventArgs.Empty);
+            // The closed station windows get a few seconds to tick.
+            for (DateTime t = DateTime.Now.AddSeconds(3); DateTime.Now < t; System.Threading.Thread.Sleep(50)) Application.DoEvents();
+
+            FrmPopUpMsg[] pops = Application.OpenForms.OfType<FrmPopUpMsg>().ToArray();
+            // The stopped poller logs its own "A task was canceled." (OACIS.Start); the closed window adds none.
+            string strLog = string.Concat(Directory.GetFiles(Path.Combine(strRootDir, "SIM", "eventLog"), "*.txt", SearchOption.AllDirectories).Select(File.ReadAllText));
+            app.Close();
+            device.Kill();
+
+            Assert.Empty(pops);
+            Assert.True(strLog.Split('\n').Count(x => x.Contains("A task was canceled.")) <= 1, strLog);
         }
 
         [Fact]
