@@ -256,7 +256,7 @@ namespace ElviNia {
                                 ThreadOACIS_Update();
                             }
                         }
-                    } catch (Exception ex) {
+                    } catch (Exception ex) when (!cts.IsCancellationRequested) {
                         strErrMsg = ex.Message;
                         myLog.MonthDirDailyTXT(strErrMsg);
                     }

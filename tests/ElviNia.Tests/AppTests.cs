@@ -154,13 +154,12 @@ namespace ElviNia.Tests
             for (DateTime t = DateTime.Now.AddSeconds(3); DateTime.Now < t; System.Threading.Thread.Sleep(50)) Application.DoEvents();
 
             FrmPopUpMsg[] pops = Application.OpenForms.OfType<FrmPopUpMsg>().ToArray();
-            // The stopped poller logs its own "A task was canceled." (OACIS.Start); the closed window adds none.
             string strLog = string.Concat(Directory.GetFiles(Path.Combine(strRootDir, "SIM", "eventLog"), "*.txt", SearchOption.AllDirectories).Select(File.ReadAllText));
             app.Close();
             device.Kill();
 
             Assert.Empty(pops);
-            Assert.True(strLog.Split('\n').Count(x => x.Contains("A task was canceled.")) <= 1, strLog);
+            Assert.DoesNotContain("A task was canceled.", strLog);
         }
 
         [Fact]
