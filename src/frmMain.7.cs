@@ -232,18 +232,21 @@ namespace ElviNia
             //   Initialize_DataTrendPlots plots a row, so points cleared by RESET stay cleared. It keeps
             //   the last iMainDataQty points, as when built.
             Initialize_MainData(myOACIS.strCurrentPrgNo);
-            if (!tsRealTimeAI.IsOn && graphTrend.Series.Count < 2)
+            if (!tsRealTimeAI.IsOn)
             {
-                Initialize_DataTrend();
-            }
-            else if (!tsRealTimeAI.IsOn)
-            {
-                for (int i = 0, k = 1; i < myOACIS.iArrDataTrendGVNo.Length; i++)
+                if (graphTrend.Series.Count < 2)
                 {
-                    for (int j = 0; j < myOACIS.iArrDataTrendGVNo[i].Length; j++, k++)
+                    Initialize_DataTrend();
+                }
+                else
+                {
+                    for (int i = 0, k = 1; i < myOACIS.iArrDataTrendGVNo.Length; i++)
                     {
-                        graphTrend.Series[k].Points.Add(new SeriesPoint(Convert.ToInt32(rst.strCN1).ToString(), rst.dArrGV[myOACIS.iArrDataTrendGVNo[i][j] - 1]));
-                        if (graphTrend.Series[k].Points.Count > myOACIS.myReportSetting.iMainDataQty) graphTrend.Series[k].Points.RemoveAt(0);
+                        for (int j = 0; j < myOACIS.iArrDataTrendGVNo[i].Length; j++, k++)
+                        {
+                            graphTrend.Series[k].Points.Add(new SeriesPoint(Convert.ToInt32(rst.strCN1).ToString(), rst.dArrGV[myOACIS.iArrDataTrendGVNo[i][j] - 1]));
+                            if (graphTrend.Series[k].Points.Count > myOACIS.myReportSetting.iMainDataQty) graphTrend.Series[k].Points.RemoveAt(0);
+                        }
                     }
                 }
             }

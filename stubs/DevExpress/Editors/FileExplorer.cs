@@ -182,13 +182,13 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
                 try
                 {
                     foreach (var d in new DirectoryInfo(CurrentPath).GetDirectories().OrderBy(d => d.Name))
-                        t.Rows.Add(Icon(Brushes.Goldenrod), d.Name, d.LastWriteTime, "Folder", DBNull.Value);
+                        t.Rows.Add(folderIcon ??= Icon(Brushes.Goldenrod), d.Name, d.LastWriteTime, "Folder", DBNull.Value);
                     // Only the first filter's patterns apply, as a file dialog starts with its first filter.
                     var first = filter.Split('|').Skip(1).FirstOrDefault() ?? "*";
                     var patterns = first.Split(';').Select(s => s.Trim());
                     var files = patterns.SelectMany(p => new DirectoryInfo(CurrentPath).GetFiles(p)).GroupBy(f => f.FullName).Select(g => g.First()).OrderBy(f => f.Name);
                     foreach (var f in files)
-                        t.Rows.Add(Icon(Brushes.White), f.Name, f.LastWriteTime, f.Extension.TrimStart('.').ToUpperInvariant() + " File", f.Length);
+                        t.Rows.Add(fileIcon ??= Icon(Brushes.White), f.Name, f.LastWriteTime, f.Extension.TrimStart('.').ToUpperInvariant() + " File", f.Length);
                 }
                 catch (Exception) { }
             }
@@ -203,6 +203,7 @@ namespace DevExpress.XtraDialogs.FileExplorerExtensions
         }
 
         bool hooked;
+        Bitmap folderIcon, fileIcon;
 
         /// <summary>A plain IconSize picture: a box in the given colour (a folder or a file).</summary>
         Bitmap Icon(Brush fill)
