@@ -74,6 +74,12 @@ namespace ElviNia.Tests
             return (T)o.GetType().GetField(f, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
+        /// <summary>Starts the device stand-in (OacisDevice.exe beside the tests); when one already listens on the port, this one exits and that one is used.</summary>
+        internal static System.Diagnostics.Process StartDevice()
+        {
+            return System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(SrcDir, "OacisDevice.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+        }
+
         frmApp StartApp()
         {
             frmApp app = new frmApp();
@@ -142,7 +148,7 @@ namespace ElviNia.Tests
         [Fact]
         public void Edit_SaveRebuildsTheStationsWithNoCanceledPopUp()
         {
-            System.Diagnostics.Process device = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(SrcDir, "OacisDevice.exe") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            System.Diagnostics.Process device = StartDevice();
             frmApp app = StartApp();
             // SAVE is pressed once the station has polled its device for a while, with a status
             // left waiting for the station window (the UI thread held past a poll).
@@ -185,7 +191,7 @@ namespace ElviNia.Tests
             DataGridView dgv = (DataGridView)Get<Control>(f, "feaGvc").Controls[0];
             foreach (string n in strNames)
             {
-                int i = System.Linq.Enumerable.Single(System.Linq.Enumerable.Range(0, v.RowCount), r => Convert.ToString(v.GetRowCellValue(r, "Name")) == n);
+                int i = Enumerable.Range(0, v.RowCount).Single(r => Convert.ToString(v.GetRowCellValue(r, "Name")) == n);
                 Assert.True(dgv.GetCellDisplayRectangle(v.Columns["Name"].AbsoluteIndex, i, true).Width >= TextRenderer.MeasureText(n, dgv.Font).Width, n);
             }
             f.Close();

@@ -55,8 +55,7 @@ namespace ElviNia.Tests
         System.Collections.Generic.List<string> Connect()
         {
             var lines = new System.Collections.Generic.List<string>();
-            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            device = StartDevice();
             device.OutputDataReceived += (s, e) => { lock (lines) { if (e.Data != null) lines.Add(e.Data); } };
             device.BeginOutputReadLine();
             Assert.True(Sent(lines, "listening"));

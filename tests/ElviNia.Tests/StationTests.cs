@@ -31,9 +31,7 @@ namespace ElviNia.Tests
                 Directory.CreateDirectory(Path.Combine(strSysDir, d));
             }
 
-            // When a device stand-in already listens on the port, this one exits and that one is used.
-            string strDevice = Path.Combine(SrcDir, "OacisDevice.exe");
-            device = Process.Start(new ProcessStartInfo("mono", "\"" + strDevice + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            device = StartDevice();
 
             App.lsMain.Clear();
             main = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
