@@ -192,33 +192,35 @@ namespace ElviNia.Tests
         }
 
         [Fact]
-        public void ReportViewer_ListsTheDayFolderAndShowsTheChosenPdf()
+        public void ReportViewer_ListsTheDayFolderAndShowsThePdf_AlsoOnANewFolderOfAsManyRows()
         {
             string strPdf = RunCycle().Single(x => x.EndsWith(".pdf"));
+            string strDay = Path.GetDirectoryName(strPdf);
+            // Two more day folders after this one: the month lists three rows, as the day does.
+            foreach (string d in new[] { "_1", "_2" }) Directory.CreateDirectory(strDay + d);
 
             Menu("menuView_Report");
             frmViewReport f = Open<frmViewReport>();
             Assert.True(main.myOACIS.bFormViewReport);
             DevExpress.XtraGrid.Views.Grid.GridView gdv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "feaGdv");
-            Assert.True(Until(() => gdv.RowCount >= 3, 5));
-            int iRow = Enumerable.Range(0, gdv.RowCount).Single(r => gdv.GetRowCellValue(r, "Name").ToString() == Path.GetFileName(strPdf));
-            gdv.FocusedRowHandle = iRow;
-            Application.DoEvents();
-
+            DataGridView dgv = Descendants(Get<Control>(f, "feaGvc")).OfType<DataGridView>().Single();
             DevExpress.XtraPdfViewer.PdfViewer viewer = Get<DevExpress.XtraPdfViewer.PdfViewer>(f, "pdfViewer");
+            // The day's first row is the cycle's PDF; the viewer opens with it shown.
+            Assert.True(Until(() => gdv.RowCount == 3, 5));
+            Assert.Equal(Path.GetFileName(strPdf), gdv.GetRowCellValue(0, "Name"));
             Assert.True(viewer.Visible);
             Assert.Contains(Path.GetFileName(strPdf), viewer.Controls[0].Text);
 
-            // Up-folder with the cycle's last file focused lists the month's day folder, with no message.
+            // Up-folder with the cycle's last file focused lists the month's day folders, with no message.
             gdv.FocusedRowHandle = gdv.RowCount - 1;
             Click(f, "BtnUpDir");
             Application.DoEvents();
             Assert.Empty(dlg.Captions);
-            Assert.Equal(1, gdv.RowCount);
-            Assert.Equal(Path.GetFileName(Path.GetDirectoryName(strPdf)), gdv.GetRowCellValue(0, "Name"));
+            Assert.Equal(3, gdv.RowCount);
+            Assert.Equal(Path.GetFileName(strDay), gdv.GetRowCellValue(0, "Name"));
 
-            // A double-click on the folder's name, as the mouse sends it, opens the folder.
-            DataGridView dgv = Descendants(Get<Control>(f, "feaGvc")).OfType<DataGridView>().Single();
+            // A double-click on the first folder's name, as the mouse sends it, opens the folder:
+            // its PDF shows, and the new Name column is as wide as the names.
             System.Drawing.Rectangle rc = dgv.GetCellDisplayRectangle(gdv.Columns["Name"].AbsoluteIndex, 0, false);
             foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 })
             {
@@ -228,7 +230,11 @@ namespace ElviNia.Tests
                 typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1), (IntPtr)(pt.Y << 16 | pt.X)) });
             }
-            Assert.True(Until(() => Enumerable.Range(0, gdv.RowCount).Any(r => gdv.GetRowCellValue(r, "Name").ToString() == Path.GetFileName(strPdf)), 5));
+            Assert.True(Until(() => Path.GetFileName(strPdf).Equals(gdv.GetRowCellValue(0, "Name")), 5));
+            Application.DoEvents();
+            Assert.Contains(Path.GetFileName(strPdf), viewer.Controls[0].Text);
+            DataGridViewColumn col = dgv.Columns[gdv.Columns["Name"].AbsoluteIndex];
+            Assert.True(col.Width >= col.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true), col.Width + " px");
             f.Close();
             Assert.False(main.myOACIS.bFormViewReport);
         }

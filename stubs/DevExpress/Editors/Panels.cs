@@ -166,7 +166,9 @@ namespace DevExpress.XtraEditors
             g.DrawLine(SystemPens.ControlDark, 0, CaptionHeight, Width, CaptionHeight);
             var font = a.Options.UseFont && a.Font != null ? a.Font : Font;
             var color = a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : ForeColor;
-            TextRenderer.DrawText(g, Text, font, new Rectangle(6, 0, Width - 12, CaptionHeight), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+            // The caption ends before the leftmost visible header button.
+            int buttons = CustomHeaderButtons.Count(b => b.Visible), right = buttons > 0 ? ButtonRect(buttons - 1).Left - 4 : Width - 6;
+            TextRenderer.DrawText(g, Text, font, new Rectangle(6, 0, Math.Max(0, right - 6), CaptionHeight), color, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             int n = 0;
             foreach (var hb in CustomHeaderButtons)
             {

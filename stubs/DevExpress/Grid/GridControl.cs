@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
+                mainView?.OnDataSourceChanging();
                 Grid.DataSource = value;
                 DataSourceChanged?.Invoke(this, EventArgs.Empty);
             }

@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal DataGridView Grid => grid?.Grid;
         internal virtual void OnGridControlSet() { }
+        /// <summary>Called before the GridControl binds a new DataSource.</summary>
+        internal virtual void OnDataSourceChanging() { }
 
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
@@ -170,7 +172,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var g = Grid;
             g.CurrentCellChanged += (s, e) => CheckFocusedRow();
             g.ColumnAdded += (s, e) => Columns.OnColumnAdded(e.Column);
-            g.DataBindingComplete += (s, e) => { ApplyColumns(); FilterRows(); CheckFocusedRow(); CheckRowCount(); };
+            // A new DataSource brings new rows and columns: both events are raised once they are bound,
+            // even where the focused handle (of a row) or the row count equals the old list's.
+            g.DataBindingComplete += (s, e) => { bool fresh = newSource; newSource = false; ApplyColumns(); FilterRows(); CheckFocusedRow(fresh && RowCount > 0); CheckRowCount(fresh); };
             g.RowsAdded += (s, e) => CheckRowCount();
             g.RowsRemoved += (s, e) => { CheckRowCount(); CheckFocusedRow(); };
             g.CellValueChanged += (s, e) =>
@@ -248,7 +252,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             ApplyStyle(a, e.CellStyle);
         }
 
-        void CheckFocusedRow()
+        bool newSource;
+        internal override void OnDataSourceChanging() => newSource = true;
+
+        void CheckFocusedRow(bool force = false)
         {
             // While the DataGridView rebuilds its rows (new binding, sort, disposal) the focus is left as it was;
             // while a new DataSource is bound, the old rows stay as the current cell is cleared.
@@ -256,17 +263,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null || g.Disposing || g.IsDisposed || g.DataSource != GridControl.DataSource) return;
             if (g.Rows.Count == 0 && g.DataSource != null && g.BindingContext[g.DataSource, g.DataMember].Count > 0) return;
             int now = FocusedRowHandle;
-            if (now == lastFocused) return;
+            if (now == lastFocused && !force) return;
             int prev = lastFocused;
             lastFocused = now;
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 
-        void CheckRowCount()
+        void CheckRowCount(bool force = false)
         {
             // While a new DataSource is bound the old rows go before the new columns come: the
             // count is reported once the columns are there (DataBindingComplete).
-            if (RowCount == lastCount || Grid != null && Grid.Columns.Count == 0) return;
+            if (RowCount == lastCount && !force || Grid != null && Grid.Columns.Count == 0) return;
             lastCount = RowCount;
             RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
