@@ -861,6 +861,7 @@ namespace ElviNia
         {
             string s = "";
             byte[] received = null;
+            UdpClient myUDP = null;
 
             try
             {
@@ -868,7 +869,7 @@ namespace ElviNia
                 byte[] by = System.Text.Encoding.Default.GetBytes(strRequest);
                 // A new client is bound to a fresh ephemeral local port on every call, so only a
                 // reply sent back to this exact send is received.
-                UdpClient myUDP = new UdpClient();
+                myUDP = new UdpClient();
                 IPEndPoint myIPEndPoint = new IPEndPoint(IPAddress.Any, 0);
                 // The timeout of 1000 ms makes Receive throw a SocketException when no reply
                 // arrives. That exception is turned into the returned message.
@@ -897,6 +898,11 @@ namespace ElviNia
                     updateEventLog_Error("RequestOneTime Exception Error : " + strError);
                 }
                 return ex.Message;
+            }
+            finally
+            {
+                if (myUDP != null)
+                    myUDP.Close();
             }
         }
 
@@ -1102,11 +1108,12 @@ namespace ElviNia
         /// </summary>
         public static byte[] RequestDAQ_OneTime(string strRequest)
         {
+            UdpClient myUDP = null;
             try
             {
                 // SENDING
                 byte[] byBuf = System.Text.Encoding.Default.GetBytes(strRequest);
-                UdpClient myUDP = new UdpClient();
+                myUDP = new UdpClient();
                 IPEndPoint myIPEndPoint = new IPEndPoint(IPAddress.Any, 0);
 
                 myUDP.Client.ReceiveTimeout = 1000;
@@ -1122,6 +1129,11 @@ namespace ElviNia
                 // ERROR OCCURS!
                 byte[] bufErr = System.Text.Encoding.Default.GetBytes("ERROR");
                 return bufErr;
+            }
+            finally
+            {
+                if (myUDP != null)
+                    myUDP.Close();
             }
         }
 
