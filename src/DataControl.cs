@@ -267,14 +267,14 @@ namespace ElviNia
                 {
                     case "NUMERICAL":
                         AlgorithmColumn tempAlgColumn = new AlgorithmColumn();
-                        myDataTable.Columns.Add(ColumnName, typeof(float));
-                        tempAlgColumn.DataType = eCellDataType.Numerical;
-                        tempAlgColumn.Name = ColumnName;
-                        tempAlgColumn.NamePrefix = Prefix;
                         // Unlike the other overloads, DataSources is parsed as an enum name
                         // without regard to case, so an unknown name throws and returns false
                         // through the catch instead of falling back to None.
                         tempAlgColumn.DataSources = (eDataSourcesType)Enum.Parse(typeof(eDataSourcesType), DataSources, true);
+                        myDataTable.Columns.Add(ColumnName, typeof(float));
+                        tempAlgColumn.DataType = eCellDataType.Numerical;
+                        tempAlgColumn.Name = ColumnName;
+                        tempAlgColumn.NamePrefix = Prefix;
                         tempAlgColumn.BelongTo = parent;
                         tempAlgColumn.Connect();
                         myColumns.Add(tempAlgColumn);
@@ -459,6 +459,7 @@ namespace ElviNia
             if (tempint >= 0 && tempint < myDataTable.Columns.Count)
             {
                 myDataTable.Columns.RemoveAt(tempint);
+                myColumns.RemoveAt(tempint);
                 return true;
             }
             else
@@ -480,9 +481,8 @@ namespace ElviNia
                 object[] tempObj = new object[myDataTable.Columns.Count];
                 for (int i = 0; i < myDataTable.Columns.Count; i++)
                 {
-                    // This compares the CLR type name of the table column, such as "single" or
-                    // "string", with "hybirds".
-                    if (myDataTable.Columns[i].DataType.Name.ToLower() != "hybirds")
+                    // This compares the cell data type of the column object with Hybirds.
+                    if (((DataColumn)myColumns[i]).DataType != eCellDataType.Hybirds)
                     {
                         tempObj[i] = (object)((DataColumn)myColumns[i]).GetValue();
                     }
