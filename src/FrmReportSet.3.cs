@@ -265,10 +265,11 @@ namespace ElviNia
             ((XYDiagram)graphReport.Diagram).AxisY.GridLines.Visible = val_myReportSet.AxisY1_bMajorGridVisible;
             ((XYDiagram)graphReport.Diagram).AxisY.GridLines.MinorColor = val_myReportSet.AxisY1_colMinorGrid;
             ((XYDiagram)graphReport.Diagram).AxisY.GridLines.MinorVisible = val_myReportSet.AxisY1_bMinorGridVisible;
-            // In automatic mode this sets only WholeRange.Auto for the primary Y axis.
+            // In automatic mode this sets both WholeRange.Auto and VisualRange.Auto for the primary Y axis.
             if (val_myReportSet.AxisY_iArrMode[0] == 0)
             {
                 ((XYDiagram)graphReport.Diagram).AxisY.WholeRange.Auto = true;
+                ((XYDiagram)graphReport.Diagram).AxisY.VisualRange.Auto = true;
             }
             else
             {
