@@ -283,6 +283,7 @@ namespace ElviNia {
 
         private void ThreadOACIS_Update() {
             bThreadOACIS_Updating = true;
+            try {
             // Old-file cleanup runs once per OACIS instance, on the first poll after start, not on
             // every cycle.
             if (bFirstScan) {
@@ -411,9 +412,10 @@ namespace ElviNia {
             // Saving the state after the poll lets the next poll tell a fresh connection from an
             // existing one.
             bConnected_Old = bConnected;
-            // Any exception above skips this line, so bThreadOACIS_Updating stays true and further
-            // polls are skipped.
+            } finally {
+            // The busy flag is cleared even when an exception above ends the poll early.
             bThreadOACIS_Updating = false;
+            }
         }
 
         private void DeleteOldFiles(string val_strPath, int val_iDeleteDate) {
