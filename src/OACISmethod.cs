@@ -206,6 +206,9 @@ namespace ElviNia
                 case "092":
                     strRet = "Analysis Press #2";
                     break;
+                case "093":
+                    strRet = "Analysis With Equation";
+                    break;
                 case "101":
                     strRet = "Gaging Global Variable";
                     break;
