@@ -264,6 +264,7 @@ namespace ElviNia
             iMainDataQty = val_myReport.iMainDataQty;
             iOverlayQty = val_myReport.iOverlayQty;
             strDataTrendGVs = val_myReport.strDataTrendGVs;
+            iReportResetOption = val_myReport.iReportResetOption;
 
             // Copies the message and pass state for all 32 status slots.
             for (int ii = 0; ii < strArrStatusMessage.Length; ii++)
@@ -331,6 +332,10 @@ namespace ElviNia
             for (int i = 0; i < CustomWin_bArrVisible.Length; i++)
             {
                 CustomWin_bArrVisible[i] = val_myReport.CustomWin_bArrVisible[i];
+                CustomWin_bArrUseGV_Point1X[i] = val_myReport.CustomWin_bArrUseGV_Point1X[i];
+                CustomWin_bArrUseGV_Point1Y[i] = val_myReport.CustomWin_bArrUseGV_Point1Y[i];
+                CustomWin_bArrUseGV_Point2X[i] = val_myReport.CustomWin_bArrUseGV_Point2X[i];
+                CustomWin_bArrUseGV_Point2Y[i] = val_myReport.CustomWin_bArrUseGV_Point2Y[i];
                 CustomWin_colArr[i] = val_myReport.CustomWin_colArr[i];
                 CustomWin_dArrPoint1X[i] = val_myReport.CustomWin_dArrPoint1X[i];
                 CustomWin_dArrPoint1Y[i] = val_myReport.CustomWin_dArrPoint1Y[i];
