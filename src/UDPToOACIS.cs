@@ -81,7 +81,7 @@ namespace ElviNia
                     IPEndPoint objIPE = new IPEndPoint(IPAddress.Any, 0);
 
                     objSocket.Client.ReceiveTimeout = 1000;
-                    objSocket.Send(val_btArrRequest, val_btArrRequest.Length, GstrSysIPAdd, 2007);
+                    objSocket.Send(val_btArrRequest, val_btArrRequest.Length, GstrSysIPAdd, GiPortNo);
 
                     bytRecData = objSocket.Receive(ref objIPE);
 
