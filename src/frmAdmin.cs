@@ -245,15 +245,23 @@ namespace ElviNia
             System.Threading.Thread.Sleep(this.GiReceiveDelay);
 
             String inData = "";
-            int n = slAdmin.BytesToRead;
-            byte[] buf = new byte[n];
-            for (int i = 0; i < n; i++)
+            try
             {
-                buf[i] = Convert.ToByte(slAdmin.ReadByte());
-            }
+                int n = slAdmin.BytesToRead;
+                byte[] buf = new byte[n];
+                for (int i = 0; i < n; i++)
+                {
+                    buf[i] = Convert.ToByte(slAdmin.ReadByte());
+                }
 
-            inData = System.Text.Encoding.Default.GetString(buf);
-            this.Invoke(this.delUpdateReceived, inData);
+                inData = System.Text.Encoding.Default.GetString(buf);
+                // BeginInvoke does not wait for the UI thread, which may be closing the port in
+                // FormClosing; the port or the form may already be closed then.
+                this.BeginInvoke(this.delUpdateReceived, inData);
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void UpdateReceived(String str)
@@ -527,6 +535,7 @@ namespace ElviNia
                             }
                             catch (Exception ex)
                             {
+                                g.bMainConnectionToOACIS_Enabled = true;
                                 MessageBox.Show(ex.Message);
                             }
                         }
