@@ -194,9 +194,9 @@ namespace ElviNia
             {
                 if (xgvApp.RowCount > 0)
                 {
-                    // The focused row handle is used directly as the DataTable row index.
-                    int _iSelectedIndex = xgvApp.FocusedRowHandle;
-                    dsOACISCenterTemp.Tables[0].Rows.RemoveAt(_iSelectedIndex);
+                    // The focused row handle is resolved to its bound DataRow, which is then removed from the table.
+                    DataRow _drSelected = xgvApp.GetDataRow(xgvApp.FocusedRowHandle);
+                    dsOACISCenterTemp.Tables[0].Rows.Remove(_drSelected);
                 }
             }
             catch (Exception ex)
@@ -213,7 +213,7 @@ namespace ElviNia
             {
                 if (xgvApp.RowCount > 1)
                 {
-                    int _iSelectedIndex = xgvApp.FocusedRowHandle;
+                    int _iSelectedIndex = dsOACISCenterTemp.Tables[0].Rows.IndexOf(xgvApp.GetDataRow(xgvApp.FocusedRowHandle));
 
                     // Row 0 cannot move further up.
                     if (_iSelectedIndex > 0)
@@ -242,7 +242,7 @@ namespace ElviNia
             {
                 if (xgvApp.RowCount > 1)
                 {
-                    int _iSelectedIndex = xgvApp.FocusedRowHandle;
+                    int _iSelectedIndex = dsOACISCenterTemp.Tables[0].Rows.IndexOf(xgvApp.GetDataRow(xgvApp.FocusedRowHandle));
 
                     // The last row, at index Rows.Count - 1, cannot move further down.
                     if (_iSelectedIndex < dsOACISCenterTemp.Tables[0].Rows.Count - 1)

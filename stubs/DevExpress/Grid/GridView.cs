@@ -354,6 +354,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column == null ? null : g.Rows[rowHandle].Cells[column.Column.Index].Value;
         }
 
+        /// <summary>The DataRow shown in a row (null for a wrong handle or an unbound grid).</summary>
+        public DataRow GetDataRow(int rowHandle)
+        {
+            var g = Grid;
+            if (g == null || rowHandle < 0 || rowHandle >= g.Rows.Count) return null;
+            return (g.Rows[rowHandle].DataBoundItem as DataRowView)?.Row;
+        }
+
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
 
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
