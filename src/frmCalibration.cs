@@ -650,8 +650,9 @@ namespace ElviNia
 
             // One generated name, built from model, description and a timestamp, is used for both
             // the chart SVG and the default PDF name. Characters typed into model or description
-            // become part of the file path.
+            // become part of the file name, with characters not allowed in a file name replaced by "_".
             string pstrFileName = TxtModel.Text + "_" + TxtDescription.Text + "_" + CsmDT.YYMMddHHmmss();
+            foreach (char pcInvalid in Path.GetInvalidFileNameChars()) pstrFileName = pstrFileName.Replace(pcInvalid, '_');
 
             // The chart is written to an SVG file first, because the picture is inserted into the
             // document from that file. The SVG stays in the calibration folder afterwards.
