@@ -308,9 +308,16 @@ namespace ElviNia
             Thread.Sleep(300);
             string strIn = "";
 
-            strIn = slMain.ReadExisting();
-            // Invoke runs updateReceived on the UI thread and blocks this thread until it returns.
-            Invoke(delUpdateReceived, new object[] { strIn });
+            try
+            {
+                strIn = slMain.ReadExisting();
+                // BeginInvoke queues updateReceived on the UI thread and returns without waiting
+                // for it. The port or the form may already be closed when the form is shutting down.
+                BeginInvoke(delUpdateReceived, new object[] { strIn });
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         public delegate void OneStr(string str);
