@@ -82,7 +82,17 @@ namespace ElviNia
 				FileStream myFileStream = new FileStream(ofDlgConfig.FileName, FileMode.Open);
 				SoapFormatter mySoapFormatter = new SoapFormatter();
 
-				config tempConfig =  (config) mySoapFormatter.Deserialize(myFileStream);
+				config tempConfig;
+				try
+				{
+					tempConfig =  (config) mySoapFormatter.Deserialize(myFileStream);
+				}
+				catch(Exception ef)
+				{
+					myFileStream.Close();
+					MessageBox.Show(ef.Message);
+					return;
+				}
 				
 				myFileStream.Close();	   
 
