@@ -232,6 +232,7 @@ namespace ElviNia
 
                     FileStream fSt = new FileStream(GfileArr[GiSelectedGraphIndex].FullName, FileMode.Open);
                     SoapFormatter sf = new SoapFormatter();
+                    sf.Binder = new frmViewGraph.GraphSoapBinder();
                     DAQXY tmpDAQxy = (DAQXY)sf.Deserialize(fSt);
                     fSt.Close();
 
@@ -277,6 +278,7 @@ namespace ElviNia
 
                     FileStream fSt = new FileStream(GfileArr[GiSelectedGraphIndex].FullName, FileMode.Open);
                     SoapFormatter sf = new SoapFormatter();
+                    sf.Binder = new frmViewGraph.GraphSoapBinder();
                     DAQXY tmpDAQxy = (DAQXY)sf.Deserialize(fSt);
                     fSt.Close();
 
@@ -448,6 +450,7 @@ namespace ElviNia
 
                     FileStream fSt = new FileStream(val_fArr[i], FileMode.Open);
                     SoapFormatter sF = new SoapFormatter();
+                    sF.Binder = new frmViewGraph.GraphSoapBinder();
                     DAQXY daqXY = (DAQXY)sF.Deserialize(fSt);
                     fSt.Close();
 
@@ -474,6 +477,7 @@ namespace ElviNia
 
                     FileStream fSt = new FileStream(s1, FileMode.Open);
                     SoapFormatter sF = new SoapFormatter();
+                    sF.Binder = new frmViewGraph.GraphSoapBinder();
 
                     try
                     {
