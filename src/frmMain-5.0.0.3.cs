@@ -677,10 +677,11 @@ namespace ElviNia
                         // to end, from the other commands, which use "@…$".
                         string strResponse = myUDPToOACIS.Request(strRequest, out bConnect);
 
-                        // This check rejects only 6-character replies that lack the "<SN1;"
-                        // prefix. A reply of any other length, including an empty one, passes
-                        // without a message.
-                        if (strResponse.Length == 6 && strResponse.Substring(0, 5) != "<SN1;")
+                        // This check rejects any reply that lacks the "<SN1;" prefix, including
+                        // an empty one and the error text of a lost link. The reply is framed
+                        // "<…;\r", not "#…$", so the connected flag from Request is false even
+                        // for a good reply and is not checked.
+                        if (strResponse.Length < 5 || strResponse.Substring(0, 5) != "<SN1;")
                         {
                             XtraMessageBox.Show("Request PC Err: SetSN: " + strResponse, "FAIL TO COMMAND", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -693,7 +694,7 @@ namespace ElviNia
                         bool bConnect;
                         string strResponse = myUDPToOACIS.Request(strRequest, out bConnect);
 
-                        if (strResponse.Length == 6 && strResponse.Substring(0, 5) != "<SN1;")
+                        if (strResponse.Length < 5 || strResponse.Substring(0, 5) != "<SN1;")
                         {
                             XtraMessageBox.Show("Request PC Err: SetSN: " + strResponse, "FAIL TO COMMAND", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
