@@ -318,6 +318,8 @@ namespace ElviNia
             dtNow = dtNow.AddMinutes(myOACIS.myLocalConfig.dtResetCnt.Minute);
             dtResetTime = dtNow.AddSeconds(myOACIS.myLocalConfig.dtResetCnt.Second);
 
+            if (dtResetTime > DateTime.Now) dtResetTime = dtResetTime.AddDays(-1);
+
             sTm = CsmDT.YYMMddHHmmss(dtResetTime);
             // -1 is always in the list, so a success counts as a pass even when no bArrStatusPass
             // entry is set. Index i of bArrStatusPass is the fail mode value it admits.
@@ -331,8 +333,8 @@ namespace ElviNia
             }
             sFailMode = sFailMode + ")";
 
-            // The reset time is today's date at the hour, minute and second of dtResetCnt. Before
-            // that time of day it lies in the future, so both counts are 0 until it passes.
+            // The reset time is the hour, minute and second of dtResetCnt on today's date, or on
+            // yesterday's date before that time of day.
             sWhere = "WHERE DateNTime > " + sTm;
             sWhere = sWhere + " AND " + sFailMode;
 
@@ -353,6 +355,8 @@ namespace ElviNia
             dtNow = dtNow.AddHours(myOACIS.myLocalConfig.dtResetCnt.Hour);
             dtNow = dtNow.AddMinutes(myOACIS.myLocalConfig.dtResetCnt.Minute);
             dtResetTime = dtNow.AddSeconds(myOACIS.myLocalConfig.dtResetCnt.Second);
+
+            if (dtResetTime > DateTime.Now) dtResetTime = dtResetTime.AddDays(-1);
 
             sTm = CsmDT.YYMMddHHmmss(dtResetTime);
             sWhere = "WHERE DateNTime > " + sTm;
