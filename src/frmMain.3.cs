@@ -140,12 +140,13 @@ namespace ElviNia
                 myDiag.AxisY.GridLines.MinorColor = val_myReportSet.AxisY1_colMinorGrid;
                 myDiag.AxisY.GridLines.MinorVisible = val_myReportSet.AxisY1_bMinorGridVisible;
 
-                // In auto mode only the whole range is set to auto here. In user mode the From and
-                // To values go to both ranges.
+                // In auto mode both the whole range and the visual range are set to auto here. In
+                // user mode the From and To values go to both ranges.
                 if (val_myReportSet.AxisY_iArrMode[0] == 0)
                 {
                     // (1)Auto
                     myDiag.AxisY.WholeRange.Auto = true;
+                    myDiag.AxisY.VisualRange.Auto = true;
                 }
                 else
                 {
