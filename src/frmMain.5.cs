@@ -474,12 +474,12 @@ namespace ElviNia
                 {
                     if (myOACIS.myStatusCode != STATUSCODE.RunningByPC && myOACIS.myStatusCode != STATUSCODE.RunningByPLC)
                     {
-                        double dSpd = Convert.ToDouble(ComJog_txtSpd.Text);
-                        double dAcc = Convert.ToDouble(ComJog_txtAcc.Text);
+                        double dSpd, dAcc;
+                        bool bValid = double.TryParse(ComJog_txtSpd.Text, out dSpd) & double.TryParse(ComJog_txtAcc.Text, out dAcc);
 
                         // Both values must be strictly positive. Zero or a negative value for
                         // either one stops the command from being sent at all.
-                        if (dSpd > 0.0d && dAcc > 0.0d)
+                        if (bValid && dSpd > 0.0d && dAcc > 0.0d)
                         {
                             // The fields go out in the order mode, axis, position, speed,
                             // acceleration, max load, min load. Only speed and acceleration are
