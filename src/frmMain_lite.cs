@@ -170,10 +170,16 @@ namespace ElviNia
                     {
                         if (myOACIS.myStatusCode != STATUSCODE.RunningByPC && myOACIS.myStatusCode != STATUSCODE.RunningByPLC)
                         {
-                            // Non-numeric text in either box throws here, before the range check
+                            // Non-numeric text in either box is rejected here, before the range check
                             // below runs.
-                            GdDev_RepeatInterval = Convert.ToDouble(Dev_TxtRepeatInterval.Text);
-                            GiDev_RepeatCycles = Convert.ToInt32(Dev_TxtRepeatCycles.Text);
+                            double dInterval; int iCycles;
+                            if (!double.TryParse(Dev_TxtRepeatInterval.Text, out dInterval) || !int.TryParse(Dev_TxtRepeatCycles.Text, out iCycles))
+                            {
+                                XtraMessageBox.Show("Improper Parameters", "IMPROPER PARAMETERS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
+                            GdDev_RepeatInterval = dInterval;
+                            GiDev_RepeatCycles = iCycles;
                             // The counter and its label are reset even when the parameters are
                             // then rejected.
                             GiDev_RepeatedCycles = 0;
@@ -386,7 +392,7 @@ namespace ElviNia
         }
         private void ComJog_SpdChanged()
         {
-            double D = Convert.ToDouble(ComJog_txtSpd.Text);
+            double D; if (!double.TryParse(ComJog_txtSpd.Text, out D)) return;
             double AxisLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_SpeedLimit);
             double AxisLimit2 = Convert.ToDouble(myOACIS.mySystemConfig.Axis2_SpeedLimit);
             // Both limits are scaled here, so every later comparison and every written value uses
@@ -422,7 +428,7 @@ namespace ElviNia
         /// </summary>
         private void ComJog_AccChanged()
         {
-            double D = Convert.ToDouble(ComJog_txtAcc.Text);
+            double D; if (!double.TryParse(ComJog_txtAcc.Text, out D)) return;
             double AxisLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_AccLimit);
             double AxisLimit2 = Convert.ToDouble(myOACIS.mySystemConfig.Axis2_AccLimit);
             AxisLimit1 *= 0.2; AxisLimit2 *= 0.2; // 20%로 제한
@@ -451,7 +457,7 @@ namespace ElviNia
         /// </summary>
         private void ComJog_PosChanged()
         {
-            double D = Convert.ToDouble(ComJog_txtPos.Text);
+            double D; if (!double.TryParse(ComJog_txtPos.Text, out D)) return;
             double PosLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_PosPositionLimit);
             double NegLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_NegPositionLimit); 
             double PosLimit2 = Convert.ToDouble(myOACIS.mySystemConfig.Axis2_PosPositionLimit);
@@ -492,7 +498,7 @@ namespace ElviNia
         /// </summary>
         private void ComJog_MaxLoadLimitChanged()
         {
-            double D = Convert.ToDouble(ComJog_txtMaxLoadLimit.Text);
+            double D; if (!double.TryParse(ComJog_txtMaxLoadLimit.Text, out D)) return;
             double PosLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_PosLoadLimit);
             double NegLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_NegLoadLimit);
             double PosLimit2 = Convert.ToDouble(myOACIS.mySystemConfig.Axis2_PosLoadLimit);
@@ -528,7 +534,7 @@ namespace ElviNia
         /// </summary>
         private void ComJog_MinLoadLimitChanged()
         {
-            double D = Convert.ToDouble(ComJog_txtMinLoadLimit.Text);
+            double D; if (!double.TryParse(ComJog_txtMinLoadLimit.Text, out D)) return;
             double PosLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_PosLoadLimit);
             double NegLimit1 = Convert.ToDouble(myOACIS.mySystemConfig.Axis1_NegLoadLimit);
             double PosLimit2 = Convert.ToDouble(myOACIS.mySystemConfig.Axis2_PosLoadLimit);
