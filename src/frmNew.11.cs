@@ -361,6 +361,8 @@ namespace ElviNia
 
         private void btnPEInsert_Click(object sender, EventArgs e)
         {
+            try
+            {
             // Unlike the other editors, this tag is used without trimming and without the name
             // check.
             if (VerifyTag(txtPEStepTag.Text, -1))
@@ -387,6 +389,11 @@ namespace ElviNia
             else
             {
                 MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -466,14 +473,13 @@ namespace ElviNia
                                                    + ValToStr(neMADuration.Value) + cmbMAMeasuringMode.SelectedIndex.ToString() + ';'
                                                    + cmbMAGlobalVar.Text + ";" + "Ta;" + txtMAStepTag.Text + ";$";
 
-                            // The row is written before the global-variable check below. When that
-                            // check fails, the edit is not committed with AcceptChanges but stays
-                            // in the row.
-                            dsTempProgram.Tables[g.strTableProgram].Rows[nRow]["TAG"] = txtMAStepTag.Text;
-                            dsTempProgram.Tables[g.strTableProgram].Rows[nRow]["PROTOCOL"] = strProt;
-
+                            // The row is written only after the global-variable check below
+                            // passes.
                             if (cmbMAGlobalVar.SelectedIndex >= 0)
                             {
+                                dsTempProgram.Tables[g.strTableProgram].Rows[nRow]["TAG"] = txtMAStepTag.Text;
+                                dsTempProgram.Tables[g.strTableProgram].Rows[nRow]["PROTOCOL"] = strProt;
+
                                 UpdateStepNo();
                                 
                                 UpdateSequence();
