@@ -432,7 +432,7 @@ namespace ElviNia
                     //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
                     //  Check whether Analysis is inserted before the Target DAQ
                     //+++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++++
-                    int intStepNo = Convert.ToInt32(FindStepNo(cmbAT1TargetDAQ.Text));
+                    int intStepNo = Convert.ToInt32(FindEndStepNoOfDAQ(cmbAT1TargetDAQ.Text));
 
                     if (intStepNo == 0)
                     {
