@@ -484,6 +484,11 @@ namespace ElviNia
                 {
                     if (VerifyTag(txtGAStepTag.Text, -1))
                     {
+                        if (cmbGAAICh.SelectedIndex < 0)
+                        {
+                            MessageBox.Show("Select Proper Input Channel", "IMPROPER INPUT CHANNEL", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
                         // Code 102 has the same limits, bins and jump layout as 101. In place of a
                         // variable, it stores an input channel index.
                         string PROTOCOL = "OC;102;" + ValToStr(neGALowerLimit.Value) + ValToStr(neGAUpperLimit.Value);
