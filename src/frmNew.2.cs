@@ -112,23 +112,24 @@ namespace ElviNia
 
                 case "Open": // Open하기
                     {
-                        // Open mode builds the same empty skeleton as New. The buttons below that
+                        // Open mode copies the loaded program with its data. The buttons below that
                         // would save or change the program are then disabled. Unlike New, no
                         // Fieldbus rows are inserted, and GbIsNew keeps its initial value of true.
-                        dsTempProgram = ds.Clone();
+                        dsTempProgram = ds.Copy();
                         gcProgramInformation.DataSource = dsTempProgram.Tables[g.strTableProgramInfo];
                         gcProgramHomePos.DataSource = dsTempProgram.Tables[g.strTableProgramHomePos];
                         gcNew.DataSource = dsTempProgram.Tables[g.strTableProgram];
                         gcConfig.DataSource = dsTempProgram.Tables[g.strTableProgramGlobalVar];
 
-                        InitializeProgramConfigurationTable("New");
+                        InitializeProgramConfigurationTable("Open");
 
                         DataRow newRow = dsTempProgram.Tables[g.strTableProgram].NewRow();
                         newRow["STEP"] = "001";
                         newRow["FUNCTION"] = "Program End";
                         newRow["TAG"] = "Program End";
                         newRow["PROTOCOL"] = "OC;047;Ta;Program End;$";
-                        dsTempProgram.Tables[g.strTableProgram].Rows.Add(newRow);
+                        if (dsTempProgram.Tables[g.strTableProgram].Rows.Count == 0)
+                            dsTempProgram.Tables[g.strTableProgram].Rows.Add(newRow);
 
                         updateThisTitle(0, "New");
 
