@@ -240,9 +240,8 @@ namespace ElviNia
         }
         private void UpdateMtLV2()
         {
-            // This writes the label box of Move to Load by Var, not a box of its own, so picking
-            // this step overwrites that step's label.
-            txtMtLVStepTag.Text = "Move to Load by Var #2";
+            // This writes the label box of this step's own page.
+            txtMtLV2StepTag.Text = "Move to Load by Var #2";
             cmbMtLV2Axis1Load1.Properties.Items.Clear();
             cmbMtLV2Axis1Load1.Text = "";
             cmbMtLV2Axis2Load1.Properties.Items.Clear();
