@@ -149,8 +149,9 @@ namespace ElviNia
                         row["PROTOCOL"] = string.Concat(textArray6);
                         // DataRowCollection.InsertAt places the row at this index, before the
                         // focused row. A position past the end appends the row, and a negative
-                        // handle throws, which is caught below.
+                        // handle (no focused row) also appends the row.
                         int focusedRowHandle = this.gridView1.FocusedRowHandle;
+                        if (focusedRowHandle < 0) focusedRowHandle = this.dsTempProgram.Tables[g.strTableProgram].Rows.Count;
                         this.dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(row, focusedRowHandle);
                         this.UpdateStepNo();
                         this.UpdateSequence();
@@ -268,8 +269,9 @@ namespace ElviNia
                         string[] textArray5 = new string[] { str, str2, str3, str4, str5 };
                         row["PROTOCOL"] = string.Concat(textArray5);
                         // Same insert rule as above: the row goes before the focused row, and a
-                        // negative handle throws into the catch.
+                        // negative handle appends the row.
                         int focusedRowHandle = this.gridView1.FocusedRowHandle;
+                        if (focusedRowHandle < 0) focusedRowHandle = this.dsTempProgram.Tables[g.strTableProgram].Rows.Count;
                         this.dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(row, focusedRowHandle);
                         this.UpdateStepNo();
                         this.UpdateSequence();
