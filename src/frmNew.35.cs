@@ -304,23 +304,23 @@ namespace ElviNia
 
                 // Var Load Vel4
                 // Axis2 Speed
-                this.neMtLV4Axis2Speed1.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis1_SpeedLimit));
+                this.neMtLV4Axis2Speed1.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis2_SpeedLimit));
                 // Axis2 Acceleration
                 // CP(V) Adjust limit
-                this.neMtLV4Axis2Acc1.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis1_AccLimit));
+                this.neMtLV4Axis2Acc1.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis2_AccLimit));
                 // Axis2 Speed
-                this.neMtLV4Axis2Speed2.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis1_SpeedLimit));
+                this.neMtLV4Axis2Speed2.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis2_SpeedLimit));
                 // Axis2 Acceleration
                 // CP(V) Adjust limit
-                this.neMtLV4Axis2Acc2.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis1_AccLimit));
+                this.neMtLV4Axis2Acc2.Range = new NationalInstruments.UI.Range(0, System.Convert.ToDouble(g.myConfig.Axis2_AccLimit));
                 // Axis2 Max Load
-                this.neMtLV4Axis2MaxLoadLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis1_NegLoadLimit), System.Convert.ToDouble(g.myConfig.Axis1_PosLoadLimit));
+                this.neMtLV4Axis2MaxLoadLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis2_NegLoadLimit), System.Convert.ToDouble(g.myConfig.Axis2_PosLoadLimit));
                 // Axis2 Min Load
-                this.neMtLV4Axis2MinLoadLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis1_NegLoadLimit), System.Convert.ToDouble(g.myConfig.Axis1_PosLoadLimit));
+                this.neMtLV4Axis2MinLoadLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis2_NegLoadLimit), System.Convert.ToDouble(g.myConfig.Axis2_PosLoadLimit));
                 // Axis2 Max Position
-                this.neMtLV4Axis2MaxPosLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis1_NegPositionLimit), System.Convert.ToDouble(g.myConfig.Axis1_PosPositionLimit));
+                this.neMtLV4Axis2MaxPosLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis2_NegPositionLimit), System.Convert.ToDouble(g.myConfig.Axis2_PosPositionLimit));
                 // Axis2 Min Position
-                this.neMtLV4Axis2MinPosLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis1_NegPositionLimit), System.Convert.ToDouble(g.myConfig.Axis1_PosPositionLimit));
+                this.neMtLV4Axis2MinPosLimit.Range = new NationalInstruments.UI.Range(System.Convert.ToDouble(g.myConfig.Axis2_NegPositionLimit), System.Convert.ToDouble(g.myConfig.Axis2_PosPositionLimit));
 
                 // Var Speed Vel
                 // Acceleration
