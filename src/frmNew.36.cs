@@ -77,7 +77,7 @@ namespace ElviNia
                     {
                         g.rowArrCopied[i] = dsTempProgram.Tables[g.strTableProgram].NewRow();
                         // If any selected row is "Program End", the whole clipboard is cleared and
-                        // the loop ends. The method still returns true in that case.
+                        // the loop ends. The method returns false in that case.
                         if (dsTempProgram.Tables[g.strTableProgram].Rows[iRowIndex[i]]["FUNCTION"].ToString() != "Program End")
                         {
                             g.rowArrCopied[i]["STEP"] = "000";
@@ -92,7 +92,7 @@ namespace ElviNia
                         }
                     }
                     updateClick();
-                    bRes = true;
+                    bRes = g.rowArrCopied != null;
                 }
                 else
                 {
@@ -108,7 +108,7 @@ namespace ElviNia
             return bRes;
         }
         /// <summary>
-        /// Deletes the selected grid rows unless the focused step is protected.
+        /// Deletes the selected grid rows unless any selected step is protected.
         /// </summary>
         private bool edit_DeleteSelectedRows()
         {
@@ -116,6 +116,12 @@ namespace ElviNia
             try
             {
                 string strFuncitonName = dsTempProgram.Tables[g.strTableProgram].Rows[gridView1.FocusedRowHandle]["FUNCTION"].ToString();
+                foreach (int iRow in gridView1.GetSelectedRows())
+                {
+                    string strSel = dsTempProgram.Tables[g.strTableProgram].Rows[iRow]["FUNCTION"].ToString();
+                    if (strSel == "Program End" || strSel == "Assign Fieldbus In" || strSel == "Assign Fieldbus Out")
+                        strFuncitonName = strSel;
+                }
                 if (strFuncitonName != "Program End" && strFuncitonName != "Assign Fieldbus In" && strFuncitonName != "Assign Fieldbus Out")
                 {
                     gridView1.DeleteSelectedRows();
