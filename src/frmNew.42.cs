@@ -49,10 +49,10 @@ namespace ElviNia
                     // Insert passes -1 here, while modify passes the row being edited.
                     if (VerifyTag(txtStAIStepTag.Text, -1) == true)
                     {
-                        // Only these four variable combos are checked. An empty time scale,
-                        // direction or mode combo still fails later in Substring and lands in the
-                        // catch.
-                        if (cmbStAIPreTargetValue.SelectedIndex < 0 || cmbStAITargetValue.SelectedIndex < 0 || cmbStAIMaxSyncError.SelectedIndex < 0 || cmbStAIHoldingTime.SelectedIndex < 0)
+                        // Only these four variable combos and the two channel combos are checked.
+                        // An empty time scale, direction or mode combo still fails later in
+                        // Substring and lands in the catch.
+                        if (cmbStAIPreTargetValue.SelectedIndex < 0 || cmbStAITargetValue.SelectedIndex < 0 || cmbStAIMaxSyncError.SelectedIndex < 0 || cmbStAIHoldingTime.SelectedIndex < 0 || cmbStAIAxis1TargetSignalCh.SelectedIndex < 0 || cmbStAIAxis2TargetSignalCh.SelectedIndex < 0)
                         {
                             MessageBox.Show("You need to select proper Global Variable for Position Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -69,8 +69,8 @@ namespace ElviNia
                             string strFourth = ValToStr(neStAIAxis1MaxPosLimit.Value) + ValToStr(neStAIAxis1MinPosLimit.Value) + ValToStr(neStAIAxis1MaxLoadLimit.Value) + ValToStr(neStAIAxis1MinLoadLimit.Value);
                             string strFifth = ValToStr(neStAIAxis2MaxPosLimit.Value) + ValToStr(neStAIAxis2MinPosLimit.Value) + ValToStr(neStAIAxis2MaxLoadLimit.Value) + ValToStr(neStAIAxis2MinLoadLimit.Value);
                             // An unselected channel combo has SelectedIndex -1, which formats as
-                            // "-01" instead of a two-digit channel such as "00" or "07". This
-                            // field is not checked by the validation above.
+                            // "-01" instead of a two-digit channel such as "00" or "07", so this
+                            // field is checked by the validation above.
                             string strSixth = cmbStAIAxis1TargetSignalCh.SelectedIndex.ToString("00") + ";" + cmbStAIAxis2TargetSignalCh.SelectedIndex.ToString("00") + ";" + ValToStr(neStAITimeLimit.Value) + ValToStr(neStAIAIRatio.Value);
                             string strSeventh;
                             // A direction starting with P or N keeps its letter when error-stop on
@@ -108,6 +108,8 @@ namespace ElviNia
                             myRow["PROTOCOL"] = strFirst + strSecond + strThird + strFourth + strFifth + strSixth + strSeventh;
 
                             int gridfocusedrow = gridView1.FocusedRowHandle;
+                            if (gridfocusedrow < 0)
+                                gridfocusedrow = dsTempProgram.Tables[g.strTableProgram].Rows.Count;
                             // The grid row handle is used directly as the table index, so the new
                             // row goes in before the focused row. This holds only while grid rows
                             // and table rows keep the same order.
@@ -158,7 +160,7 @@ namespace ElviNia
                     {
                         if (VerifyTag(txtStAIStepTag.Text, gridfocusedrow) == true)
                         {
-                            if (cmbStAIPreTargetValue.SelectedIndex < 0 || cmbStAITargetValue.SelectedIndex < 0 || cmbStAIMaxSyncError.SelectedIndex < 0 || cmbStAIHoldingTime.SelectedIndex < 0)
+                            if (cmbStAIPreTargetValue.SelectedIndex < 0 || cmbStAITargetValue.SelectedIndex < 0 || cmbStAIMaxSyncError.SelectedIndex < 0 || cmbStAIHoldingTime.SelectedIndex < 0 || cmbStAIAxis1TargetSignalCh.SelectedIndex < 0 || cmbStAIAxis2TargetSignalCh.SelectedIndex < 0)
                             {
                                 MessageBox.Show("You need to select proper Global Variable for Position Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
