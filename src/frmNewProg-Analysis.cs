@@ -247,8 +247,9 @@ namespace ElviNia
             resetAAGParaTag();      // Remove Para Tags
 
             String strStepNo = FindStepNo(cmbAAG_TargetAnalysis.Text);      // Insert the selected step before this analysis step
-            // This has no "000" check. An unknown tag gives row -1, and the row lookup throws,
-            // with no catch in this handler.
+            // An unknown tag ("000") leaves the generic labels in place.
+            if (strStepNo == "000")
+                return;
             int StepNo = Convert.ToInt32(strStepNo) - 1;
             String FindFunc = dsTempProgram.Tables[g.strTableProgram].Rows[StepNo]["FUNCTION"].ToString();
 
