@@ -27,6 +27,12 @@ namespace ElviNia
             plTop.Visible = true;
             // Clearing first means the Dock step at the end always works on the panel added in
             // this call.
+            for (int iCtl = plMain.Controls.Count - 1; iCtl >= 0; iCtl--)
+            {
+                Control ctlOld = plMain.Controls[iCtl];
+                if (ctlOld != myPrgConfig)
+                    ctlOld.Dispose();
+            }
             plMain.Controls.Clear();
             GstrSelectedFuncName = val_strSelectedFunc;
             lblFunctionName.Text = val_strSelectedFunc.ToUpper();
