@@ -427,8 +427,13 @@ namespace ElviNia
             try
             {
                 int curindex = xgvPrg.FocusedRowHandle;
-                // Only the focused row's function is checked, but every selected row is deleted.
+                // The focused row and every selected row are checked, since every selected row is deleted.
                 string strFun = dsProgramTemp.Tables["Program"].Rows[curindex]["FUNCTION"].ToString();
+                foreach (int iSel in xgvPrg.GetSelectedRows())
+                {
+                    string strSelFun = dsProgramTemp.Tables["Program"].Rows[iSel]["FUNCTION"].ToString();
+                    if (strSelFun == "Program End" || strSelFun == "Assign Fieldbus In" || strSelFun == "Assign Fieldbus Out") strFun = strSelFun;
+                }
                 if(!(strFun== "Program End" || strFun == "Assign Fieldbus In" || strFun == "Assign Fieldbus Out"))
                 {
                     // prepare for Undo
@@ -473,6 +478,15 @@ namespace ElviNia
             {
                 // The example file is read into the existing DataSet; the fieldbus steps are then
                 // inserted with their own calls, Out before In.
+                try
+                {
+                    dsProgramTemp.Clone().ReadXml(oDlg.FileName);
+                }
+                catch (Exception Ex)
+                {
+                    XtraMessageBox.Show(Ex.Message, "OPEN EXAMPLE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 dsProgramTemp.Clear();
                 dsProgramTemp.Dispose();
 
