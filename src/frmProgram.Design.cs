@@ -725,14 +725,25 @@ namespace ElviNia
             {
                 // The dataset is cleared before ReadXml so that rows from the program opened
                 // earlier are not merged into the one being loaded.
-                dsProgramTemp.Clear();
-                dsProgramTemp.Dispose();
+                var dsBackup = dsProgramTemp.Copy();
+                try
+                {
+                    dsProgramTemp.Clear();
+                    dsProgramTemp.Dispose();
 
-                dsProgramTemp.ReadXml(openDlg.FileName);
+                    dsProgramTemp.ReadXml(openDlg.FileName);
 
-                // for capability of fieldbus FIX
-                InsertFieldbusOut();
-                InsertFieldbusIn();
+                    // for capability of fieldbus FIX
+                    InsertFieldbusOut();
+                    InsertFieldbusIn();
+                }
+                catch (Exception err)
+                {
+                    dsProgramTemp.Clear();
+                    dsProgramTemp.Merge(dsBackup);
+                    XtraMessageBox.Show(err.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 UpdateTitle();
             }
