@@ -545,6 +545,12 @@ namespace ElviNia
             {
                 // 先將原有的 data table 的設定複製一份再開啟檔案，避免載入舊版的檔案不存在 [Fieldbus In], [Fieldbus Out] 引起的錯誤
                 DataSet dsTemp = App.myDataSetTemplate.dsProgram.Clone();
+                // Without their default of 0 the fieldbus columns stay empty when the file has none.
+                foreach (string strCol in new[] { "Fieldbus In", "Fieldbus Out" })
+                {
+                    dsTemp.Tables["ProgramGlobalVar"].Columns[strCol].AllowDBNull = true;
+                    dsTemp.Tables["ProgramGlobalVar"].Columns[strCol].DefaultValue = DBNull.Value;
+                }
                 XmlReaderSettings xmlSettings = new XmlReaderSettings();
                 // DTD processing is prohibited and no resolver is set, so the chosen file cannot
                 // pull in external entities while it is read.
@@ -555,13 +561,12 @@ namespace ElviNia
                     dsTemp.ReadXml(xmlReader);
                 }
 
-                // 雖然希望把舊的檔案開啟後的欄位名稱，但這樣就無法判斷新版與舊版的檔案了，改成在 file 記錄欄位數
                 dsProgramTemp.Tables["ProgramGlobalVar"].Columns["NAME"].Unique = false; // make sure duplication is allowed before
 
-                // A column count of 5 marks a file saved with the fieldbus columns. Files with
-                // fewer columns come from the older format, and only NAME and SAVE are copied from
-                // them.
-                if (dsTemp.Tables["ProgramGlobalVar"].Columns.Count == 5)
+                // Fieldbus values present in the read rows mark a file saved with the fieldbus
+                // columns. Files without them come from the older format, and only NAME and SAVE
+                // are copied from them.
+                if (dsTemp.Tables["ProgramGlobalVar"].Rows.Cast<DataRow>().Any(row => !row.IsNull("Fieldbus In") || !row.IsNull("Fieldbus Out")))
                 {
                     // 有 [Fieldbus In], [Fieldbus Out] 的欄位
                     for (int r = 0; r < 120; r++)
