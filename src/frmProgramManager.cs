@@ -811,7 +811,10 @@ namespace ElviNia
                         Thread.Sleep(10);
                     }
 
-                    MessageBox.Show("Success to backup", "SUCCESS TO BACKUP", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (bTemp)
+                    {
+                        MessageBox.Show("Success to backup", "SUCCESS TO BACKUP", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
 
                     g.bMainConnectionToOACIS_Enabled = true;
                     this.Cursor = Cursors.Default;
