@@ -266,13 +266,13 @@ namespace ElviNia
     
     private void btnDivXRemove_Click(object sender, EventArgs e) {
       if (lsDivX.Count > 0) {
-        // Only the last checked division is removed per click. Its flag is cleared at the same
-        // list position it had before removal.
+        // Only the last checked division is removed per click. The last set flag is cleared so the
+        // flags stay packed from index 0.
         for (int i = lsDivX.Count - 1; i >= 0; i--) {
           if (lsDivX[i].chkSelect.Checked) {
             splitConDiv.Panel1.Controls.Remove(lsDivX[i]);
             lsDivX.RemoveAt(i);
-            DivX_DisableSelected(i);
+            DivX_DisableSelected(lsDivX.Count);
             DivX_ArrangeControls();
             break;
           }
@@ -431,7 +431,7 @@ namespace ElviNia
           if (lsDivY[i].chkSelect.Checked) {
             splitConDiv.Panel2.Controls.Remove(lsDivY[i]);
             lsDivY.RemoveAt(i);
-            DivY_DisableSelected(i);
+            DivY_DisableSelected(lsDivY.Count);
             DivY_ArrangeControls();
             break;
           }
@@ -625,13 +625,13 @@ namespace ElviNia
     
     private void btnWinRemove_Click(object sender, EventArgs e) {
       if (lsWin.Count > 0) {
-        // Only the last checked window is removed per click, and the visible flag at its position
-        // is cleared.
+        // Only the last checked window is removed per click, and the last set visible flag is
+        // cleared so the flags stay packed.
         for (int i = lsWin.Count - 1; i >= 0; i--) {
           if (lsWin[i].chkSelect.Checked) {
             pageWindow.Controls.Remove(lsWin[i]);
             lsWin.RemoveAt(i);
-            Win_DisableSelected(i);
+            Win_DisableSelected(lsWin.Count);
             Win_ArrangeControls();
             break;
           }
