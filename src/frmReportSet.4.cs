@@ -104,6 +104,8 @@ namespace ElviNia
 
                 if (strParsedName.Length > 1)
                 {
+                    try
+                    {
                     if (strParsedName[strParsedName.Length - 1] == "rpsx")
                     {
                         //Open Report ReportSettingX files
@@ -112,7 +114,14 @@ namespace ElviNia
                         {
                             DataContractJsonSerializer jsonserializer = new DataContractJsonSerializer(typeof(ReportSettingX));
 
-                            myReportSettingTemp = (jsonserializer.ReadObject(streamIn) as ReportSettingX);
+                            ReportSettingX myReportSettingRead = (jsonserializer.ReadObject(streamIn) as ReportSettingX);
+
+                            if (myReportSettingRead == null)
+                            {
+                                throw new InvalidDataException("Selected File is incorrect");
+                            }
+
+                            myReportSettingTemp = myReportSettingRead;
 
                             UpdateScreen(myReportSettingTemp);
 
@@ -151,6 +160,11 @@ namespace ElviNia
                     else
                     {
                         XtraMessageBox.Show("Selected File is incorrect", @"INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, @"INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
