@@ -391,8 +391,17 @@ namespace ElviNia
             #endregion
             #region Custom_Division
             // Only the first nine entries of lsDivX have slots. Any switch index above 8 matches
-            // no case. Unlike plots, division flags are not cleared beforehand, so slots past
-            // lsDivX.Count keep whatever visibility and values the record already held.
+            // no case. Like plots, division flags are cleared beforehand, so slots past
+            // lsDivX.Count are hidden while their values keep what the record already held.
+            val_myReportSet.bCustomDivisionX1_Visible = false; // 기본값 초기화
+            val_myReportSet.bCustomDivisionX2_Visible = false;
+            val_myReportSet.bCustomDivisionX3_Visible = false;
+            val_myReportSet.bCustomDivisionX4_Visible = false;
+            val_myReportSet.bCustomDivisionX5_Visible = false;
+            val_myReportSet.bCustomDivisionX6_Visible = false;
+            val_myReportSet.bCustomDivisionX7_Visible = false;
+            val_myReportSet.bCustomDivisionX8_Visible = false;
+            val_myReportSet.bCustomDivisionX9_Visible = false;
             for (int i = 0; i < lsDivX.Count; i++) // X Division
             {
                 switch (i)
@@ -480,8 +489,17 @@ namespace ElviNia
                 }
             }
 
-            // Y divisions follow the X rules: at most nine slots, no reset beforehand, and entries
+            // Y divisions follow the X rules: at most nine slots, visibility reset beforehand, and entries
             // past the ninth are ignored.
+            val_myReportSet.bCustomDivisionY1_Visible = false; // 기본값 초기화
+            val_myReportSet.bCustomDivisionY2_Visible = false;
+            val_myReportSet.bCustomDivisionY3_Visible = false;
+            val_myReportSet.bCustomDivisionY4_Visible = false;
+            val_myReportSet.bCustomDivisionY5_Visible = false;
+            val_myReportSet.bCustomDivisionY6_Visible = false;
+            val_myReportSet.bCustomDivisionY7_Visible = false;
+            val_myReportSet.bCustomDivisionY8_Visible = false;
+            val_myReportSet.bCustomDivisionY9_Visible = false;
             for (int i = 0; i < lsDivY.Count; i++) // Y Division
             {
                 switch (i)
@@ -564,7 +582,13 @@ namespace ElviNia
             #endregion
             #region Custom_Window
             // Only six window slots exist, and cases cover indexes 0 to 5. Window visibility is
-            // not cleared first, so slots past lsWin.Count keep their previous state.
+            // cleared first, so slots past lsWin.Count are hidden.
+            val_myReportSet.bCustomWindow1_Visible = false; // 기본값 초기화
+            val_myReportSet.bCustomWindow2_Visible = false;
+            val_myReportSet.bCustomWindow3_Visible = false;
+            val_myReportSet.bCustomWindow4_Visible = false;
+            val_myReportSet.bCustomWindow5_Visible = false;
+            val_myReportSet.bCustomWindow6_Visible = false;
             for (int i = 0; i < lsWin.Count; i++) // Custom Window
             {
                 switch (i)
