@@ -749,7 +749,7 @@ namespace ElviNia
             this.rdgResetMode.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.rdgResetMode.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "COMPLETE", true, null, "COMPLETE"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "START", true, null, "START")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "START", true, null, "START")});
             this.rdgResetMode.Size = new System.Drawing.Size(250, 26);
             this.rdgResetMode.TabIndex = 14;
             // 
