@@ -723,9 +723,9 @@ namespace ElviNia
                     {
                         pagePlot.Controls.Remove(lsPlots[i]);
                         lsPlots.RemoveAt(i);
-                        // This clears the flag at the removed control's list index, and then the
-                        // remaining controls are re-stacked.
-                        Plot_DisableSelected(i);
+                        // This clears the last enabled flag so the flags stay contiguous, and then
+                        // the remaining controls are re-stacked.
+                        Plot_DisableSelected(lsPlots.Count);
                         Plot_ArrangeControls();
                         break;
                     }
