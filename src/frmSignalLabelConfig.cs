@@ -185,13 +185,12 @@ namespace ElviNia
                 }
                 else
                 {
-                    int iSelectedIndex = xgvSignalLabelConfig.FocusedRowHandle;
+                    int iSelectedIndex = dsSignalLabelConfigTemp.Tables[0].Rows.IndexOf(xgvSignalLabelConfig.GetDataRow(xgvSignalLabelConfig.FocusedRowHandle));
                     DataRow newRow = dsSignalLabelConfigTemp.Tables[0].NewRow();
                     newRow["SIGNAL Ch."] = val_strSignalCh;
                     newRow["INDEX"] = val_InputIndex;
-                    // Places the new row directly below the focused one. Example: focus on row 2
-                    // inserts at position 3. The focused grid handle is used as a table position,
-                    // which holds while the grid shows the table's rows unsorted and ungrouped.
+                    // Places the new row directly below the focused one in the table. Example:
+                    // focus on table row 2 inserts at position 3.
                     dsSignalLabelConfigTemp.Tables[0].Rows.InsertAt(newRow, iSelectedIndex + 1);
                 }
             }
@@ -207,8 +206,8 @@ namespace ElviNia
             {
                 if (xgvSignalLabelConfig.RowCount > 0)
                 {
-                    // The focused row handle is passed straight to RemoveAt as a table position.
-                    int iSelectedIndex = xgvSignalLabelConfig.FocusedRowHandle;
+                    // The focused grid row is mapped to its table position before RemoveAt.
+                    int iSelectedIndex = dsSignalLabelConfigTemp.Tables[0].Rows.IndexOf(xgvSignalLabelConfig.GetDataRow(xgvSignalLabelConfig.FocusedRowHandle));
                     dsSignalLabelConfigTemp.Tables[0].Rows.RemoveAt(iSelectedIndex);
                 }
             }
@@ -224,7 +223,7 @@ namespace ElviNia
             {
                 if (xgvSignalLabelConfig.RowCount > 1)
                 {
-                    int iSelectedIndex = xgvSignalLabelConfig.FocusedRowHandle;
+                    int iSelectedIndex = dsSignalLabelConfigTemp.Tables[0].Rows.IndexOf(xgvSignalLabelConfig.GetDataRow(xgvSignalLabelConfig.FocusedRowHandle));
                     // Row 0 has nothing above it, so moving up stops there.
                     if (iSelectedIndex > 0)
                     {
@@ -249,7 +248,7 @@ namespace ElviNia
             {
                 if (xgvSignalLabelConfig.RowCount > 1)
                 {
-                    int iSelectedIndex = xgvSignalLabelConfig.FocusedRowHandle;
+                    int iSelectedIndex = dsSignalLabelConfigTemp.Tables[0].Rows.IndexOf(xgvSignalLabelConfig.GetDataRow(xgvSignalLabelConfig.FocusedRowHandle));
                     // The last table row cannot move down; this bound uses the table's row count,
                     // while the outer check uses the grid's.
                     if (iSelectedIndex < dsSignalLabelConfigTemp.Tables[0].Rows.Count - 1)
