@@ -410,6 +410,8 @@ namespace ElviNia
                 string[] strWords = dialog.FileName.Split('.');
                 if (strWords.Length > 1)
                 {
+                    try
+                    {
                     if (strWords[strWords.Length-1] == "oacx")
                     {
                         using (System.IO.FileStream reader = new System.IO.FileStream(dialog.FileName,System.IO.FileMode.Open))
@@ -433,6 +435,11 @@ namespace ElviNia
                     else
                     {
                         XtraMessageBox.Show("Selected File is incorrect", "INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, "INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -493,15 +500,30 @@ namespace ElviNia
             }
             else
             {
-                UpdateConfig(ref App.lsMain[GiOACISIndex].myOACIS.mySystemConfig);
-                XtraMessageBox.Show("Success to set as OffLine Config", "SUCCESS OFFLINE CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                try
+                {
+                    UpdateConfig(ref App.lsMain[GiOACISIndex].myOACIS.mySystemConfig);
+                    XtraMessageBox.Show("Success to set as OffLine Config", "SUCCESS OFFLINE CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message, "INCORRECT VALUE", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
         }
 
         void SaveToPC_Config()
         {
             config myConfig = new config();
-            UpdateConfig(ref myConfig);
+            try
+            {
+                UpdateConfig(ref myConfig);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "SaveToPC_Config ExErr", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             string strConfigFileName = myConfig.name + "_" + myConfig.version + "_" + myConfig.dateNtime + ".oacx";
             string strConfigFileName_V4 = myConfig.name + "_" + myConfig.version + "_" + myConfig.dateNtime + ".oac";
@@ -939,6 +961,11 @@ namespace ElviNia
                 val_Config.ET1_Direction = "+";
                 val_Config.ET1_PulseRatio = "0000000";
             }
+            if (!ucConfig_Encoder1.tsEnabled.IsOn)
+            {
+                val_Config.ET1_Use = "N";
+                val_Config.EL1_Use = "N";
+            }
 
 
             if (ucConfig_Encoder2.rdgMode.SelectedIndex == 0)
@@ -966,6 +993,11 @@ namespace ElviNia
                 val_Config.ET2_Unit = "0";
                 val_Config.ET2_Direction = "+";
                 val_Config.ET2_PulseRatio = "0000000";
+            }
+            if (!ucConfig_Encoder2.tsEnabled.IsOn)
+            {
+                val_Config.ET2_Use = "N";
+                val_Config.EL2_Use = "N";
             }
 
 
