@@ -598,9 +598,9 @@ namespace ElviNia
                                 // is what ends the loop.
                                 if (val_strArr[j].Substring(0, 1) != "#")
                                 {
-                                    // Only the text between the first and second ':' is kept. For
+                                    // Only the text after the first ':' is kept. For
                                     // "3: Lamp" the stored value is "Lamp".
-                                    string[] strArr0 = val_strArr[j].Split(':');
+                                    string[] strArr0 = val_strArr[j].Split(new char[] { ':' }, 2);
                                     mySysInfo.dsDO.Tables["DO"].Rows[j - i - 2]["DESCRIPTION"] = strArr0[1].Trim();
                                 }
                                 else { j = 10000; }
@@ -611,7 +611,7 @@ namespace ElviNia
                             {
                                 if (val_strArr[j].Substring(0, 1) != "#")
                                 {
-                                    string[] strArr0 = val_strArr[j].Split(':');
+                                    string[] strArr0 = val_strArr[j].Split(new char[] { ':' }, 2);
                                     mySysInfo.dsDI.Tables["DI"].Rows[j - i - 2]["DESCRIPTION"] = strArr0[1].Trim();
                                 }
                                 else { j = 10000; }
@@ -623,7 +623,7 @@ namespace ElviNia
                             {
                                 if (val_strArr[j].Substring(0, 1) != "#")
                                 {
-                                    string[] strArr0 = val_strArr[j].Split(':');
+                                    string[] strArr0 = val_strArr[j].Split(new char[] { ':' }, 2);
                                     mySysInfo.dsAI.Tables["AI"].Rows[j - i - 2]["ASSIGNMENT"] = strArr0[1].Trim();
                                 }
                                 else { j = 10000; }
@@ -638,7 +638,7 @@ namespace ElviNia
                             {
                                 if (val_strArr[j].Substring(0, 1) != "#")
                                 {
-                                    string[] strArr0 = val_strArr[j].Split(':');
+                                    string[] strArr0 = val_strArr[j].Split(new char[] { ':' }, 2);
                                     // The part before ':' must parse as an integer. A file written
                                     // by the save gives "007", which reads as 7.
                                     int num = Convert.ToInt32(strArr0[0]);
@@ -700,8 +700,9 @@ namespace ElviNia
                         fname = saveFile.FileName + ".txt";
                     }
                     FileInfo infoFile = new FileInfo(fname);
+                    string text = updateOACISSysInfo();
                     StreamWriter fileStream = infoFile.CreateText();
-                    fileStream.WriteLine(updateOACISSysInfo());
+                    fileStream.WriteLine(text);
                     fileStream.Close(); 
                     MessageBox.Show("Success to save");
                 }
