@@ -1403,12 +1403,23 @@ namespace ElviNia
             if (this.ofDlg_Teaching.ShowDialog() == DialogResult.OK)
             {
                 FileStream fs = new FileStream(ofDlg_Teaching.FileName, FileMode.Open);
-                SoapFormatter af = new SoapFormatter();
-                // The type check must run before Deserialize. It leaves the stream rewound to
-                // position 0.
-                verifySoapTypes(fs, typeof(DAQXY));
-                teachingDAQXY_Reference = (DAQXY)af.Deserialize(fs);
-                fs.Close();
+                try
+                {
+                    SoapFormatter af = new SoapFormatter();
+                    // The type check must run before Deserialize. It leaves the stream rewound to
+                    // position 0.
+                    verifySoapTypes(fs, typeof(DAQXY));
+                    teachingDAQXY_Reference = (DAQXY)af.Deserialize(fs);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 // If the reference runs from high X to low X, both arrays are reversed in place so
                 // it plots and is stored ascending. The copies are needed because the reversal
@@ -1945,10 +1956,22 @@ namespace ElviNia
             if (this.ofDlg_Teaching.ShowDialog() == DialogResult.OK)
             {
                 FileStream fs = new FileStream(ofDlg_Teaching.FileName, FileMode.Open);
-                SoapFormatter af = new SoapFormatter();
-                verifySoapTypes(fs, typeof(TeachingCurve));
-                TeachingCurve clsTemp = (TeachingCurve)af.Deserialize(fs);
-                fs.Close();
+                TeachingCurve clsTemp;
+                try
+                {
+                    SoapFormatter af = new SoapFormatter();
+                    verifySoapTypes(fs, typeof(TeachingCurve));
+                    clsTemp = (TeachingCurve)af.Deserialize(fs);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 teachingDAQXY_1.x = clsTemp.x;
                 teachingDAQXY_1.y = clsTemp.y;
@@ -1967,10 +1990,22 @@ namespace ElviNia
             if (this.ofDlg_Teaching.ShowDialog() == DialogResult.OK)
             {
                 FileStream fs = new FileStream(ofDlg_Teaching.FileName, FileMode.Open);
-                SoapFormatter af = new SoapFormatter();
-                verifySoapTypes(fs, typeof(TeachingCurve));
-                TeachingCurve clsTemp = (TeachingCurve)af.Deserialize(fs);
-                fs.Close();
+                TeachingCurve clsTemp;
+                try
+                {
+                    SoapFormatter af = new SoapFormatter();
+                    verifySoapTypes(fs, typeof(TeachingCurve));
+                    clsTemp = (TeachingCurve)af.Deserialize(fs);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 teachingDAQXY_2.x = clsTemp.x;
                 teachingDAQXY_2.y = clsTemp.y;
@@ -2059,9 +2094,10 @@ namespace ElviNia
                     g.teachingCurveList[iIndex - 1] = Common.readTeachingCurve(iIndex);
                     showTeachingCurve(cmbTeachingCurveListInOACIS.SelectedIndex , 1);
 
-                    // Only the plot and grid are updated here; teachingDAQXY_1 keeps its old
-                    // arrays. Offset acts on those old arrays until Refresh rebuilds them from the
-                    // grid.
+                    // The plot, the grid and copies of the arrays in teachingDAQXY_1 are updated
+                    // here, so Offset and Save act on the curve shown.
+                    teachingDAQXY_1.x = (double[])g.teachingCurveList[iIndex - 1].x.Clone();
+                    teachingDAQXY_1.y = (double[])g.teachingCurveList[iIndex - 1].y.Clone();
                     updateTeachingCurve1RawData(g.teachingCurveList[iIndex - 1].x, g.teachingCurveList[iIndex - 1].y);
                 }
                 else
@@ -2084,6 +2120,8 @@ namespace ElviNia
                     int iIndex = cmbTeachingCurveListInOACIS.SelectedIndex;
                     g.teachingCurveList[cmbTeachingCurveListInOACIS.SelectedIndex - 1] = Common.readTeachingCurve(cmbTeachingCurveListInOACIS.SelectedIndex);
                     showTeachingCurve(cmbTeachingCurveListInOACIS.SelectedIndex, 2);
+                    teachingDAQXY_2.x = (double[])g.teachingCurveList[iIndex - 1].x.Clone();
+                    teachingDAQXY_2.y = (double[])g.teachingCurveList[iIndex - 1].y.Clone();
                     updateTeachingCurve2RawData(g.teachingCurveList[iIndex - 1].x, g.teachingCurveList[iIndex - 1].y);
                 }
                 else
@@ -2131,10 +2169,12 @@ namespace ElviNia
                 teachingDAQXY_2.x = null;
                 teachingDAQXY_2.y = null;
 
-                // If no reference file has been opened, the reference is null and this throws. The
-                // grids are then left uncleared and the catch shows the message.
-                teachingDAQXY_Reference.x = null;
-                teachingDAQXY_Reference.y = null;
+                // If no reference file has been opened, the reference is null and is skipped.
+                if (teachingDAQXY_Reference != null)
+                {
+                    teachingDAQXY_Reference.x = null;
+                    teachingDAQXY_Reference.y = null;
+                }
 
                 GtblTeaching1.Rows.Clear();
                 GtblTeaching2.Rows.Clear();
