@@ -262,9 +262,11 @@ namespace ElviNia
                 string[] strFiles = myOpenFileDlg.FileName.Split('.');
                 if (strFiles.Length > 1)
                 {
+                    try
+                    {
                     if (strFiles[strFiles.Length - 1] == "tchx")
                     {
-                        using (FileStream myFs = new FileStream(myOpenFileDlg.FileName, FileMode.Open))
+                        using (FileStream myFs = new FileStream(myOpenFileDlg.FileName, FileMode.Open, FileAccess.Read))
                         {
                             
                             XmlSerializer Reader = new XmlSerializer(typeof(TeachingCurve));
@@ -274,7 +276,7 @@ namespace ElviNia
                     }
                     else if (strFiles[strFiles.Length - 1] == "tch")
                     {
-                        using (FileStream myFs = new FileStream(myOpenFileDlg.FileName, FileMode.Open))
+                        using (FileStream myFs = new FileStream(myOpenFileDlg.FileName, FileMode.Open, FileAccess.Read))
                         {
 
                             SoapFormatter Reader = new SoapFormatter();
@@ -285,6 +287,11 @@ namespace ElviNia
                     else
                     {
                         XtraMessageBox.Show("Selected File is incorrect", "INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, "OpenTeachingCurve ExErr", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
@@ -406,7 +413,7 @@ namespace ElviNia
             {
                 try
                 {
-                    using (FileStream FS = new FileStream(myOpenFileDlg.FileName, FileMode.Open))
+                    using (FileStream FS = new FileStream(myOpenFileDlg.FileName, FileMode.Open, FileAccess.Read))
                     {
                         string strFileExt = Path.GetExtension(myOpenFileDlg.FileName).TrimStart('.');
                         if (strFileExt == "gphx")
@@ -417,6 +424,7 @@ namespace ElviNia
                         else if (strFileExt == "gph")
                         {
                             SoapFormatter Reader = new SoapFormatter();
+                            Reader.Binder = new frmViewGraph.GraphSoapBinder();
                             myDAQasRef = (DAQXY)Reader.Deserialize(FS);
                         }
                         else
@@ -493,7 +501,7 @@ namespace ElviNia
                     strsend = "@DK;" + strTeachingNo + ";LN;00;LE;" + PacketCount.ToString("00") + ";" + val_strTeachingName + ";$";
                     strreceived = myUDPToOACIS.Request(strsend, out bReturn);
 
-                    for (i = 1; i <= PacketCount; i++)
+                    for (i = 1; i <= PacketCount && bReturn; i++)
                     {
 
                         string strLoop;
@@ -549,6 +557,11 @@ namespace ElviNia
                             barray[20 + j * 8] = Convert.ToByte(strData.Substring(10, 2), 16);
                         }
                         strreceived = myUDPToOACIS.Request(barray, out bReturn);
+                    }
+                    if (!bReturn)
+                    {
+                        this.Cursor = Cursors.Default;
+                        return false;
                     }
                     App.lsMain[GiOACISIndex].myOACIS.myArrTeachingCurve[val_iTeachingNo - 1] = new TeachingCurve(val_DataTable.Rows.Count);
                     App.lsMain[GiOACISIndex].myOACIS.myArrTeachingCurve[val_iTeachingNo - 1].iNo = val_iTeachingNo;
