@@ -189,7 +189,7 @@ namespace ElviNia
             this.txtName.Properties.Appearance.Options.UseTextOptions = true;
             this.txtName.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.txtName.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.txtName.Properties.MaskSettings.Set("mask", "n0");
+            this.txtName.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.txtName.Size = new System.Drawing.Size(180, 22);
             this.txtName.TabIndex = 64;
             // 
