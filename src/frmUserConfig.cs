@@ -142,6 +142,8 @@ namespace ElviNia
 
                         Thread.Sleep(100);
 
+                        try
+                        {
                         if (!App.lsMain[GiOACISIndex].myOACIS.bThreadOACIS_Updating)
                         {
                             if (DownloadToOACIS_UserConfig())
@@ -156,8 +158,11 @@ namespace ElviNia
                         }
                         else
                             XtraMessageBox.Show("Not Ready To Save", "Not Ready To Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
-
-                        App.lsMain[GiOACISIndex].myOACIS.bMainConnectionToOACIS_Enabled = true;
+                        }
+                        finally
+                        {
+                            App.lsMain[GiOACISIndex].myOACIS.bMainConnectionToOACIS_Enabled = true;
+                        }
                     }
                 }
                 else
@@ -254,6 +259,8 @@ namespace ElviNia
                 string[] ext = xOpenFD.FileName.Split('.');
                 if (ext.Length > 1)
                 {
+                    try
+                    {
                     if (ext[ext.Length - 1] == "uocx")
                     {
                         using (FileStream sr = new FileStream(xOpenFD.FileName, FileMode.Open))
@@ -282,6 +289,12 @@ namespace ElviNia
                     else
                     {
                         XtraMessageBox.Show("Selected File is incorrect", "INCORRECT FILE ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        XtraMessageBox.Show("OpenFromPC_UserConfig ExErr: " + ex.Message,
+                            "OpenFromPC_UserConfig ExErr", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else
