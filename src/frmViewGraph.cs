@@ -270,6 +270,7 @@ namespace ElviNia
                     else // SOAP serializer
                     {
                         SoapFormatter sFormat = new SoapFormatter();
+                        sFormat.Binder = new GraphSoapBinder();
                         graphXY = (DAQXY)sFormat.Deserialize(fs);
                     }
                 }
@@ -308,6 +309,28 @@ namespace ElviNia
             {
                 XtraMessageBox.Show(er.Message, "UpdateGraph_Single ExErr",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        internal sealed class GraphSoapBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                string asmName = new System.Reflection.AssemblyName(assemblyName).Name;
+                System.Reflection.Assembly appAsm = typeof(DAQXY).Assembly;
+                System.Reflection.Assembly coreAsm = typeof(string).Assembly;
+                Type t = null;
+                if (asmName == appAsm.GetName().Name) t = appAsm.GetType(typeName, false);
+                else if (asmName == coreAsm.GetName().Name) t = coreAsm.GetType(typeName, false);
+
+                if (t != null)
+                {
+                    Type e = t;
+                    while (e.IsArray) e = e.GetElementType();
+                    if (e.Assembly == appAsm || e.IsPrimitive || e == typeof(string) || e == typeof(decimal) || e == typeof(DateTime))
+                        return t;
+                }
+                throw new System.Runtime.Serialization.SerializationException("Unexpected type in graph file: " + typeName);
             }
         }
 
