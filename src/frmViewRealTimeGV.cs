@@ -174,7 +174,7 @@ namespace ElviNia
 				String[] arrGVNo = arrGVNoGroup[i].Split('.');
 				GiArrDataTrendGVNo[i] = new Int32[arrGVNo.Length];
 				for(Int32 k=0;k<arrGVNo.Length;k++){
-					GiArrDataTrendGVNo[i][k] = Convert.ToInt32(arrGVNo[k]);
+					Int32.TryParse(arrGVNo[k], out GiArrDataTrendGVNo[i][k]);
 				}
 			}
 
@@ -299,8 +299,10 @@ namespace ElviNia
 			if(iStepNo>0){
 				for(Int32 i=0;i<GiArrDataTrendGVNo.Length;i++){
 					for(Int32 k=0;k<GiArrDataTrendGVNo[i].Length;k++){
-						Update_DataTrendSingle(GiArrDataTrendGVNo[i][k], iSeriesNo, iStepNo);
-						iSeriesNo++;
+						if(GiArrDataTrendGVNo[i][k] >= 1 && GiArrDataTrendGVNo[i][k] <= GdsRealTimeGV.Tables[0].Rows.Count){
+							Update_DataTrendSingle(GiArrDataTrendGVNo[i][k], iSeriesNo, iStepNo);
+							iSeriesNo++;
+						}
 					}
 				}
 			}
