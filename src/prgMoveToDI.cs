@@ -378,29 +378,29 @@ public class prgMoveToDI : XtraUserControl
 		case 0:
 			// Speed and acceleration use 0 as their second bound, while position and load use the
 			// axis's negative limit.
-			Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis1_SpeedLimit), 0.0);
-			Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis1_AccLimit), 0.0);
-			MaxPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
-			MinPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
-			MaxLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
-			MinLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
+			Spd.SetRange(Convert.ToDouble(SysConfig.Axis1_SpeedLimit), 0.0);
+			Acc.SetRange(Convert.ToDouble(SysConfig.Axis1_AccLimit), 0.0);
+			MaxPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
+			MinPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
+			MaxLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
+			MinLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
 			break;
 		case 1:
-			Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis2_SpeedLimit), 0.0);
-			Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis2_AccLimit), 0.0);
-			MaxPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(SysConfig.Axis2_NegPositionLimit));
-			MinPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(SysConfig.Axis2_NegPositionLimit));
-			MaxLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit));
-			MinLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit));
+			Spd.SetRange(Convert.ToDouble(SysConfig.Axis2_SpeedLimit), 0.0);
+			Acc.SetRange(Convert.ToDouble(SysConfig.Axis2_AccLimit), 0.0);
+			MaxPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(SysConfig.Axis2_NegPositionLimit));
+			MinPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(SysConfig.Axis2_NegPositionLimit));
+			MaxLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit));
+			MinLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(SysConfig.Axis2_NegLoadLimit));
 			break;
 		// Any other index falls back to axis 1 limits, in line with the unit fallback.
 		default:
-			Spd = new prgTxt(Convert.ToDouble(SysConfig.Axis1_SpeedLimit), 0.0);
-			Acc = new prgTxt(Convert.ToDouble(SysConfig.Axis1_AccLimit), 0.0);
-			MaxPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
-			MinPosLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
-			MaxLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
-			MinLoadLimit = new prgTxt(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
+			Spd.SetRange(Convert.ToDouble(SysConfig.Axis1_SpeedLimit), 0.0);
+			Acc.SetRange(Convert.ToDouble(SysConfig.Axis1_AccLimit), 0.0);
+			MaxPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
+			MinPosLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(SysConfig.Axis1_NegPositionLimit));
+			MaxLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
+			MinLoadLimit.SetRange(Convert.ToDouble(SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(SysConfig.Axis1_NegLoadLimit));
 			break;
 		}
 	}

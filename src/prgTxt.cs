@@ -132,6 +132,16 @@ namespace ElviNia
         }
 
         /// <summary>
+        /// Takes new inclusive bounds, the larger first, and brings the current value within them.
+        /// </summary>
+        public void SetRange(double val_dUL, double val_dLL)
+        {
+            dUL = val_dUL;
+            dLL = val_dLL;
+            Txt_EditValueChanged(Txt, EventArgs.Empty);
+        }
+
+        /// <summary>
         /// Shows the smallest sampling rate that still covers the window from val_strFrom to
         /// val_strTo: its length divided by dMaxDAQPoints. Text that is not yet a number leaves the
         /// box as it is.
