@@ -35,15 +35,9 @@ namespace ElviNia
         bool A2_Enable_Init = false;
         #endregion
 
-        /// <summary>
-        /// This constructor never calls InitializeMyComponents, so the A1_/A2_ field controls stay
-        /// null. UpdateLanguageSkin then dereferences them.
-        /// </summary>
         public prgMoveToLoad()
         {
             InitializeComponent();
-            UpdateLanguageSkin();
-            UpdateUnit();
         }
 
         /// <summary>
