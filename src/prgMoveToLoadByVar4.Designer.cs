@@ -699,7 +699,7 @@ namespace ElviNia
                                     + "A3;N;A;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;000;0;+0000.0000;+0000.0000;+0000.0000;+0000.0000;01;"
                                     + "A4;N;A;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;000;0;+0000.0000;+0000.0000;+0000.0000;+0000.0000;01;"
                                     + (ErrStopWPosLoadLimit.IsOn ? "Y;" : "N;")
-                                    + A1_Pos.Cmb.Text.Substring(4) + A1_Load.Cmb.Text.Substring(3)
+                                    + A1_Pos.Cmb.Text.Substring(4) + A1_Load.Cmb.Text.Substring(3) + ";"
                                     + A2_Pos.Cmb.Text.Substring(4) + A2_Load.Cmb.Text.Substring(3)
                                     + ";None;None;None;None;Ta;" + val_strStepTag + ";$";
 
