@@ -516,7 +516,7 @@ namespace ElviNia
                 // the "A4" index + 9.
                 Protocol += (ErrStopWTimeLimit.IsOn == true ? "Y;" : "N;");
 
-                Protocol += A1_Pos.Cmb.Text.Substring(4) + A1_Pos.Cmb.Text.Substring(3) + ";None;None;";
+                Protocol += A1_Pos.Cmb.Text.Substring(4) + A2_Pos.Cmb.Text.Substring(3) + ";None;None;";
 
                 Protocol += "Ta;" + val_strStepTag + ";$";
 
