@@ -233,45 +233,45 @@ namespace ElviNia
             switch (val_iSelectedAxis)
             {
                 case 0:
-                    this.Pos1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
-                    this.Spd1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
-                    this.Acc1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
-                    this.MaxLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.Pos1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.Spd1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
+                    this.Acc1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
+                    this.MaxLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
                     // The minimum load limit is bounded by the same range as the maximum.
-                    this.MinLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.MinLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
 
-                    this.Load2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
-                    this.Spd2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
-                    this.Acc2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
-                    this.MaxPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.Load2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.Spd2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
+                    this.Acc2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
+                    this.MaxPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
                     // The minimum position limit is bounded by the same range as the maximum.
-                    this.MinPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.MinPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
                     break;
                 case 1:
-                    this.Pos1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
-                    this.Spd1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_SpeedLimit), 0);
-                    this.Acc1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_AccLimit), 0);
-                    this.MaxLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
-                    this.MinLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
+                    this.Pos1.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
+                    this.Spd1.SetRange(Convert.ToDouble(this.SysConfig.Axis2_SpeedLimit), 0);
+                    this.Acc1.SetRange(Convert.ToDouble(this.SysConfig.Axis2_AccLimit), 0);
+                    this.MaxLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
+                    this.MinLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
 
-                    this.Load2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
-                    this.Spd2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_SpeedLimit), 0);
-                    this.Acc2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_AccLimit), 0);
-                    this.MaxPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
-                    this.MinPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
+                    this.Load2.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis2_NegLoadLimit));
+                    this.Spd2.SetRange(Convert.ToDouble(this.SysConfig.Axis2_SpeedLimit), 0);
+                    this.Acc2.SetRange(Convert.ToDouble(this.SysConfig.Axis2_AccLimit), 0);
+                    this.MaxPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
+                    this.MinPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis2_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis2_NegPositionLimit));
                     break;
                 default:
-                    this.Pos1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
-                    this.Spd1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
-                    this.Acc1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
-                    this.MaxLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
-                    this.MinLoadLimit1 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.Pos1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.Spd1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
+                    this.Acc1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
+                    this.MaxLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.MinLoadLimit1.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
 
-                    this.Load2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
-                    this.Spd2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
-                    this.Acc2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
-                    this.MaxPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
-                    this.MinPosLimit2 = new prgTxt(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.Load2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosLoadLimit), Convert.ToDouble(this.SysConfig.Axis1_NegLoadLimit));
+                    this.Spd2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_SpeedLimit), 0);
+                    this.Acc2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_AccLimit), 0);
+                    this.MaxPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
+                    this.MinPosLimit2.SetRange(Convert.ToDouble(this.SysConfig.Axis1_PosPositionLimit), Convert.ToDouble(this.SysConfig.Axis1_NegPositionLimit));
                     break;
             }
                     
