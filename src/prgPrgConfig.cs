@@ -68,7 +68,7 @@ namespace ElviNia
 
 			if (e.Column.FieldName=="Fieldbus In")
 			{
-				int iBuf = Convert.ToInt32(e.Value);
+				int iBuf = (e.Value is DBNull) ? 0 : Convert.ToInt32(e.Value);
 				if (iBuf!=0)
 				{
 					if (iBuf <0 || iBuf >45)
@@ -108,7 +108,7 @@ namespace ElviNia
 			// for input and output.
 			if (e.Column.FieldName=="Fieldbus Out")
 			{
-				int iBuf = Convert.ToInt32(e.Value);
+				int iBuf = (e.Value is DBNull) ? 0 : Convert.ToInt32(e.Value);
 				if (iBuf!=0)
 				{
 					if (iBuf <0 || iBuf >45)
