@@ -56,9 +56,12 @@ namespace ElviNia
         /// </summary>
         private void Txt_EditValueChanged(object sender, System.EventArgs e)
         {
-            // Non-numeric or empty text throws here. An empty baseline throws on the next line.
-            int int_Val = Convert.ToInt32(Txt.Text);
-            int int_InitVal = Convert.ToInt32(strInitValue);
+            // Non-numeric or empty text is left as typed. An empty baseline counts as 0.
+            int int_Val;
+            if (!int.TryParse(Txt.Text, out int_Val))
+                return;
+            int int_InitVal;
+            int.TryParse(strInitValue, out int_InitVal);
             if(int_Val == int_InitVal)
                 Txt.ForeColor = Colr.PrgInit;
             else
@@ -158,7 +161,7 @@ namespace ElviNia
             this.Txt.Properties.Appearance.Options.UseTextOptions = true;
             this.Txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.Txt.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
-            this.Txt.Properties.MaskSettings.Set("mask", "\\d{1}");
+            this.Txt.Properties.MaskSettings.Set("mask", "[-+]?\\d{1}");
             this.Txt.Properties.MaskSettings.Set("placeholder", '0');
             this.Txt.Size = new System.Drawing.Size(239, 24);
             this.Txt.TabIndex = 11;
