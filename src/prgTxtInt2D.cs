@@ -51,9 +51,10 @@ namespace ElviNia
 
             
 
-            // Empty text makes Convert.ToInt32 throw a FormatException. Before Init runs,
-            // strInitValue is null and converts to 0, so the baseline is 0.
-            iVal = Convert.ToInt32(Txt.Text);
+            // Empty text or a lone minus sign is not a number yet and is left as typed. Before
+            // Init runs, strInitValue is null and converts to 0, so the baseline is 0.
+            if (!int.TryParse(Txt.Text, out iVal))
+                return;
             iInitVal = Convert.ToInt32(strInitValue);
 
             // The colour compares the typed value before clamping. A value that is later clamped
