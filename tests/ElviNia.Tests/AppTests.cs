@@ -146,6 +146,28 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void Edit_DeleteInASortedListDeletesTheFocusedStation()
+        {
+            DataSet ds = App.myDataSetTemplate.dsOACISCenter.Clone();
+            ds.ReadXml(Path.Combine(strRootDir, "OACISCenter.xml"));
+            DataRow dr = ds.Tables[0].NewRow();
+            dr[0] = "SIM2";
+            dr[1] = "127.0.0.2";
+            ds.Tables[0].Rows.Add(dr);
+
+            frmAppEdit edit = new frmAppEdit(ds);
+            edit.Show();
+            var gv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "xgvApp");
+            gv.Columns[0].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+            gv.FocusedRowHandle = 0;
+            Assert.Equal("SIM2", gv.GetFocusedRowCellValue(gv.Columns[0]));
+            Call(edit, "DELETE_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new object[] { "SIM" }, edit.dsOACISCenterTemp.Tables[0].Rows.Cast<DataRow>().Select(r => r[0]));
+            edit.Close();
+        }
+
+        [Fact]
         public void Edit_SaveRebuildsTheStationsWithNoCanceledPopUp()
         {
             System.Diagnostics.Process device = StartDevice();

@@ -253,6 +253,65 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void Jog_AdvanceSendsTheSpeedWithOneSign()
+        {
+            var lines = Connect();
+            main.myOACIS.mySystemConfig.Axis1_SpeedLimit = "+0100.0000";
+            Ctl<DevExpress.XtraEditors.TextEdit>("ComJog_txtSpd").Text = "15";
+            using (Dialogs dlg = new Dialogs())
+            {
+                Call(main, "ComJog_btnAdvance_MouseDown", null, null);
+            }
+
+            Assert.True(Sent(lines, "@JO;C;1;O;+0015.0000;$"));
+        }
+
+        [Fact]
+        public void AxisUtilities_SetSerialWithNoReplyIsReported()
+        {
+            Connect();
+            using (Dialogs dlg = new Dialogs())
+            {
+                Ctl<DevExpress.XtraEditors.TextEdit>("ComMisc_txtSetSN").Text = "SN9";
+                Ctl<DevExpress.XtraEditors.SimpleButton>("ComMisc_btnSetSerial").PerformClick();
+                Assert.Empty(dlg.Captions);
+                // The stand-in does not answer an empty serial number.
+                Ctl<DevExpress.XtraEditors.TextEdit>("ComMisc_txtSetSN").Text = "";
+                Ctl<DevExpress.XtraEditors.SimpleButton>("ComMisc_btnSetSerial").PerformClick();
+                Assert.Contains("FAIL TO COMMAND", dlg.Captions);
+            }
+        }
+
+        [Fact]
+        public void Summary_BeforeTheResetTimeCountsSinceYesterdaysReset()
+        {
+            File.Copy(Path.Combine(strSysDir, "result", "ElviNia_Result_000.db"), Path.Combine(strSysDir, "result", "ElviNia_Result_001.db"));
+            main.myOACIS.strCurrentPrgNo = "001";
+            main.myOACIS.myLocalConfig.dtResetCnt = DateTime.Today.AddHours(23).AddMinutes(59).AddSeconds(59);
+            OACIS_Result rst = new OACIS_Result { strCN1 = "1", strCN2 = "1", iFM = -1, strSN = "SN1", strTime = DateTime.Now.ToString("yyMMddHHmmss") };
+            Assert.True(new ClsSQLite(strSysDir).Insert_Result(out int iErr, "ElviNia_Result_001.db", rst));
+            Call(main, "Initialize_Summary");
+
+            Assert.Equal("00001", Ctl<DevExpress.XtraEditors.LabelControl>("lblTotalPass").Text);
+        }
+
+        [Fact]
+        public void Poll_AFailedPollDoesNotStopTheNextOnes()
+        {
+            Directory.Delete(Path.Combine(strSysDir, "graph"));
+            bool bOld = App.myAppConfig.bDataAutoDelete;
+            App.myAppConfig.bDataAutoDelete = true;
+            main.myOACIS.bFirstScan = true;
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => Call(main.myOACIS, "ThreadOACIS_Update"));
+            }
+            finally { App.myAppConfig.bDataAutoDelete = bOld; }
+
+            Assert.False(main.myOACIS.bThreadOACIS_Updating);
+        }
+
+        [Fact]
         public void ResetCount_ClearsPassAndFail()
         {
             main.myOACIS.myResult = new OACIS_Result();
