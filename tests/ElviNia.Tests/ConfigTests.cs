@@ -133,6 +133,29 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void SystemConfig_SavedToPCOnly_EncoderSwitchedOffIsUnused_ValueNotANumberIsRefused()
+        {
+            Menu("menuConfig_System");
+            frmSystemConfig f = Open<frmSystemConfig>();
+            Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text = "ENCT";
+            Ctl<UCConfig_Encoder>(f, "ucConfig_Encoder1").tsEnabled.IsOn = false;
+            Ctl<DevExpress.XtraEditors.CheckEdit>(f, "chkSavePCOnly").Checked = true;
+
+            Call(f, "BtnSave_Click", null, EventArgs.Empty);
+
+            config c;
+            using (StreamReader r = new StreamReader(Directory.GetFiles(strCfgDir, "ENCT_*.oacx").Single()))
+                c = (config)new System.Xml.Serialization.XmlSerializer(typeof(config)).Deserialize(r);
+            Assert.Equal("N", c.ET1_Use);
+            Assert.Equal("N", c.EL1_Use);
+
+            Ctl<UCConfig_AICh>(f, "ucConfig_AICh1").txtMaxRange.Text = "many";
+            Call(f, "BtnSave_Click", null, EventArgs.Empty);
+            Assert.Contains("SaveToPC_Config ExErr", dlg.Captions);
+            Assert.Single(Directory.GetFiles(strCfgDir, "*.oacx"));
+        }
+
+        [Fact]
         public void SystemConfig_DelimiterAbove7F_FallsBackToNotUsed()
         {
             Menu("menuConfig_System");

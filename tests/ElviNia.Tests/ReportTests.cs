@@ -152,6 +152,27 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void ReportLayout_KeepsTheResetOption_AndRemovingAnEntryFreesOneSlot()
+        {
+            SaveLayout(rs => rs.iReportResetOption = 1);
+            Menu("menuConfig_Report");
+            frmReportSet f = Open<frmReportSet>();
+            Assert.Equal(1, f.rdgResetMode.SelectedIndex);
+
+            // Three entries, the first removed, one added: three entries and three set flags.
+            var lsDivX = Get<System.Collections.Generic.List<UC_ReportSet_Div>>(f, "lsDivX");
+            var lsPlots = Get<System.Collections.Generic.List<UC_ReportSet_Plot>>(f, "lsPlots");
+            for (int i = 0; i < 3; i++) { Click(f, "btnDivXAdd"); Click(f, "btnPlotAdd"); }
+            lsDivX[0].chkSelect.Checked = true;
+            lsPlots[0].chkSelect.Checked = true;
+            Click(f, "btnDivXRemove"); Click(f, "btnPlotRemove");
+            Click(f, "btnDivXAdd"); Click(f, "btnPlotAdd");
+            ReportSettingX temp = Get<ReportSettingX>(f, "myReportSettingTemp");
+            Assert.Equal(lsDivX.Count, temp.CustomDivX_bArrVisible.Count(x => x));
+            Assert.Equal(lsPlots.Count, temp.Plot_bArrEnabled.Count(x => x));
+        }
+
+        [Fact]
         public void ReportLayout_OpensAnRpsxAndTakesTheGVNamesOfAPrm()
         {
             System.Data.DataSet prg = Get<System.Data.DataSet>(main, "GdsCurrentPrg").Copy();
