@@ -194,6 +194,56 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void DeleteWithProgramEndSelected_KeepsAllSteps()
+        {
+            frmProgram f = NewProgram();
+            Insert(f, "Delay", "DY1");
+            int iCount = Steps(f).Rows.Count;
+            var grid = (DataGridView)Get<DevExpress.XtraGrid.GridControl>(f, "xgcPrg").Controls[0];
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvPrg").FocusedRowHandle = Tags(Steps(f)).IndexOf("DY1");
+            grid.Rows[Steps(f).Rows.Count - 1].Selected = true;
+
+            Call(f, "DELETE_Click", null, EventArgs.Empty);
+
+            Assert.Equal(iCount, Steps(f).Rows.Count);
+            Assert.Equal("Program End", Steps(f).Rows[iCount - 1]["FUNCTION"]);
+        }
+
+        [Fact]
+        public void OpenBrokenFile_KeepsTheProgram()
+        {
+            frmProgram f = NewProgram();
+            Insert(f, "Delay", "DY1");
+            List<string> lsTags = Tags(Steps(f));
+            string strFile = Path.Combine(strSysDir, "program", "008_BROKEN.prm");
+            File.WriteAllText(strFile, "<PROGRAM><Program><STEP>001");
+
+            foreach (string strButton in new[] { "btnOpenFromPC", "btnOpenExample" })
+            {
+                dlg.strFile = strFile;
+                Get<DevExpress.XtraBars.BarButtonItem>(f, strButton).PerformClick();
+                Assert.Equal(lsTags, Tags(Steps(f)));
+            }
+        }
+
+        [Fact]
+        public void ImportGVInfoFromOlderFile_KeepsFieldbus()
+        {
+            frmProgram f = NewProgram();
+            DataTable tblGV = Get<DataSet>(f, "dsProgramTemp").Tables["ProgramGlobalVar"];
+            tblGV.Rows[0]["Fieldbus In"] = 3;
+            string strFile = Path.Combine(strSysDir, "program", "002_OLD.prm");
+            File.WriteAllText(strFile, System.Text.RegularExpressions.Regex.Replace(
+                File.ReadAllText(Path.Combine(SrcDir, "ProgramExample", "001_EXAMPLE.prm")), @"\s*<Fieldbus_x0020_(In|Out)>\d+</Fieldbus_x0020_(In|Out)>", ""));
+
+            dlg.strFile = strFile;
+            Get<prgPrgConfig>(f, "myPrgConfig").btnImportGVInfo.PerformClick();
+
+            Assert.Equal("LOAD_MAX", tblGV.Rows[0]["NAME"]);
+            Assert.Equal(3, tblGV.Rows[0]["Fieldbus In"]);
+        }
+
+        [Fact]
         public void OpenFromController_LoadsTheChosenSlot()
         {
             DataSet dsCurrent = Get<DataSet>(main, "GdsCurrentPrg");
