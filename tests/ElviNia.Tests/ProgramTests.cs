@@ -144,6 +144,49 @@ namespace ElviNia.Tests
             Assert.Equal(iBase + 7, Steps(f).Rows.Count);
         }
 
+        /// <summary>The move steps name each axis's variables in their tail, one field each.</summary>
+        [Fact]
+        public void MoveStepsByVariable_NameEachAxisVariableInTheTail()
+        {
+            frmProgram f = NewProgram();
+            for (int i = 0; i < 4; i++) Get<DataSet>(f, "dsProgramTemp").Tables["ProgramGlobalVar"].Rows[i][1] = "GV" + (i + 1);
+            Compose(f);
+            Action<Control, string, int> pick = (p, c, i) => Get<prgCmb>(p, c).Cmb.SelectedIndex = i;
+            Insert(f, "Move to Position with Limited Load", "ML1", p => { pick(p, "A1_Pos", 0); pick(p, "A2_Pos", 1); });
+            Insert(f, "Move to Load by Var #4", "ML2", p => { pick(p, "A1_Pos", 0); pick(p, "A1_Load", 1); pick(p, "A2_Pos", 2); pick(p, "A2_Load", 3); });
+            Assert.EndsWith(";N;GV1;GV2;None;None;Ta;ML1;$", Steps(f).Rows[Tags(Steps(f)).IndexOf("ML1")]["PROTOCOL"].ToString());
+            Assert.EndsWith(";N;GV1;GV2;GV3;GV4;None;None;None;None;Ta;ML2;$", Steps(f).Rows[Tags(Steps(f)).IndexOf("ML2")]["PROTOCOL"].ToString());
+        }
+
+        /// <summary>Steps that refer to variables ("001;NAME" items) reopen for MODIFY unchanged.</summary>
+        [Fact]
+        public void VariableSteps_ReopenAndModifyUnchanged()
+        {
+            frmProgram f = NewProgram();
+            Compose(f);
+            var xgv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "xgvPrg");
+            Func<Control, string, string, int> at = (p, c, t) => Get<prgCmb>(p, c).Cmb.SelectedIndex = Get<prgCmb>(p, c).Cmb.Properties.Items.Cast<object>().ToList().FindIndex(o => o.ToString().EndsWith(t));
+            // A DAQ that ends at JT1, for the teaching gage inserted below it.
+            xgv.FocusedRowHandle = Tags(Steps(f)).IndexOf("JT1");
+            Insert(f, "DAQ", "DAQ2", p => { Get<prgTxt>(p, "DAQTo").Txt.Text = "10"; at(p, "TargetStep", "-JT1"); });
+            foreach (string strFunc in new[] { "Jump by Condition", "Jump by Condition #2", "Jump by Multi Conditions", "Wait to AI", "Measure AI or Position",
+                "Gaging Global Variable", "Gaging Global Variable by Var", "Gaging DAQ by Teaching", "Set Global Variable", "Math1", "Math2", "MathA", "Round" })
+            {
+                xgv.FocusedRowHandle = Steps(f).Rows.Count - 1;
+                Insert(f, strFunc, "V1", p => { if (strFunc == "Gaging DAQ by Teaching") at(p, "DAQToGage", "-DAQ2"); });
+                int r = Tags(Steps(f)).IndexOf("V1");
+                Assert.True(r >= 0, strFunc + ": " + string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+                string strSaved = Steps(f).Rows[r]["PROTOCOL"].ToString();
+                xgv.FocusedRowHandle = r;
+                Call(f, "UpdateClick", r);
+                Get<DevExpress.XtraEditors.SimpleButton>(f, "btnModify").PerformClick();
+                Assert.True(dlg.Captions.Count == 0, strFunc + ": " + string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
+                Assert.Equal(strSaved, Steps(f).Rows[r]["PROTOCOL"]);
+                xgv.FocusedRowHandle = r;
+                Call(f, "CUT_Click", null, EventArgs.Empty);
+            }
+        }
+
         [Fact]
         public void SaveAndSend_GoesToControllerAndFile_AndReadsBackTheSameSteps()
         {
