@@ -33,7 +33,7 @@ namespace ElviNia
             this.Txt.Properties.Appearance.Options.UseTextOptions = true;
             this.Txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.Txt.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
-            this.Txt.Properties.MaskSettings.Set("mask", "\\d{1,2}");
+            this.Txt.Properties.MaskSettings.Set("mask", "[-+]?\\d{1,2}");
             this.Txt.Properties.MaskSettings.Set("placeholder", '0');
             this.Txt.Size = new System.Drawing.Size(239, 24);
             this.Txt.TabIndex = 9;
