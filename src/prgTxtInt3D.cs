@@ -39,7 +39,9 @@ namespace ElviNia
 
         private void Txt_EditValueChanged(object sender, EventArgs e)
         {
-            int iCurVal = Convert.ToInt32(Txt.Text);
+            int iCurVal;
+            if (!int.TryParse(Txt.Text, out iCurVal))
+                return;
             // Before Init runs, strInitValue is null and Convert.ToInt32 turns it into 0, so 0 is
             // the baseline for colouring.
             int iInitVal = Convert.ToInt32(strInitValue);
