@@ -315,6 +315,25 @@ namespace ElviNia.Tests
             Assert.Equal(Tags(Get<DataSet>(main, "GdsCurrentPrg").Tables["Program"]), Tags(Steps(f)).Skip(2));
         }
 
+        /// <summary>After a change to axis #2 the boxes on screen still make the step.</summary>
+        [Fact]
+        public void MoveToPressAndDI_OnAxis2_TakeTheShownValues()
+        {
+            frmProgram f = NewProgram();
+            Insert(f, "Move to Press", "MP1", p =>
+            {
+                Get<prgCmb>(p, "Axis").Cmb.SelectedIndex = 1;
+                Get<Control>(p, "gpcM1").Controls.OfType<prgTxt>().First().Txt.Text = "5";
+            });
+            Insert(f, "Move to DI", "MD1", p =>
+            {
+                Get<prgCmb>(p, "Axis").Cmb.SelectedIndex = 1;
+                p.Controls.OfType<prgTxt>().First().Txt.Text = "5";
+            });
+            Assert.StartsWith("OC;004;2;+0005.0000;", Steps(f).Rows[Tags(Steps(f)).IndexOf("MP1")]["PROTOCOL"].ToString());
+            Assert.Matches("^OC;003;2;..;.;\\+0005\\.0000;", Steps(f).Rows[Tags(Steps(f)).IndexOf("MD1")]["PROTOCOL"].ToString());
+        }
+
         frmPrgManager Manager()
         {
             Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_Manager").PerformClick();
