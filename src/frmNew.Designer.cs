@@ -1,365 +1,790 @@
-namespace ElviNia
-{
-    using System;
-    using System.ComponentModel;
-    using System.Data;
-    using System.Windows.Forms;
-
-    public partial class frmNew : Form
-    {
-
-        private void btnMtPModify_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                int rowHandle = this.gridView1.FocusedRowHandle;
-
-                String functionName = this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["FUNCTION"].ToString();
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = false;
-
-                if (functionName == "Move to Position")
-                {
-                    txtMtPStepTag.Text = txtMtPStepTag.Text.Trim();
-                    if (VerifyTagNameNGVName(txtMtPStepTag.Text))
-                    {
-                        if (VerifyTag(txtMtPStepTag.Text, gridView1.FocusedRowHandle))
-                        {
-                            String strProtocol_function = "OC;001;";
-
-                            String strProtocol_axis1 = this.cbtnMtPAxis1.Checked ? "A1;Y;" : "A1;N;";
-                            strProtocol_axis1 += this.cbtnMtPAxis1Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis1 += this.ValToStr(this.neMtPAxis1Pos.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtPAxis1Speed.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtPAxis1Acc.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtPAxis1MaxLoadLimit.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtPAxis1MinLoadLimit.Value);
-
-                            String strProtocol_axis2 = this.cbtnMtPAxis2.Checked ? "A2;Y;" : "A2;N;";
-                            strProtocol_axis2 += this.cbtnMtPAxis2Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis2 += this.ValToStr(this.neMtPAxis2Pos.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtPAxis2Speed.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtPAxis2Acc.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtPAxis2MaxLoadLimit.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtPAxis2MinLoadLimit.Value);
-
-                            String strProtocol_axis3 = this.cbtnMtPAxis3.Checked ? "A3;Y;" : "A3;N;";
-                            strProtocol_axis3 += this.cbtnMtPAxis3Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis3 += this.ValToStr(this.neMtPAxis3Pos.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtPAxis3Speed.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtPAxis3Acc.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtPAxis3MaxLoadLimit.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtPAxis3MinLoadLimit.Value);
-
-                            String strProtocol_axis4 = this.cbtnMtPAxis4.Checked ? "A4;Y;" : "A4;N;";
-                            strProtocol_axis4 += this.cbtnMtPAxis4Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis4 += this.ValToStr(this.neMtPAxis4Pos.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtPAxis4Speed.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtPAxis4Acc.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtPAxis4MaxLoadLimit.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtPAxis4MinLoadLimit.Value);
-
-                            String strProtocol_StepTag = "Ta;" + txtMtPStepTag.Text + ";$";
-
-                            this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["TAG"] = txtMtPStepTag.Text;
-                            this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["PROTOCOL"] = 
-                                strProtocol_function + strProtocol_axis1 + strProtocol_axis2 + strProtocol_axis3 + strProtocol_axis4 + strProtocol_StepTag;
-
-                            this.UpdateStepNo();
-                            this.UpdateSequence();
-                            this.dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
-                            MessageBox.Show("Success to Modify!", "SUCCESS TO MODIFY", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        }
-                        else
-                        {
-                            MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        }
-                    }
-                }
-                else
-                {
-                    MessageBox.Show("Same function need to be selected to modify");
-                }
-
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
+namespace ElviNia {
+    public partial class frmNew : System.Windows.Forms.Form {
+        /// <summary>
+        /// 清除任何使用中的資源。
+        /// </summary>
+        /// <param name="disposing">如果應該處置受控資源則為 true，否則為 false。</param>
+        protected override void Dispose( bool disposing ) {
+            if ( disposing && ( components != null ) ) {
+                components.Dispose();
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
-            }
+            base.Dispose( disposing );
         }
 
-        private void btnMtVInsert_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                txtMtVStepTag.Text = txtMtVStepTag.Text.Trim();
-                if (VerifyTagNameNGVName(txtMtVStepTag.Text))
-                {
-                    if (VerifyTag(txtMtVStepTag.Text, -1))
-                    {
-                        if (((cbtnMtVAxis1.Checked == true) && (cmbMtVAxis1Pos.SelectedIndex < 0)) ||
-                            ((cbtnMtVAxis2.Checked == true) && (cmbMtVAxis2Pos.SelectedIndex < 0)) ||
-                            ((cbtnMtVAxis3.Checked == true) && (cmbMtVAxis3Pos.SelectedIndex < 0)) ||
-                            ((cbtnMtVAxis4.Checked == true) && (cmbMtVAxis4Pos.SelectedIndex < 0)))
-                        {
-                            MessageBox.Show("You need to select proper Global Variable for Position Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        }
-                        else
-                        {
-                            DataRow newRow = dsTempProgram.Tables[g.strTableProgram].NewRow();
+        #region Windows Form 設計工具產生的程式碼
 
-                            String strProtocol_function = "OC;007;";
-
-                            String strProtocol_axis1 = this.cbtnMtVAxis1.Checked ? "A1;Y;" : "A1;N;";
-                            strProtocol_axis1 += this.cbtnMtVAxis1Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis1 += this.cbtnMtVAxis1.Checked ? this.cmbMtVAxis1Pos.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis1 += this.ValToStr(this.neMtVAxis1Speed.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtVAxis1Acc.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtVAxis1MaxLoadLimit.Value);
-                            strProtocol_axis1 += this.ValToStr(this.neMtVAxis1MinLoadLimit.Value);
-
-                            String strProtocol_axis2 = this.cbtnMtVAxis2.Checked ? "A2;Y;" : "A2;N;";
-                            strProtocol_axis2 += this.cbtnMtVAxis2Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis2 += this.cbtnMtVAxis2.Checked ? this.cmbMtVAxis2Pos.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis2 += this.ValToStr(this.neMtVAxis2Speed.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtVAxis2Acc.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtVAxis2MaxLoadLimit.Value);
-                            strProtocol_axis2 += this.ValToStr(this.neMtVAxis2MinLoadLimit.Value);
-
-                            String strProtocol_axis3 = this.cbtnMtVAxis3.Checked ? "A3;Y;" : "A3;N;";
-                            strProtocol_axis3 += this.cbtnMtVAxis3Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis3 += this.cbtnMtVAxis3.Checked ? this.cmbMtVAxis3Pos.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis3 += this.ValToStr(this.neMtVAxis3Speed.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtVAxis3Acc.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtVAxis3MaxLoadLimit.Value);
-                            strProtocol_axis3 += this.ValToStr(this.neMtVAxis3MinLoadLimit.Value);
-
-                            String strProtocol_axis4 = this.cbtnMtVAxis4.Checked ? "A4;Y;" : "A4;N;";
-                            strProtocol_axis4 += this.cbtnMtVAxis4Relative.Checked ? "R;" : "A;";
-                            strProtocol_axis4 += this.cbtnMtVAxis4.Checked ? this.cmbMtVAxis4Pos.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis4 += this.ValToStr(this.neMtVAxis4Speed.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtVAxis4Acc.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtVAxis4MaxLoadLimit.Value);
-                            strProtocol_axis4 += this.ValToStr(this.neMtVAxis4MinLoadLimit.Value);
-
-                            String strProtocol_position = this.cbtnMtVAxis1.Checked ? this.cmbMtVAxis1Pos.Text.Substring(4) : "None";
-                            strProtocol_position += this.cbtnMtVAxis2.Checked ? this.cmbMtVAxis2Pos.Text.Substring(3) : ";None";
-                            strProtocol_position += this.cbtnMtVAxis3.Checked ? this.cmbMtVAxis3Pos.Text.Substring(3) : ";None";
-                            strProtocol_position += this.cbtnMtVAxis4.Checked ? this.cmbMtVAxis4Pos.Text.Substring(3) : ";None";
-
-                            String strProtocol_StepTag = ";Ta;" + this.txtMtVStepTag.Text + ";$";
-
-                            newRow["FUNCTION"] = "Move to Position by Var";
-                            newRow["TAG"] = txtMtVStepTag.Text;
-                            newRow["PROTOCOL"] = strProtocol_function + strProtocol_axis1 + strProtocol_axis2 + 
-                                strProtocol_axis3 + strProtocol_axis4 + strProtocol_position + strProtocol_StepTag;
-
-                            int rowHandle = this.gridView1.FocusedRowHandle;
-                            dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(newRow, rowHandle);
-                            this.UpdateStepNo();
-                            this.UpdateSequence();
-                            this.dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
-                        }
-                    }
-                    else
-                    {
-                        MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
+        /// <summary>
+        /// 此為設計工具支援所需的方法 - 請勿使用程式碼編輯器
+        /// 修改這個方法的內容。
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.splitContainerNewMain = new DevExpress.XtraEditors.SplitContainerControl();
+            this.gcNew = new DevExpress.XtraGrid.GridControl();
+            this.contextMenuStrip_Edit = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.contextEdit_Delete = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextEdit_Copy = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextEdit_Paste = new System.Windows.Forms.ToolStripMenuItem();
+            this.contextEdit_Cut = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.tsProgramEdit = new System.Windows.Forms.ToolStrip();
+            this.btnEditDelete = new System.Windows.Forms.ToolStripButton();
+            this.SeparatorEdit1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnEditCopy = new System.Windows.Forms.ToolStripButton();
+            this.SeparatorEdit2 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnEditPaste = new System.Windows.Forms.ToolStripButton();
+            this.SeparatorEdit3 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnEditCut = new System.Windows.Forms.ToolStripButton();
+            this.SeparatorEdit4 = new System.Windows.Forms.ToolStripSeparator();
+            this.tcNewMain = new DevExpress.XtraTab.XtraTabControl();
+            this.tabConfig = new DevExpress.XtraTab.XtraTabPage();
+            this.btnResetFieldbus = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCopyGVInfo = new DevExpress.XtraEditors.SimpleButton();
+            this.cmbGVDefault = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.btnDev = new System.Windows.Forms.Button();
+            this.gcProgramExport = new DevExpress.XtraGrid.GridControl();
+            this.gvProgramExport = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblProgramListInOACISTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnReadProgramListFromOACIS = new DevExpress.XtraEditors.SimpleButton();
+            this.cmbProgramListInOACIS = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblProgramHomePosTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcProgramHomePos = new DevExpress.XtraGrid.GridControl();
+            this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcProgramInformation = new DevExpress.XtraGrid.GridControl();
+            this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblGlobalVarSettingTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcConfig = new DevExpress.XtraGrid.GridControl();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblProgramNameTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMove = new DevExpress.XtraTab.XtraTabPage();
+            this.tcMove = new DevExpress.XtraTab.XtraTabControl();
+            this.tabMoveToPosition = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtPModify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtPAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtPAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtPAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtPAxis4MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis4MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis4Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtPAxis4PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis4Pos = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtPAxis4MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis4MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtPAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtPAxis3MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis3MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis3Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtPAxis3PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis3Pos = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtPAxis3MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis3MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcMtPAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtPAxis2MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis2MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis2Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtPAxis2PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis2Pos = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtPAxis2MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis2MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtPAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtPAxis1MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis1MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtPAxis1Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtPAxis1PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis1Pos = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtPAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtPAxis1MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtPAxis1MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtPInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtPStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtPTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToLoad = new DevExpress.XtraTab.XtraTabPage();
+            this.cbtnMtLAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtLAxis4HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis4HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis4MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis4MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLAxis4LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLAxis4LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLAxis4LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis4Load = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis4MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis4MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtLAxis3HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis3HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis3MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis3MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLAxis3LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLAxis3LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLAxis3LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis3Load = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis3MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis3MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtLAxis2HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis2HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis2MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis2MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLAxis2LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLAxis2LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLAxis2LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis2Load = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis2MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis2MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtLAxis1HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis1HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis1MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis1MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLAxis1LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLAxis1LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLAxis1LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis1Load = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLAxis1MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLAxis1MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtLModify = new DevExpress.XtraEditors.SimpleButton();
+            this.btnMtLInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtLStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtLTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToDI = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtDModify = new DevExpress.XtraEditors.SimpleButton();
+            this.gcMtDMove = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtDMinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtDMinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtDMinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtDMinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtDDirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtDDirection = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cbtnMtDStopCondition = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtDMaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtDTargetDITag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtDAxis = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtDTargetDI = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtDAxisTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtDStopConditionTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtDMaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtDSpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtDSpeed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtDAccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtDAcc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtDMaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtDMaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtDInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtDStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtDTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToPress = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtFModify = new DevExpress.XtraEditors.SimpleButton();
+            this.gcMtFMove = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtFHoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFHoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtFMinPosLimit2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFMinPosLimit2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFMinLoadLimit1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFMinLoadLimit1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtFSecondStrokeTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtFFirstStrokeTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtFPos1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFPos1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFSpeed1 = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFSpeed1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFAcc1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFAcc1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtFMaxLoadLimit1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFMaxLoadLimit1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtFTargetLoadCh2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtFAxis = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtFTargetLoadCh2 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtFAxisTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtFTargetLoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFTargetLoad2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFSpeed2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFSpeed2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFAcc2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtFAcc2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtFMaxPosLimit2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtFMaxPosLimit2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtFInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtFStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtFTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabDisable = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMDisModify = new DevExpress.XtraEditors.SimpleButton();
+            this.btnMDisInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.cmbMDisAxis = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtMDisStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMDisAxisTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMDisTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToProgramHome = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtHModify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtHAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtHAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtHAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtHAxis4MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis4MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtHAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtHAxis4MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis4MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtHAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtHAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtHAxis3MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis3MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtHAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtHAxis3MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis3MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcMtHAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtHAxis2MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis2MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtHAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtHAxis2MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis2MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtHAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtHAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtHAxis1MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis1MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtHAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtHAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtHAxis1MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtHAxis1MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtHInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtHStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtHTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToPositionByVar = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtVModify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtVAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtVAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtVAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtVAxis4Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtVAxis4MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis4MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis4Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtVAxis4PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtVAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtVAxis4MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis4MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtVAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtVAxis3Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtVAxis3MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis3MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis3Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtVAxis3PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtVAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtVAxis3MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis3MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcMtVAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtVAxis2Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtVAxis2MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis2MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis2Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtVAxis2PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtVAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtVAxis2MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis2MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtVAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtVAxis1Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtVAxis1MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis1MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtVAxis1Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtVAxis1PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtVAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtVAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtVAxis1MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtVAxis1MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtVInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtVStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtVTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToPositionByVar2 = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtV2_Modify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtV2_Axis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtV2_Axis2 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtV2Axis2_Pos2 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtV2Axis2_MinLoad2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_MinLoad2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtV2Axis2_Pos2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtV2Axis2_Speed2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis2_Speed2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_Acc2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis2_Acc2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtV2Axis2_MaxLoad2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_MaxLoad2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtV2Axis2_Pos1 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtV2Axis2_MinLoad1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_MinLoad1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtV2Axis2_Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtV2Axis2_Pos1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtV2Axis2_Speed1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis2_Speed1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_Acc1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis2_Acc1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtV2Axis2_MaxLoad1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis2_MaxLoad1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtV2_Axis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtV2_Axis1 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtV2Axis1_MinLoad2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_MinLoad2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis1_MaxLoad2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_MaxLoad2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtV2Axis1_Pos2 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtV2Axis1_Pos2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtV2Axis1_Speed2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis1_Speed2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_Acc2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis1_Acc2 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtV2Axis1_Pos1 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtV2Axis1_MinLoad1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_MinLoad1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtV2Axis1_Relative = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtV2Axis1_Pos1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtV2Axis1_Speed1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis1_Speed1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_Acc1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtV2Axis1_Acc1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtV2Axis1_MaxLoad1 = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtV2Axis1_MaxLoad1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtV2_Insert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtV2_StepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtV2Tag = new DevExpress.XtraEditors.LabelControl();
+            this.tabDynamicMoveToPosition = new DevExpress.XtraTab.XtraTabPage();
+            this.btnMtYModify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtYAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtYAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtYAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtYAxis4CompensatingLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis4Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis4CompensatingLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis4MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis4aTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis4MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis4a = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cbtnMtYAxis4UseDynamicControl = new DevExpress.XtraEditors.CheckButton();
+            this.neMtYAxis4b = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis4PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis4bTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis4ModeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis4Mode = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis4Range1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis4RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis4MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis4RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis4RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis4MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtYAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtYAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtYAxis3CompensatingLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis3Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis3CompensatingLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis3MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis3aTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis3MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis3a = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cbtnMtYAxis3UseDynamicControl = new DevExpress.XtraEditors.CheckButton();
+            this.neMtYAxis3b = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis3PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis3bTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis3ModeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis3Mode = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis3Range1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis3RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis3MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis3RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis3RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis3MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.gcMtYAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtYAxis2CompensatingLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis2Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis2CompensatingLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis2MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis2aTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis2a = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cbtnMtYAxis2UseDynamicControl = new DevExpress.XtraEditors.CheckButton();
+            this.neMtYAxis2b = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis2PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2bTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2ModeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis2Mode = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis2Range1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis2RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis2RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis2MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis2RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis2MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtYAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtYAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.neMtYAxis1CompensatingLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis1CompensatingLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis1aTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis1a = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis1b = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis1bTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis1ModeTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtYAxis1Mode = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtYAxis1Range1Tag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis1RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis1RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis1RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtYAxis1Pos = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.neMtYAxis1MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis1MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtYAxis1UseDynamicControl = new DevExpress.XtraEditors.CheckButton();
+            this.lblMtYAxis1PosTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtYAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtYAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtYAxis1MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtYAxis1MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtYInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtYStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtYTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabSetAsHome = new DevExpress.XtraTab.XtraTabPage();
+            this.btnSHModify = new DevExpress.XtraEditors.SimpleButton();
+            this.lblSHAxisTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblSHTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbSHAxis = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.btnSHInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtSHStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.tabMoveToAI = new DevExpress.XtraTab.XtraTabPage();
+            this.cbtnMtA_ErrorWithLoadLimit = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtA_ErrorWithPositionLimit = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtAAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtAAxis4TargetValue = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis4SignalDirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtAAxis4SignalDirection = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtAAxis4TargetAICh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis4TargetValueTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis4TargetAIChTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis4MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis4MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis4MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis4MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis4MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis4MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis4DirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtAAxis4Direction = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis4MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis4MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtAAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtAAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtAAxis3TargetValue = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis3SignalDirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtAAxis3SignalDirection = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtAAxis3TargetAICh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis3TargetValueTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis3TargetAIChTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis3MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis3MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis3MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis3MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis3MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis3MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis3DirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtAAxis3Direction = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis3MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis3MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtAAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtAAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtAAxis2TargetValue = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis2SignalDirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtAAxis2SignalDirection = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtAAxis2TargetAICh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis2TargetValueTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis2TargetAIChTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis2MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis2MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis2MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis2MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis2MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis2MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis2DirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.cmbMtAAxis2Direction = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis2MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis2MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtAAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.btnMtAModify = new DevExpress.XtraEditors.SimpleButton();
+            this.cbtnMtAAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtAAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtAAxis1TargetValue = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis1SignalDirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtAAxis1SignalDirection = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.cmbMtAAxis1TargetAICh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis1TargetValueTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis1TargetAIChTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis1MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis1MinLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis1MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis1MinLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis1MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis1MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtAAxis1DirectionTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtAAxis1Direction = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtAAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtAAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtAAxis1MaxLoadLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtAAxis1MaxLoadLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtAInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtAStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtATag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToLoadByVar = new DevExpress.XtraTab.XtraTabPage();
+            this.cbtnMtLV_ErrorWithPositionLimit = new DevExpress.XtraEditors.CheckButton();
+            this.cbtnMtLVAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLVAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtLVAxis4Load = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis4HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis4HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis4MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis4MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLVAxis4LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis4LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis4MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis4MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLVAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLVAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtLVAxis3Load = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis3HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis3HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis3MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis3MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLVAxis3LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis3LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis3SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis3Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis3AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis3Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis3MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis3MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLVAxis2 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLVAxis2 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtLVAxis2Load = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis2HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis2HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis2MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis2MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis2LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLVAxis2LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis2LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis2SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis2Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis2AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis2Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis2MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis2MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtLVAxis1 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtLVAxis1 = new DevExpress.XtraEditors.GroupControl();
+            this.cmbMtLVAxis1Load = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis1HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis1HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis1MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis1MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis1LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtLVAxis1LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtLVAxis1LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtLVAxis1SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis1Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis1AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtLVAxis1Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtLVAxis1MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtLVAxis1MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.btnMtLVModify = new DevExpress.XtraEditors.SimpleButton();
+            this.btnMtLVInsert = new DevExpress.XtraEditors.SimpleButton();
+            this.txtMtLVStepTag = new DevExpress.XtraEditors.TextEdit();
+            this.lblMtLVTag = new DevExpress.XtraEditors.LabelControl();
+            this.tabMoveToBottom = new DevExpress.XtraTab.XtraTabPage();
+            this.cbtnMtBAxis4 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtBAxis4 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtBAxis4DeltaTTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4DeltaT = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4DeltaYTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4DeltaY = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4DeltaXTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4DeltaX = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4RangeHypenTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtBAxis4FMVar = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtBAxis4RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtBAxis4FMVarTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtBAxis4RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtBAxis4MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4MinPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtBAxis4LoadChTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtBAxis4LoadCh = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtBAxis4LoadTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4Load = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4SpeedTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4Speed = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4AccTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis4Acc = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtBAxis4MaxPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis4MaxPosLimitTag = new DevExpress.XtraEditors.LabelControl();
+            this.cbtnMtBAxis3 = new DevExpress.XtraEditors.CheckButton();
+            this.gcMtBAxis3 = new DevExpress.XtraEditors.GroupControl();
+            this.lblMtBAxis3DeltaTTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis3DeltaT = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis3DeltaYTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis3DeltaY = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis3DeltaXTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis3DeltaX = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis3RangeHypenTag = new DevExpress.XtraEditors.LabelControl();
+            this.cmbMtBAxis3FMVar = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblMtBAxis3RangeTag = new DevExpress.XtraEditors.LabelControl();
+            this.lblMtBAxis3FMVarTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis3RangeFrom = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtBAxis3RangeTo = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.lblMtBAxis3HoldingTimeTag = new DevExpress.XtraEditors.LabelControl();
+            this.neMtBAxis3HoldingTime = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.neMtBAxis3MinPosLimit = new NationalInstruments.UI.WindowsForms.NumericEdit();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
+            this.InitializeComponentPart14();
+            this.InitializeComponentPart15();
+            this.InitializeComponentPart16();
+            this.InitializeComponentPart17();
+            this.InitializeComponentPart18();
+            this.InitializeComponentPart19();
+            this.InitializeComponentPart20();
+            this.InitializeComponentPart21();
+            this.InitializeComponentPart22();
+            this.InitializeComponentPart23();
+            this.InitializeComponentPart24();
+            this.InitializeComponentPart25();
+            this.InitializeComponentPart26();
+            this.InitializeComponentPart27();
+            this.InitializeComponentPart28();
+            this.InitializeComponentPart29();
+            this.InitializeComponentPart30();
+            this.InitializeComponentPart31();
+            this.InitializeComponentPart32();
+            this.InitializeComponentPart33();
+            this.InitializeComponentPart34();
+            this.InitializeComponentPart35();
+            this.InitializeComponentPart36();
+            this.InitializeComponentPart37();
+            this.InitializeComponentPart38();
+            this.InitializeComponentPart39();
+            this.InitializeComponentPart40();
+            this.InitializeComponentPart41();
+            this.InitializeComponentPart42();
+            this.InitializeComponentPart43();
+            this.InitializeComponentPart44();
+            this.InitializeComponentPart45();
+            this.InitializeComponentPart46();
+            this.InitializeComponentPart47();
+            this.InitializeComponentPart48();
+            this.InitializeComponentPart49();
+            this.InitializeComponentPart50();
+            this.InitializeComponentPart51();
+            this.InitializeComponentPart52();
+            this.InitializeComponentPart53();
+            this.InitializeComponentPart54();
+            this.InitializeComponentPart55();
+            this.InitializeComponentPart56();
+            this.InitializeComponentPart57();
         }
 
-        private void btnMtVModify_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                int rowHandle = this.gridView1.FocusedRowHandle;
-
-                String functionName = this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["FUNCTION"].ToString();
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = false;
-
-
-                if (functionName == "Move to Position by Var")
-                {
-                    txtMtVStepTag.Text = txtMtVStepTag.Text.Trim();
-                    if (VerifyTagNameNGVName(txtMtVStepTag.Text))
-                    {
-                        if (VerifyTag(txtMtVStepTag.Text, gridView1.FocusedRowHandle))
-                        {
-                            if (((cbtnMtVAxis1.Checked == true) && (cmbMtVAxis1Pos.SelectedIndex < 0)) ||
-                                ((cbtnMtVAxis2.Checked == true) && (cmbMtVAxis2Pos.SelectedIndex < 0)) ||
-                                ((cbtnMtVAxis3.Checked == true) && (cmbMtVAxis3Pos.SelectedIndex < 0)) ||
-                                ((cbtnMtVAxis4.Checked == true) && (cmbMtVAxis4Pos.SelectedIndex < 0)))
-                            {
-                                MessageBox.Show("You need to select proper Global Variable for Position Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            }
-                            else
-                            {
-                                String strProtocol_function = "OC;007;";
-
-                                String strProtocol_axis1 = this.cbtnMtVAxis1.Checked ? "A1;Y;" : "A1;N;";
-                                strProtocol_axis1 += this.cbtnMtVAxis1Relative.Checked ? "R;" : "A;";
-                                strProtocol_axis1 += this.cbtnMtVAxis1.Checked ? this.cmbMtVAxis1Pos.Text.Substring(0, 4) : "000;";
-                                strProtocol_axis1 += this.ValToStr(this.neMtVAxis1Speed.Value);
-                                strProtocol_axis1 += this.ValToStr(this.neMtVAxis1Acc.Value);
-                                strProtocol_axis1 += this.ValToStr(this.neMtVAxis1MaxLoadLimit.Value);
-                                strProtocol_axis1 += this.ValToStr(this.neMtVAxis1MinLoadLimit.Value);
-
-                                String strProtocol_axis2 = this.cbtnMtVAxis2.Checked ? "A2;Y;" : "A2;N;";
-                                strProtocol_axis2 += this.cbtnMtVAxis2Relative.Checked ? "R;" : "A;";
-                                strProtocol_axis2 += this.cbtnMtVAxis2.Checked ? this.cmbMtVAxis2Pos.Text.Substring(0, 4) : "000;";
-                                strProtocol_axis2 += this.ValToStr(this.neMtVAxis2Speed.Value);
-                                strProtocol_axis2 += this.ValToStr(this.neMtVAxis2Acc.Value);
-                                strProtocol_axis2 += this.ValToStr(this.neMtVAxis2MaxLoadLimit.Value);
-                                strProtocol_axis2 += this.ValToStr(this.neMtVAxis2MinLoadLimit.Value);
-
-                                String strProtocol_axis3 = this.cbtnMtVAxis3.Checked ? "A3;Y;" : "A3;N;";
-                                strProtocol_axis3 += this.cbtnMtVAxis3Relative.Checked ? "R;" : "A;";
-                                strProtocol_axis3 += this.cbtnMtVAxis3.Checked ? this.cmbMtVAxis3Pos.Text.Substring(0, 4) : "000;";
-                                strProtocol_axis3 += this.ValToStr(this.neMtVAxis3Speed.Value);
-                                strProtocol_axis3 += this.ValToStr(this.neMtVAxis3Acc.Value);
-                                strProtocol_axis3 += this.ValToStr(this.neMtVAxis3MaxLoadLimit.Value);
-                                strProtocol_axis3 += this.ValToStr(this.neMtVAxis3MinLoadLimit.Value);
-
-                                String strProtocol_axis4 = this.cbtnMtVAxis4.Checked ? "A4;Y;" : "A4;N;";
-                                strProtocol_axis4 += this.cbtnMtVAxis4Relative.Checked ? "R;" : "A;";
-                                strProtocol_axis4 += this.cbtnMtVAxis4.Checked ? this.cmbMtVAxis4Pos.Text.Substring(0, 4) : "000;";
-                                strProtocol_axis4 += this.ValToStr(this.neMtVAxis4Speed.Value);
-                                strProtocol_axis4 += this.ValToStr(this.neMtVAxis4Acc.Value);
-                                strProtocol_axis4 += this.ValToStr(this.neMtVAxis4MaxLoadLimit.Value);
-                                strProtocol_axis4 += this.ValToStr(this.neMtVAxis4MinLoadLimit.Value);
-
-                                String strProtocol_position = this.cbtnMtVAxis1.Checked ? this.cmbMtVAxis1Pos.Text.Substring(4) : "None";
-                                strProtocol_position += this.cbtnMtVAxis2.Checked ? this.cmbMtVAxis2Pos.Text.Substring(3) : ";None";
-                                strProtocol_position += this.cbtnMtVAxis3.Checked ? this.cmbMtVAxis3Pos.Text.Substring(3) : ";None";
-                                strProtocol_position += this.cbtnMtVAxis4.Checked ? this.cmbMtVAxis4Pos.Text.Substring(3) : ";None";
-
-                                String strProtocol_StepTag = ";Ta;" + this.txtMtVStepTag.Text + ";$";
-
-                                this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["TAG"] = txtMtVStepTag.Text;
-                                this.dsTempProgram.Tables[g.strTableProgram].Rows[rowHandle]["PROTOCOL"] = strProtocol_function +
-                                    strProtocol_axis1 + strProtocol_axis2 + strProtocol_axis3 + strProtocol_axis4 + strProtocol_position + strProtocol_StepTag;
-
-                                this.UpdateStepNo();
-                                this.UpdateSequence();
-                                this.dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
-                                MessageBox.Show("Success to Modify!", "SUCCESS TO MODIFY", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            }
-                        }
-                        else
-                        {
-                            MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        }
-                    }
-                }
-                else
-                {
-                    MessageBox.Show("Same function need to be selected to modify");
-                }
-
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                this.dsTempProgram.Tables[g.strTableProgram].Columns[2].ReadOnly = true;
-            }
-        }
-
-        private void btnMtV2_Insert_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                txtMtV2_StepTag.Text = txtMtV2_StepTag.Text.Trim();
-                if (VerifyTagNameNGVName(txtMtV2_StepTag.Text))
-                {
-                    if (VerifyTag(txtMtV2_StepTag.Text, -1))
-                    {
-                        if (((cbtnMtV2_Axis1.Checked == true) && ((cmbMtV2Axis1_Pos1.SelectedIndex < 0) || (cmbMtV2Axis1_Pos2.SelectedIndex < 0))) ||
-                            ((cbtnMtV2_Axis2.Checked == true) && ((cmbMtV2Axis2_Pos1.SelectedIndex < 0) || (cmbMtV2Axis2_Pos2.SelectedIndex < 0))))
-                        {
-                            MessageBox.Show("You need to select proper Global Variable for Position Information", "No VARIABLE", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        }
-                        else
-                        {
-                            String strProtocol_function = "OC;017;";
-
-                            String strProtocol_axis1 = this.cbtnMtV2_Axis1.Checked ? "A1;Y;" : "A1;N;";
-                            strProtocol_axis1 += this.cbtnMtV2Axis1_Relative.Checked ? "R;" : "A;";
-
-                            String strProtocol_axis1_p1 = this.cbtnMtV2_Axis1.Checked ? this.cmbMtV2Axis1_Pos1.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis1_p1 += this.ValToStr(this.neMtV2Axis1_Speed1.Value);
-                            strProtocol_axis1_p1 += this.ValToStr(this.neMtV2Axis1_Acc1.Value);
-
-                            String strProtocol_axis1_p2 = this.cbtnMtV2_Axis1.Checked ? this.cmbMtV2Axis1_Pos2.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis1_p2 += this.ValToStr(this.neMtV2Axis1_Speed2.Value);
-                            strProtocol_axis1_p2 += this.ValToStr(this.neMtV2Axis1_Acc2.Value);
-
-                            String strProtocol_axis1_load = this.ValToStr(this.neMtV2Axis1_MaxLoad1.Value);
-                            strProtocol_axis1_load += this.ValToStr(this.neMtV2Axis1_MinLoad1.Value);
-                            strProtocol_axis1_load += this.ValToStr(this.neMtV2Axis1_MaxLoad2.Value);
-                            strProtocol_axis1_load += this.ValToStr(this.neMtV2Axis1_MinLoad2.Value);
-
-                            String strProtocol_axis2 = this.cbtnMtV2_Axis2.Checked ? "A2;Y;" : "A2;N;";
-                            strProtocol_axis2 += this.cbtnMtV2Axis2_Relative.Checked ? "R;" : "A;";
-
-                            String strProtocol_axis2_p1 = this.cbtnMtV2_Axis2.Checked ? this.cmbMtV2Axis2_Pos1.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis2_p1 += this.ValToStr(this.neMtV2Axis2_Speed1.Value);
-                            strProtocol_axis2_p1 += this.ValToStr(this.neMtV2Axis2_Acc1.Value);
-
-                            String strProtocol_axis2_p2 = this.cbtnMtV2_Axis2.Checked ? this.cmbMtV2Axis2_Pos2.Text.Substring(0, 4) : "000;";
-                            strProtocol_axis2_p2 += this.ValToStr(this.neMtV2Axis2_Speed2.Value);
-                            strProtocol_axis2_p2 += this.ValToStr(this.neMtV2Axis2_Acc2.Value);
-
-                            String strProtocol_axis2_load = this.ValToStr(this.neMtV2Axis2_MaxLoad1.Value);
-                            strProtocol_axis2_load += this.ValToStr(this.neMtV2Axis2_MinLoad1.Value);
-                            strProtocol_axis2_load += this.ValToStr(this.neMtV2Axis2_MaxLoad2.Value);
-                            strProtocol_axis2_load += this.ValToStr(this.neMtV2Axis2_MinLoad2.Value);
-
-                            String strProtocol_axis3 = "A3;N;A;000;+0000.0000;+0000.0000;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;";
-                            String strProtocol_axis4 = "A4;N;A;000;+0000.0000;+0000.0000;000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;+0000.0000;";
-
-                            String strProtocol_position = this.cbtnMtV2_Axis1.Checked ? this.cmbMtV2Axis1_Pos1.Text.Substring(4) + this.cmbMtV2Axis1_Pos2.Text.Substring(3) : "None;None";
-                            strProtocol_position += this.cbtnMtV2_Axis2.Checked ? this.cmbMtV2Axis2_Pos1.Text.Substring(3) + this.cmbMtV2Axis2_Pos2.Text.Substring(3) : ";None;None";
-                            strProtocol_position += ";None;None;None;None";
-
-                            String strProtocol_StepTag = ";Ta;" + this.txtMtV2_StepTag.Text + ";$";
-
-                            DataRow newRow = dsTempProgram.Tables[g.strTableProgram].NewRow();
-
-                            newRow["FUNCTION"] = "Move to Position by Var #2";
-                            newRow["TAG"] = txtMtV2_StepTag.Text;
-                            newRow["PROTOCOL"] = strProtocol_function +
-                                strProtocol_axis1 + strProtocol_axis1_p1 + strProtocol_axis1_p2 + strProtocol_axis1_load +
-                                strProtocol_axis2 + strProtocol_axis2_p1 + strProtocol_axis2_p2 + strProtocol_axis2_load +
-                                strProtocol_axis3 + strProtocol_axis4 +
-                                strProtocol_position +
-                                strProtocol_StepTag;
-
-                            int rowHandle = this.gridView1.FocusedRowHandle;
-                            dsTempProgram.Tables[g.strTableProgram].Rows.InsertAt(newRow, rowHandle);
-                            this.UpdateStepNo();
-                            this.UpdateSequence();
-                            this.dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
-                        }
-                    }
-                    else
-                    {
-                        MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            }
-        }
-
+        #endregion
     }
-
 }
