@@ -12,7 +12,7 @@ using Xunit;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of the launcher window (frmApp, issue 7), driven through the program's own forms.
+    /// Jobs of the launcher window (frmApp), driven through the program's own forms.
     /// A station root with SIM / 127.0.0.1 is prepared the way the program's EDIT dialog writes it.
     /// </summary>
     [Collection("Stations")]

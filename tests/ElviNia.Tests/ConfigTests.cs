@@ -12,7 +12,7 @@ using static ElviNia.Tests.AppTests;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of the configuration dialogs (issue 10): controller system config, user config, local
+    /// Jobs of the configuration dialogs: controller system config, user config, local
     /// settings, signal labels and the controller's Ethernet settings. Each starts at the station
     /// window's ribbon, behind the admin password, against the device stand-in on the station's IP.
     /// </summary>

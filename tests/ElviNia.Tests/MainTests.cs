@@ -11,7 +11,7 @@ using static ElviNia.Tests.AppTests;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of a station's main window (frmMain, issue 8). The window is opened as the launcher
+    /// Jobs of a station's main window (frmMain). The window is opened as the launcher
     /// opens it; its poller is stopped so that each test sets the station state itself and lets
     /// the window's own timer step (ThreadMain_Update) show it.
     /// </summary>

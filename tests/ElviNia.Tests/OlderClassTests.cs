@@ -4,7 +4,7 @@ using Xunit;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// The older classes built once (issue 14). ClsSPC is internal and nothing creates it, so it is reached
+    /// The older classes built once. ClsSPC is internal and nothing creates it, so it is reached
     /// by reflection.
     /// </summary>
     public class OlderClassTests

@@ -12,7 +12,7 @@ using static ElviNia.Tests.AppTests;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of the program editor (frmProgram) and the program manager (frmPrgManager), issue 9.
+    /// Jobs of the program editor (frmProgram) and the program manager (frmPrgManager).
     /// Each job starts at the station window's menu, behind the admin password. Jobs that talk to
     /// the controller run against the device stand-in (stubs/OacisDevice) on the station's IP.
     /// </summary>

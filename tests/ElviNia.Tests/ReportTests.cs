@@ -10,7 +10,7 @@ using static ElviNia.Tests.AppTests;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of the reports, stored graphs and live views (issue 11): the report layout (frmReportSet),
+    /// Jobs of the reports, stored graphs and live views: the report layout (frmReportSet),
     /// the per-cycle report and overlay, the report viewer, the graph viewer and the real-time GVs.
     /// Each job starts at the station window's menu; a cycle is run by its RUN PROGRAM button on the
     /// device stand-in (stubs/OacisDevice), which runs its program 001.

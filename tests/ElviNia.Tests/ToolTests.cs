@@ -13,7 +13,7 @@ using static ElviNia.Tests.AppTests;
 namespace ElviNia.Tests
 {
     /// <summary>
-    /// Jobs of the TOOL menu (issue 12): teaching curves (frmTeachingCurve, sent to the device
+    /// Jobs of the TOOL menu: teaching curves (frmTeachingCurve, sent to the device
     /// stand-in) and sensor calibration (frmCalibration). Both open from the station window's menu,
     /// behind the admin password.
     /// </summary>
