@@ -57,9 +57,9 @@ namespace ElviNia
                     // field.
                     this.GstrSelectedPrgNo = this.Cmb.Text.Substring(0, 3);
                     // A non-numeric prefix throws here and ends up in the catch below.
-                    int num = Convert.ToInt32(this.GstrSelectedPrgNo);
+                    int iPrgNo = Convert.ToInt32(this.GstrSelectedPrgNo);
                     // Number 0 is rejected; "012" gives 12 and closes the dialog with OK.
-                    if (num > 0)
+                    if (iPrgNo > 0)
                     {
                         base.DialogResult = DialogResult.OK;
                     }

@@ -49,14 +49,14 @@ namespace ElviNia
                             string str4 = this.cmbAP1GlobalVarMin.Text.Substring(0, 4) + this.cmbAP1GlobalVarMax.Text.Substring(0, 4) + this.cmbAP1GlobalVarAve.Text.Substring(0, 4) + this.cmbAP1GlobalVarNoDropDistance.Text.Substring(0, 4);
                             string str5 = "000;" + this.cmbAP1TargetDAQ.Text + ";" + this.cmbAP1GlobalVarMin.Text.Substring(4) + ";" + this.cmbAP1GlobalVarMax.Text.Substring(4) + ";" + this.cmbAP1GlobalVarAve.Text.Substring(4) + ";" + this.cmbAP1GlobalVarNoDropDistance.Text.Substring(4) + ";";
                             string str6 = "Ta;" + this.txtAP1StepTag.Text + ";$";
-                            int num2 = this.gridView1.FocusedRowHandle;
+                            int iFocusedRow = this.gridView1.FocusedRowHandle;
                             // A result of 0 means no end step was found for the target DAQ tag.
-                            int num3 = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP1TargetDAQ.Text));
-                            if (num3 == 0)
+                            int intStepNo = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP1TargetDAQ.Text));
+                            if (intStepNo == 0)
                             {
                                 MessageBox.Show("Target DAQ Tag Is Incorrect", "NO TARGET DAQ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
-                            else if (num3 >= (num2 + 1))
+                            else if (intStepNo >= (iFocusedRow + 1))
                             {
                                 MessageBox.Show("You can not insert Analysis before Target DAQ End Step", "INCORRECT STEP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
@@ -167,12 +167,12 @@ namespace ElviNia
                         // The same DAQ placement rule as for modify, checked against the insert
                         // position. An insert at handle h takes step number h + 1, so the DAQ end
                         // step must be below that.
-                        int num3 = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP2TargetDAQ.Text));
-                        if (num3 == 0)
+                        int intStepNo = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP2TargetDAQ.Text));
+                        if (intStepNo == 0)
                         {
                             MessageBox.Show("Target DAQ Tag Is Incorrect", "NO TARGET DAQ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
-                        else if (num3 >= (focusedRowHandle + 1))
+                        else if (intStepNo >= (focusedRowHandle + 1))
                         {
                             MessageBox.Show("You can not insert Analysis before Target DAQ End Step", "INCORRECT STEP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -256,16 +256,16 @@ namespace ElviNia
                             string str5 = this.cmbAP2_GV_ContactPos.Text.Substring(0, 4) + this.cmbAP2_GV_MaxInsertionLoad.Text.Substring(0, 4) + this.cmbAP2_GV_MaxInsertionLoadPos.Text.Substring(0, 4) + this.cmbAP2_GV_MinRunningLoad.Text.Substring(0, 4) + this.cmbAP2_GV_MinRunningLoadPos.Text.Substring(0, 4) + this.cmbAP2_GV_MaxRunningLoad.Text.Substring(0, 4) + this.cmbAP2_GV_MaxRunningLoadPos.Text.Substring(0, 4) + this.cmbAP2_GV_EndPosLoad.Text.Substring(0, 4) + this.cmbAP2_GV_EndPos.Text.Substring(0, 4) + this.cmbAP2_GV_EndPosLoadDrop.Text.Substring(0, 4) + this.cmbAP2_GV_BottomingLoad.Text.Substring(0, 4) + this.cmbAP2_GV_BottomingPos.Text.Substring(0, 4) + this.cmbAP2_GV_BottomingMode.Text.Substring(0, 4) + this.cmbAP2_GV_PressDepth.Text.Substring(0, 4);
                             string str7 = "000;" + this.cmbAP2TargetDAQ.Text + ";" + this.cmbAP2_GV_ContactPos.Text.Substring(4) + ";" + this.cmbAP2_GV_MaxInsertionLoad.Text.Substring(4) + ";" + this.cmbAP2_GV_MaxInsertionLoadPos.Text.Substring(4) + ";" + this.cmbAP2_GV_MinRunningLoad.Text.Substring(4) + ";" + this.cmbAP2_GV_MinRunningLoadPos.Text.Substring(4) + ";" + this.cmbAP2_GV_MaxRunningLoad.Text.Substring(4) + ";" + this.cmbAP2_GV_MaxRunningLoadPos.Text.Substring(4) + ";" + this.cmbAP2_GV_EndPosLoad.Text.Substring(4) + ";" + this.cmbAP2_GV_EndPos.Text.Substring(4) + ";" + this.cmbAP2_GV_EndPosLoadDrop.Text.Substring(4) + ";" + this.cmbAP2_GV_BottomingLoad.Text.Substring(4) + ";" + this.cmbAP2_GV_BottomingPos.Text.Substring(4) + ";" + this.cmbAP2_GV_BottomingMode.Text.Substring(4) + ";" + this.cmbAP2_GV_PressDepth.Text.Substring(4) + ";";
                             string str8 = "Ta;" + this.txtAP2StepTag.Text + ";$";
-                            int num2 = this.gridView1.FocusedRowHandle;
+                            int iFocusedRow = this.gridView1.FocusedRowHandle;
                             // 0 means the target DAQ tag was not found. A value of at least the
                             // row handle plus one means the step would not come after the DAQ's
                             // end step.
-                            int num3 = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP2TargetDAQ.Text));
-                            if (num3 == 0)
+                            int intStepNo = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAP2TargetDAQ.Text));
+                            if (intStepNo == 0)
                             {
                                 MessageBox.Show("Target DAQ Tag Is Incorrect", "NO TARGET DAQ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
-                            else if (num3 >= (num2 + 1))
+                            else if (intStepNo >= (iFocusedRow + 1))
                             {
                                 MessageBox.Show("You can not insert Analysis before Target DAQ End Step", "INCORRECT STEP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
@@ -336,12 +336,12 @@ namespace ElviNia
                         // The same DAQ existence and ordering check as the press analyses: 0
                         // refuses the step, and so does an insert position at or before the DAQ's
                         // end step.
-                        int num3 = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAFTargetDAQ.Text));
-                        if (num3 == 0)
+                        int intStepNo = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAFTargetDAQ.Text));
+                        if (intStepNo == 0)
                         {
                             MessageBox.Show("Target DAQ Tag Is Incorrect", "NO TARGET DAQ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
-                        else if (num3 >= (focusedRowHandle + 1))
+                        else if (intStepNo >= (focusedRowHandle + 1))
                         {
                             MessageBox.Show("You can not insert Analysis before Target DAQ End Step", "INCORRECT STEP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
@@ -396,13 +396,13 @@ namespace ElviNia
                             // Same index-3 split of the result combo as the insert handler,
                             // keeping the two protocol lines identical.
                             string str5 = this.cmbAFGlobalVarResult.Text.Substring(3) + ";Ta;" + this.txtAFStepTag.Text + ";$";
-                            int num2 = this.gridView1.FocusedRowHandle;
-                            int num3 = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAFTargetDAQ.Text));
-                            if (num3 == 0)
+                            int iFocusedRow = this.gridView1.FocusedRowHandle;
+                            int intStepNo = Convert.ToInt32(this.FindEndStepNoOfDAQ(this.cmbAFTargetDAQ.Text));
+                            if (intStepNo == 0)
                             {
                                 MessageBox.Show("Target DAQ Tag Is Incorrect", "NO TARGET DAQ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
-                            else if (num3 >= (num2 + 1))
+                            else if (intStepNo >= (iFocusedRow + 1))
                             {
                                 MessageBox.Show("You can not insert Analysis before Target DAQ End Step", "INCORRECT STEP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }

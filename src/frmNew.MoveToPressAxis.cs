@@ -16,10 +16,10 @@ namespace ElviNia
 		{
 			// A null AxesQty converts to 0, which sends every axis choice to the NONE branch. Text
 			// that is not a whole number throws here, before any label changes.
-			int num = Convert.ToInt32(g.myConfig.AxesQty);
+			int iAxesQty = Convert.ToInt32(g.myConfig.AxesQty);
 			int selectedIndex = cmbMtFAxis.SelectedIndex;
 			// Index 0 means no axis. Index k is accepted only when at least k axes are configured,
-			// so k is compared against num > k - 1. An index above 4 matches no case and leaves
+			// so k is compared against iAxesQty > k - 1. An index above 4 matches no case and leaves
 			// the form as it was.
 			switch (selectedIndex)
 			{
@@ -42,7 +42,7 @@ namespace ElviNia
 					break;
 
 				case 1:
-					if (num > 0)
+					if (iAxesQty > 0)
 					{
 						// The type code is compared as a string. A code outside 0 to 9 matches no
 						// case, so the labels keep the units of the previous selection while the
@@ -176,7 +176,7 @@ namespace ElviNia
 
 				case 2:
 					// Axis 2 exists only when AxesQty is at least 2.
-					if (num > 1)
+					if (iAxesQty > 1)
 					{
 						switch (g.myConfig.Axis2_Type)
 						{
@@ -283,7 +283,7 @@ namespace ElviNia
 
 				case 3:
 					// Axis 3 exists only when AxesQty is at least 3.
-					if (num > 2)
+					if (iAxesQty > 2)
 					{
 						switch (g.myConfig.Axis3_Type)
 						{
@@ -390,7 +390,7 @@ namespace ElviNia
 
 				case 4:
 					// Axis 4 exists only when AxesQty is at least 4.
-					if (num > 3)
+					if (iAxesQty > 3)
 					{
 						switch (g.myConfig.Axis4_Type)
 						{

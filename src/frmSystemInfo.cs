@@ -641,9 +641,9 @@ namespace ElviNia
                                     string[] strArr0 = val_strArr[j].Split(new char[] { ':' }, 2);
                                     // The part before ':' must parse as an integer. A file written
                                     // by the save gives "007", which reads as 7.
-                                    int num = Convert.ToInt32(strArr0[0]);
+                                    int iNo = Convert.ToInt32(strArr0[0]);
                                     System.Data.DataRow dr   = mySysInfo.dsPRG.Tables["PRG"].NewRow();
-                                    dr["#"]          = num;
+                                    dr["#"]          = iNo;
                                     dr["ASSIGNMENT"] = strArr0[1].Trim();
                                     mySysInfo.dsPRG.Tables["PRG"].Rows.Add(dr);
                                 }
