@@ -79,11 +79,11 @@ public class prgMoveToDI : XtraUserControl
 		// UpdateInitCondition.
 		if ((bool)StopConditon.IsOn != StopCondition_Init)
 		{
-			((Control)(object)StopConditon).ForeColor = Colr.PrgModified;
+			StopConditon.ForeColor = Colr.PrgModified;
 		}
 		else
 		{
-			((Control)(object)StopConditon).ForeColor = Colr.PrgInit;
+			StopConditon.ForeColor = Colr.PrgInit;
 		}
 	}
 
@@ -103,26 +103,26 @@ public class prgMoveToDI : XtraUserControl
 		MinLoadLimit = new prgTxt();
 		// Every row is laid out using the height of a text row; row n sits at top + (height + gap)
 		// * n, so with a height of 40 the fourth row (n = 3) is at 30 + 45 * 3 = 165.
-		int height = ((Control)(object)Spd).Height;
-		((Control)(object)Axis).Location = new Point(left, top);
-		((Control)(object)this).Controls.Add((Control)(object)Axis);
-		((Control)(object)TargetDI).Location = new Point(left, height + gap + top);
-		((Control)(object)this).Controls.Add((Control)(object)TargetDI);
-		((Control)(object)StopConditon).Location = new Point(left + ((Control)(object)TargetDI).Width + gap, ((Control)(object)TargetDI).Location.Y + 25);
-		((Control)(object)Dir).Location = new Point(left, (height + gap) * 2 + top);
-		((Control)(object)this).Controls.Add((Control)(object)Dir);
-		((Control)(object)Spd).Location = new Point(left, (height + gap) * 3 + top);
-		((Control)(object)this).Controls.Add((Control)(object)Spd);
-		((Control)(object)Acc).Location = new Point(left, (height + gap) * 4 + top);
-		((Control)(object)this).Controls.Add((Control)(object)Acc);
-		((Control)(object)MaxPosLimit).Location = new Point(left, (height + gap) * 5 + top);
-		((Control)(object)this).Controls.Add((Control)(object)MaxPosLimit);
-		((Control)(object)MinPosLimit).Location = new Point(left, (height + gap) * 6 + top);
-		((Control)(object)this).Controls.Add((Control)(object)MinPosLimit);
-		((Control)(object)MaxLoadLimit).Location = new Point(left, (height + gap) * 7 + top);
-		((Control)(object)this).Controls.Add((Control)(object)MaxLoadLimit);
-		((Control)(object)MinLoadLimit).Location = new Point(left, (height + gap) * 8 + top);
-		((Control)(object)this).Controls.Add((Control)(object)MinLoadLimit);
+		int height = Spd.Height;
+		Axis.Location = new Point(left, top);
+		this.Controls.Add(Axis);
+		TargetDI.Location = new Point(left, height + gap + top);
+		this.Controls.Add(TargetDI);
+		StopConditon.Location = new Point(left + TargetDI.Width + gap, TargetDI.Location.Y + 25);
+		Dir.Location = new Point(left, (height + gap) * 2 + top);
+		this.Controls.Add(Dir);
+		Spd.Location = new Point(left, (height + gap) * 3 + top);
+		this.Controls.Add(Spd);
+		Acc.Location = new Point(left, (height + gap) * 4 + top);
+		this.Controls.Add(Acc);
+		MaxPosLimit.Location = new Point(left, (height + gap) * 5 + top);
+		this.Controls.Add(MaxPosLimit);
+		MinPosLimit.Location = new Point(left, (height + gap) * 6 + top);
+		this.Controls.Add(MinPosLimit);
+		MaxLoadLimit.Location = new Point(left, (height + gap) * 7 + top);
+		this.Controls.Add(MaxLoadLimit);
+		MinLoadLimit.Location = new Point(left, (height + gap) * 8 + top);
+		this.Controls.Add(MinLoadLimit);
 	}
 
 	private void UpdateLanguageSkin()
@@ -149,44 +149,44 @@ public class prgMoveToDI : XtraUserControl
 	{
 		StopConditon.Properties.OffText = "Off 시 멈춤";
 		StopConditon.Properties.OnText = "On 시 멈춤";
-		((Control)(object)Axis.lblTag).Text = "제어축";
-		((Control)(object)TargetDI.lblTag).Text = "입력신호";
-		((Control)(object)Dir.lblTag).Text = "축방향";
-		((Control)(object)Spd.lblTag).Text = "속도";
-		((Control)(object)Acc.lblTag).Text = "가속도";
-		((Control)(object)MaxLoadLimit.lblTag).Text = "최대 허용 하중";
-		((Control)(object)MinLoadLimit.lblTag).Text = "최소 허용 하중";
-		((Control)(object)MaxPosLimit.lblTag).Text = "최대 허용 위치";
-		((Control)(object)MinPosLimit.lblTag).Text = "최소 허용 위치";
+		Axis.lblTag.Text = "제어축";
+		TargetDI.lblTag.Text = "입력신호";
+		Dir.lblTag.Text = "축방향";
+		Spd.lblTag.Text = "속도";
+		Acc.lblTag.Text = "가속도";
+		MaxLoadLimit.lblTag.Text = "최대 허용 하중";
+		MinLoadLimit.lblTag.Text = "최소 허용 하중";
+		MaxPosLimit.lblTag.Text = "최대 허용 위치";
+		MinPosLimit.lblTag.Text = "최소 허용 위치";
 	}
 
 	private void UpdateLanguageSkin_E()
 	{
-		((Control)(object)Axis.lblTag).Text = "Axis";
-		((Control)(object)TargetDI.lblTag).Text = "TargetDI Ch.";
-		((Control)(object)Dir.lblTag).Text = "Direction";
-		((Control)(object)Spd.lblTag).Text = "Speed";
-		((Control)(object)Acc.lblTag).Text = "Acc.";
-		((Control)(object)MaxLoadLimit.lblTag).Text = "Max Load Limit";
-		((Control)(object)MinLoadLimit.lblTag).Text = "Min Load Limit";
-		((Control)(object)MaxPosLimit.lblTag).Text = "Max Position Limit";
-		((Control)(object)MinPosLimit.lblTag).Text = "Min Position Limit";
+		Axis.lblTag.Text = "Axis";
+		TargetDI.lblTag.Text = "TargetDI Ch.";
+		Dir.lblTag.Text = "Direction";
+		Spd.lblTag.Text = "Speed";
+		Acc.lblTag.Text = "Acc.";
+		MaxLoadLimit.lblTag.Text = "Max Load Limit";
+		MinLoadLimit.lblTag.Text = "Min Load Limit";
+		MaxPosLimit.lblTag.Text = "Max Position Limit";
+		MinPosLimit.lblTag.Text = "Min Position Limit";
 	}
 
 	private void UpdateLanguageSkin_C()
 	{
-		((Control)(object)StopConditon).Font = new Font("Microsoft YaHei UI", 9f, FontStyle.Bold);
+		StopConditon.Font = new Font("Microsoft YaHei UI", 9f, FontStyle.Bold);
 		StopConditon.Properties.OffText = "关闭时停";
 		StopConditon.Properties.OnText = "开启时停";
-		((Control)(object)Axis.lblTag).Text = "轴";
-		((Control)(object)TargetDI.lblTag).Text = "输入信号";
-		((Control)(object)Dir.lblTag).Text = "轴方向";
-		((Control)(object)Spd.lblTag).Text = "速度";
-		((Control)(object)Acc.lblTag).Text = "加速";
-		((Control)(object)MaxLoadLimit.lblTag).Text = "最大压力";
-		((Control)(object)MinLoadLimit.lblTag).Text = "最小压力";
-		((Control)(object)MaxPosLimit.lblTag).Text = "最大位置限制";
-		((Control)(object)MinPosLimit.lblTag).Text = "最小位置限制";
+		Axis.lblTag.Text = "轴";
+		TargetDI.lblTag.Text = "输入信号";
+		Dir.lblTag.Text = "轴方向";
+		Spd.lblTag.Text = "速度";
+		Acc.lblTag.Text = "加速";
+		MaxLoadLimit.lblTag.Text = "最大压力";
+		MinLoadLimit.lblTag.Text = "最小压力";
+		MaxPosLimit.lblTag.Text = "最大位置限制";
+		MinPosLimit.lblTag.Text = "最小位置限制";
 	}
 
 	private void Axis_SelectedIndexChanged(object sender, EventArgs e)
@@ -236,52 +236,52 @@ public class prgMoveToDI : XtraUserControl
 
 	private void UpdateUnit_kN()
 	{
-		((Control)(object)Spd.lblTag).Text += " [mm/s]";
-		((Control)(object)Acc.lblTag).Text += " [mm/s^2]";
-		((Control)(object)MaxLoadLimit.lblTag).Text += " [kN]";
-		((Control)(object)MinLoadLimit.lblTag).Text += " [kN]";
-		((Control)(object)MaxPosLimit.lblTag).Text += " [mm]";
-		((Control)(object)MinPosLimit.lblTag).Text += " [mm]";
+		Spd.lblTag.Text += " [mm/s]";
+		Acc.lblTag.Text += " [mm/s^2]";
+		MaxLoadLimit.lblTag.Text += " [kN]";
+		MinLoadLimit.lblTag.Text += " [kN]";
+		MaxPosLimit.lblTag.Text += " [mm]";
+		MinPosLimit.lblTag.Text += " [mm]";
 	}
 
 	private void UpdateUnit_Nm()
 	{
-		((Control)(object)Spd.lblTag).Text += " [deg/s]";
-		((Control)(object)Acc.lblTag).Text += " [deg/s^2]";
-		((Control)(object)MaxLoadLimit.lblTag).Text += " [Nm]";
-		((Control)(object)MinLoadLimit.lblTag).Text += " [Nm]";
-		((Control)(object)MaxPosLimit.lblTag).Text += " [deg]";
-		((Control)(object)MinPosLimit.lblTag).Text += " [deg]";
+		Spd.lblTag.Text += " [deg/s]";
+		Acc.lblTag.Text += " [deg/s^2]";
+		MaxLoadLimit.lblTag.Text += " [Nm]";
+		MinLoadLimit.lblTag.Text += " [Nm]";
+		MaxPosLimit.lblTag.Text += " [deg]";
+		MinPosLimit.lblTag.Text += " [deg]";
 	}
 
 	private void UpdateUnit_N()
 	{
-		((Control)(object)Spd.lblTag).Text += " [mm/s]";
-		((Control)(object)Acc.lblTag).Text += " [mm/s^2]";
-		((Control)(object)MaxLoadLimit.lblTag).Text += " [N]";
-		((Control)(object)MinLoadLimit.lblTag).Text += " [N]";
-		((Control)(object)MaxPosLimit.lblTag).Text += " [mm]";
-		((Control)(object)MinPosLimit.lblTag).Text += " [mm]";
+		Spd.lblTag.Text += " [mm/s]";
+		Acc.lblTag.Text += " [mm/s^2]";
+		MaxLoadLimit.lblTag.Text += " [N]";
+		MinLoadLimit.lblTag.Text += " [N]";
+		MaxPosLimit.lblTag.Text += " [mm]";
+		MinPosLimit.lblTag.Text += " [mm]";
 	}
 
 	private void UpdateUnit_kgf()
 	{
-		((Control)(object)Spd.lblTag).Text += " [mm/s]";
-		((Control)(object)Acc.lblTag).Text += " [mm/s^2]";
-		((Control)(object)MaxLoadLimit.lblTag).Text += " [kgf]";
-		((Control)(object)MinLoadLimit.lblTag).Text += " [kgf]";
-		((Control)(object)MaxPosLimit.lblTag).Text += " [mm]";
-		((Control)(object)MinPosLimit.lblTag).Text += " [mm]";
+		Spd.lblTag.Text += " [mm/s]";
+		Acc.lblTag.Text += " [mm/s^2]";
+		MaxLoadLimit.lblTag.Text += " [kgf]";
+		MinLoadLimit.lblTag.Text += " [kgf]";
+		MaxPosLimit.lblTag.Text += " [mm]";
+		MinPosLimit.lblTag.Text += " [mm]";
 	}
 
 	private void UpdateUnit_tnf()
 	{
-		((Control)(object)Spd.lblTag).Text += " [mm/s]";
-		((Control)(object)Acc.lblTag).Text += " [mm/s^2]";
-		((Control)(object)MaxLoadLimit.lblTag).Text += " [tnf]";
-		((Control)(object)MinLoadLimit.lblTag).Text += " [tnf]";
-		((Control)(object)MaxPosLimit.lblTag).Text += " [mm]";
-		((Control)(object)MinPosLimit.lblTag).Text += " [mm]";
+		Spd.lblTag.Text += " [mm/s]";
+		Acc.lblTag.Text += " [mm/s^2]";
+		MaxLoadLimit.lblTag.Text += " [tnf]";
+		MinLoadLimit.lblTag.Text += " [tnf]";
+		MaxPosLimit.lblTag.Text += " [mm]";
+		MinPosLimit.lblTag.Text += " [mm]";
 	}
 
 	public string CreateProtocol(string val_strStepTag)
@@ -296,7 +296,7 @@ public class prgMoveToDI : XtraUserControl
 			// Direction is sent as only the first character of the combo text, so the read-back
 			// treats "P" as index 0 and anything else as index 1. Text fields go out as typed with
 			// no number check, and an empty direction text throws on Substring.
-			string values = ((Control)(object)Spd.Txt).Text + ";" + ((Control)(object)Acc.Txt).Text + ";" + ((Control)(object)Dir.Cmb).Text.Substring(0, 1) + ";" + ((Control)(object)MaxPosLimit.Txt).Text + ";" + ((Control)(object)MinPosLimit.Txt).Text + ";" + ((Control)(object)MaxLoadLimit.Txt).Text + ";" + ((Control)(object)MinLoadLimit.Txt).Text + ";";
+			string values = Spd.Txt.Text + ";" + Acc.Txt.Text + ";" + Dir.Cmb.Text.Substring(0, 1) + ";" + MaxPosLimit.Txt.Text + ";" + MinPosLimit.Txt.Text + ";" + MaxLoadLimit.Txt.Text + ";" + MinLoadLimit.Txt.Text + ";";
 			// The line always ends in "Ta;<tag>;$", so a step tag holding ';' would shift the
 			// fields on read-back.
 			string tag = "Ta;" + val_strStepTag + ";$";
@@ -331,13 +331,13 @@ public class prgMoveToDI : XtraUserControl
 				Axis.Cmb.SelectedIndex = Convert.ToInt32(fields[i + 2]) - 1;
 				TargetDI.Cmb.SelectedIndex = Convert.ToInt32(fields[i + 3]) - 1;
 				StopConditon.IsOn = fields[i + 4] == "O";
-				((Control)(object)Spd.Txt).Text = fields[i + 5];
-				((Control)(object)Acc.Txt).Text = fields[i + 6];
+				Spd.Txt.Text = fields[i + 5];
+				Acc.Txt.Text = fields[i + 6];
 				Dir.Cmb.SelectedIndex = ((!(fields[i + 7] == "P")) ? 1 : 0);
-				((Control)(object)MaxPosLimit.Txt).Text = fields[i + 8];
-				((Control)(object)MinPosLimit.Txt).Text = fields[i + 9];
-				((Control)(object)MaxLoadLimit.Txt).Text = fields[i + 10];
-				((Control)(object)MinLoadLimit.Txt).Text = fields[i + 11];
+				MaxPosLimit.Txt.Text = fields[i + 8];
+				MinPosLimit.Txt.Text = fields[i + 9];
+				MaxLoadLimit.Txt.Text = fields[i + 10];
+				MinLoadLimit.Txt.Text = fields[i + 11];
 				// Together with the loop's own increment this jumps past all eleven consumed
 				// fields, so a value equal to "OC" is never read as a new marker.
 				i += 11;
@@ -353,7 +353,7 @@ public class prgMoveToDI : XtraUserControl
 	{
 		// Captures the toggle baseline used by StopConditon_Toggled.
 		StopCondition_Init = (bool)StopConditon.IsOn;
-		((Control)(object)StopConditon).ForeColor = Colr.PrgInit;
+		StopConditon.ForeColor = Colr.PrgInit;
 		Axis.Init();
 		TargetDI.Init();
 		Dir.Init();
