@@ -163,7 +163,7 @@ namespace ElviNia
             items[27] = "Encoder Input #7 (Line Drive)";
             items[28] = "Encoder Input #8 (Line Drive)";
             saItems.AddRange(items);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSAAICh.Properties).TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSAAICh.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             cmbSAAICh.Size = new System.Drawing.Size(209, 21);
             cmbSAAICh.TabIndex = 40;
             ((DevExpress.Utils.AppearanceObject)lblSASetValue.Appearance).Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -286,7 +286,7 @@ namespace ElviNia
             items[13] = "Digital Output #13";
             items[14] = "Digital Output #14";
             sdItems.AddRange(items);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSDCh.Properties).TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSDCh.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             cmbSDCh.Size = new System.Drawing.Size(140, 21);
             cmbSDCh.TabIndex = 47;
             ((DevExpress.Utils.AppearanceObject)lblSDSetValueTag.Appearance).Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -520,7 +520,7 @@ namespace ElviNia
             items[27] = "Encoder Input #7";
             items[28] = "Encoder Input #8";
             sfItems.AddRange(items);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSFAICh.Properties).TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbSFAICh.Properties).TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             cmbSFAICh.Size = new System.Drawing.Size(140, 21);
             cmbSFAICh.TabIndex = 47;
             ((DevExpress.Utils.AppearanceObject)lblSFFilteringRateTag.Appearance).Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);

@@ -192,7 +192,7 @@ private void InitializeComponentPart54(){
 			axis2SignalChItemArray[28] = "Encoder Input #8 (Line Drive)";
 			axis2SignalChItems.AddRange(axis2SignalChItemArray);
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIAxis2TargetSignalCh.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIAxis2TargetSignalCh.Size = new System.Drawing.Size(150, 20);
 			cmbStAIAxis2TargetSignalCh.TabIndex = 36;
 			((DevExpress.Utils.AppearanceObject)lblStAIAxis2MinPosLimitTag.Appearance)
@@ -320,7 +320,7 @@ private void InitializeComponentPart54(){
 			axis1SignalChItemArray[28] = "Encoder Input #8 (Line Drive)";
 			axis1SignalChItems.AddRange(axis1SignalChItemArray);
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIAxis1TargetSignalCh.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIAxis1TargetSignalCh.Size = new System.Drawing.Size(150, 20);
 			cmbStAIAxis1TargetSignalCh.TabIndex = 34;
 			neStAIAxis1MinPosLimit.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
@@ -448,7 +448,7 @@ private void InitializeComponentPart54(){
 			modeItemArray[1] = "Decrease";
 			modeItems.AddRange(modeItemArray);
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIMode.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIMode.Size = new System.Drawing.Size(120, 20);
 			cmbStAIMode.TabIndex = 111;
 			((DevExpress.Utils.AppearanceObject)lblStAIDirTag.Appearance)
@@ -476,7 +476,7 @@ private void InitializeComponentPart54(){
 			dirItemArray[1] = "Negative";
 			dirItems.AddRange(dirItemArray);
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIDir.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIDir.Size = new System.Drawing.Size(120, 20);
 			cmbStAIDir.TabIndex = 109;
 			((DevExpress.Utils.AppearanceObject)lblStAIAIRatioTag.Appearance)
@@ -510,7 +510,7 @@ private void InitializeComponentPart54(){
 			preTargetButtons.AddRange(preTargetButtonArray);
 			cmbStAIPreTargetValue.Properties.DropDownRows = 30;
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIPreTargetValue.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIPreTargetValue.Size = new System.Drawing.Size(265, 20);
 			cmbStAIPreTargetValue.TabIndex = 106;
 			((DevExpress.Utils.AppearanceObject)lblStAIPreTargetValueTag.Appearance)
@@ -540,7 +540,7 @@ private void InitializeComponentPart54(){
 			timeScaleItemArray[2] = "Hours";
 			timeScaleItems.AddRange(timeScaleItemArray);
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAITimeScale.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAITimeScale.Size = new System.Drawing.Size(120, 20);
 			cmbStAITimeScale.TabIndex = 104;
 			((DevExpress.XtraEditors.BaseEdit)cmbStAIHoldingTime).EditValue = "";
@@ -557,7 +557,7 @@ private void InitializeComponentPart54(){
 			holdingTimeButtons.AddRange(holdingTimeButtonArray);
 			cmbStAIHoldingTime.Properties.DropDownRows = 30;
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIHoldingTime.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIHoldingTime.Size = new System.Drawing.Size(265, 20);
 			cmbStAIHoldingTime.TabIndex = 103;
 			((DevExpress.Utils.AppearanceObject)lblStAIHoldingTimeTag.Appearance)
@@ -581,7 +581,7 @@ private void InitializeComponentPart54(){
 			maxSyncErrorButtons.AddRange(maxSyncErrorButtonArray);
 			cmbStAIMaxSyncError.Properties.DropDownRows = 30;
 			((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)cmbStAIMaxSyncError.Properties)
-				.TextEditStyle = (DevExpress.XtraEditors.Controls.TextEditStyles)2;
+				.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 			cmbStAIMaxSyncError.Size = new System.Drawing.Size(265, 20);
 			cmbStAIMaxSyncError.TabIndex = 101;
 			((DevExpress.Utils.AppearanceObject)lblStAIMaxSyncErrorTag.Appearance)
