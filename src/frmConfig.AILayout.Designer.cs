@@ -85,7 +85,7 @@ namespace ElviNia
             this.neAI4MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI4MaxRange.Location = new System.Drawing.Point(589, 27);
             this.neAI4MaxRange.Name = "neAI4MaxRange";
-            this.neAI4MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI4MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI4MaxRange.Size = new System.Drawing.Size(119, 21);
             this.neAI4MaxRange.TabIndex = 48;
             this.neAI4MaxRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -104,7 +104,7 @@ namespace ElviNia
             this.neAI4MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI4MinRange.Location = new System.Drawing.Point(391, 27);
             this.neAI4MinRange.Name = "neAI4MinRange";
-            this.neAI4MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI4MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI4MinRange.Size = new System.Drawing.Size(119, 21);
             this.neAI4MinRange.TabIndex = 46;
             this.neAI4MinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -147,7 +147,7 @@ namespace ElviNia
             this.neAI4SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             this.neAI4SamplingRate.Location = new System.Drawing.Point(812, 27);
             this.neAI4SamplingRate.Name = "neAI4SamplingRate";
-            this.neAI4SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI4SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI4SamplingRate.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neAI4SamplingRate.Size = new System.Drawing.Size(74, 21);
             this.neAI4SamplingRate.TabIndex = 42;
@@ -245,7 +245,7 @@ namespace ElviNia
             this.neAI3MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI3MaxRange.Location = new System.Drawing.Point(589, 27);
             this.neAI3MaxRange.Name = "neAI3MaxRange";
-            this.neAI3MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI3MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI3MaxRange.Size = new System.Drawing.Size(119, 21);
             this.neAI3MaxRange.TabIndex = 48;
             this.neAI3MaxRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -264,7 +264,7 @@ namespace ElviNia
             this.neAI3MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI3MinRange.Location = new System.Drawing.Point(391, 27);
             this.neAI3MinRange.Name = "neAI3MinRange";
-            this.neAI3MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI3MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI3MinRange.Size = new System.Drawing.Size(119, 21);
             this.neAI3MinRange.TabIndex = 46;
             this.neAI3MinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -308,7 +308,7 @@ namespace ElviNia
             this.neAI3SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             this.neAI3SamplingRate.Location = new System.Drawing.Point(812, 27);
             this.neAI3SamplingRate.Name = "neAI3SamplingRate";
-            this.neAI3SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI3SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI3SamplingRate.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neAI3SamplingRate.Size = new System.Drawing.Size(74, 21);
             this.neAI3SamplingRate.TabIndex = 42;
@@ -406,7 +406,7 @@ namespace ElviNia
             this.neAI2MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI2MaxRange.Location = new System.Drawing.Point(589, 27);
             this.neAI2MaxRange.Name = "neAI2MaxRange";
-            this.neAI2MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI2MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI2MaxRange.Size = new System.Drawing.Size(119, 21);
             this.neAI2MaxRange.TabIndex = 48;
             this.neAI2MaxRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -425,7 +425,7 @@ namespace ElviNia
             this.neAI2MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI2MinRange.Location = new System.Drawing.Point(391, 27);
             this.neAI2MinRange.Name = "neAI2MinRange";
-            this.neAI2MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI2MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI2MinRange.Size = new System.Drawing.Size(119, 21);
             this.neAI2MinRange.TabIndex = 46;
             this.neAI2MinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -468,7 +468,7 @@ namespace ElviNia
             this.neAI2SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             this.neAI2SamplingRate.Location = new System.Drawing.Point(812, 27);
             this.neAI2SamplingRate.Name = "neAI2SamplingRate";
-            this.neAI2SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI2SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI2SamplingRate.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neAI2SamplingRate.Size = new System.Drawing.Size(74, 21);
             this.neAI2SamplingRate.TabIndex = 42;
@@ -566,7 +566,7 @@ namespace ElviNia
             this.neAI1MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI1MaxRange.Location = new System.Drawing.Point(589, 27);
             this.neAI1MaxRange.Name = "neAI1MaxRange";
-            this.neAI1MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI1MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI1MaxRange.Size = new System.Drawing.Size(119, 21);
             this.neAI1MaxRange.TabIndex = 48;
             this.neAI1MaxRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -585,7 +585,7 @@ namespace ElviNia
             this.neAI1MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neAI1MinRange.Location = new System.Drawing.Point(391, 27);
             this.neAI1MinRange.Name = "neAI1MinRange";
-            this.neAI1MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI1MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI1MinRange.Size = new System.Drawing.Size(119, 21);
             this.neAI1MinRange.TabIndex = 46;
             this.neAI1MinRange.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -628,7 +628,7 @@ namespace ElviNia
             this.neAI1SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             this.neAI1SamplingRate.Location = new System.Drawing.Point(812, 27);
             this.neAI1SamplingRate.Name = "neAI1SamplingRate";
-            this.neAI1SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAI1SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAI1SamplingRate.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neAI1SamplingRate.Size = new System.Drawing.Size(74, 21);
             this.neAI1SamplingRate.TabIndex = 42;

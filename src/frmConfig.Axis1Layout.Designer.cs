@@ -55,7 +55,7 @@ namespace ElviNia
             this.neAxis1PowerRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.neAxis1PowerRatio.Location = new System.Drawing.Point(5, 510);
             this.neAxis1PowerRatio.Name = "neAxis1PowerRatio";
-            this.neAxis1PowerRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PowerRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PowerRatio.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1PowerRatio.Size = new System.Drawing.Size(260, 21);
             this.neAxis1PowerRatio.TabIndex = 74;
@@ -68,7 +68,7 @@ namespace ElviNia
             this.neAxis1BasicDisplacement.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
             this.neAxis1BasicDisplacement.Location = new System.Drawing.Point(5, 456);
             this.neAxis1BasicDisplacement.Name = "neAxis1BasicDisplacement";
-            this.neAxis1BasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1BasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1BasicDisplacement.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1BasicDisplacement.Size = new System.Drawing.Size(260, 21);
             this.neAxis1BasicDisplacement.TabIndex = 73;
@@ -81,7 +81,7 @@ namespace ElviNia
             this.neAxis1PulsePerBasicDisplacement.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
             this.neAxis1PulsePerBasicDisplacement.Location = new System.Drawing.Point(5, 483);
             this.neAxis1PulsePerBasicDisplacement.Name = "neAxis1PulsePerBasicDisplacement";
-            this.neAxis1PulsePerBasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PulsePerBasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PulsePerBasicDisplacement.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1PulsePerBasicDisplacement.Size = new System.Drawing.Size(260, 21);
             this.neAxis1PulsePerBasicDisplacement.TabIndex = 72;
@@ -94,7 +94,7 @@ namespace ElviNia
             this.neAxis1PoLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1PoLoadLimit.Location = new System.Drawing.Point(5, 186);
             this.neAxis1PoLoadLimit.Name = "neAxis1PoLoadLimit";
-            this.neAxis1PoLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PoLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PoLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1PoLoadLimit.TabIndex = 70;
             this.neAxis1PoLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -107,7 +107,7 @@ namespace ElviNia
             this.neAxis1MtHLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1MtHLoadLimit.Location = new System.Drawing.Point(5, 429);
             this.neAxis1MtHLoadLimit.Name = "neAxis1MtHLoadLimit";
-            this.neAxis1MtHLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1MtHLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1MtHLoadLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1MtHLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1MtHLoadLimit.TabIndex = 69;
@@ -120,7 +120,7 @@ namespace ElviNia
             this.neAxis1MtHAcc.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1MtHAcc.Location = new System.Drawing.Point(5, 402);
             this.neAxis1MtHAcc.Name = "neAxis1MtHAcc";
-            this.neAxis1MtHAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1MtHAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1MtHAcc.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1MtHAcc.Size = new System.Drawing.Size(260, 21);
             this.neAxis1MtHAcc.TabIndex = 67;
@@ -133,7 +133,7 @@ namespace ElviNia
             this.neAxis1MtHSpeed.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1MtHSpeed.Location = new System.Drawing.Point(5, 375);
             this.neAxis1MtHSpeed.Name = "neAxis1MtHSpeed";
-            this.neAxis1MtHSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1MtHSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1MtHSpeed.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1MtHSpeed.Size = new System.Drawing.Size(260, 21);
             this.neAxis1MtHSpeed.TabIndex = 65;
@@ -144,7 +144,7 @@ namespace ElviNia
             this.neAxis1PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.neAxis1PulseRatio.Location = new System.Drawing.Point(824, 92);
             this.neAxis1PulseRatio.Name = "neAxis1PulseRatio";
-            this.neAxis1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
             this.neAxis1PulseRatio.Size = new System.Drawing.Size(130, 21);
             this.neAxis1PulseRatio.TabIndex = 63;
@@ -167,7 +167,7 @@ namespace ElviNia
             this.neAxis1DGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1DGain.Location = new System.Drawing.Point(5, 348);
             this.neAxis1DGain.Name = "neAxis1DGain";
-            this.neAxis1DGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1DGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1DGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis1DGain.TabIndex = 61;
             this.neAxis1DGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -179,7 +179,7 @@ namespace ElviNia
             this.neAxis1IGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1IGain.Location = new System.Drawing.Point(5, 321);
             this.neAxis1IGain.Name = "neAxis1IGain";
-            this.neAxis1IGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1IGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1IGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis1IGain.TabIndex = 59;
             this.neAxis1IGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -191,7 +191,7 @@ namespace ElviNia
             this.neAxis1PGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1PGain.Location = new System.Drawing.Point(5, 294);
             this.neAxis1PGain.Name = "neAxis1PGain";
-            this.neAxis1PGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis1PGain.TabIndex = 57;
             this.neAxis1PGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -203,7 +203,7 @@ namespace ElviNia
             this.neAxis1AccLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1AccLimit.Location = new System.Drawing.Point(5, 267);
             this.neAxis1AccLimit.Name = "neAxis1AccLimit";
-            this.neAxis1AccLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1AccLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1AccLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1AccLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1AccLimit.TabIndex = 55;
@@ -217,7 +217,7 @@ namespace ElviNia
             this.neAxis1SpeedLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1SpeedLimit.Location = new System.Drawing.Point(5, 240);
             this.neAxis1SpeedLimit.Name = "neAxis1SpeedLimit";
-            this.neAxis1SpeedLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1SpeedLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1SpeedLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1SpeedLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1SpeedLimit.TabIndex = 53;
@@ -231,7 +231,7 @@ namespace ElviNia
             this.neAxis1NegLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1NegLoadLimit.Location = new System.Drawing.Point(5, 213);
             this.neAxis1NegLoadLimit.Name = "neAxis1NegLoadLimit";
-            this.neAxis1NegLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1NegLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1NegLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1NegLoadLimit.TabIndex = 51;
             this.neAxis1NegLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -241,7 +241,7 @@ namespace ElviNia
             this.neAxis1PosLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1PosLoadLimit.Location = new System.Drawing.Point(824, 740);
             this.neAxis1PosLoadLimit.Name = "neAxis1PosLoadLimit";
-            this.neAxis1PosLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PosLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PosLoadLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis1PosLoadLimit.Size = new System.Drawing.Size(130, 21);
             this.neAxis1PosLoadLimit.TabIndex = 49;
@@ -264,7 +264,7 @@ namespace ElviNia
             this.neAxis1NegPositionLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1NegPositionLimit.Location = new System.Drawing.Point(5, 159);
             this.neAxis1NegPositionLimit.Name = "neAxis1NegPositionLimit";
-            this.neAxis1NegPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1NegPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1NegPositionLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1NegPositionLimit.TabIndex = 47;
             this.neAxis1NegPositionLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -276,7 +276,7 @@ namespace ElviNia
             this.neAxis1PosPositionLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis1PosPositionLimit.Location = new System.Drawing.Point(5, 132);
             this.neAxis1PosPositionLimit.Name = "neAxis1PosPositionLimit";
-            this.neAxis1PosPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis1PosPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis1PosPositionLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis1PosPositionLimit.TabIndex = 38;
             this.neAxis1PosPositionLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -607,7 +607,7 @@ namespace ElviNia
             this.neRS422Port4MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neRS422Port4MaxRange.Location = new System.Drawing.Point(493, 45);
             this.neRS422Port4MaxRange.Name = "neRS422Port4MaxRange";
-            this.neRS422Port4MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neRS422Port4MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neRS422Port4MaxRange.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neRS422Port4MaxRange.Size = new System.Drawing.Size(150, 21);
             this.neRS422Port4MaxRange.TabIndex = 56;
@@ -627,7 +627,7 @@ namespace ElviNia
             this.neRS422Port4MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             this.neRS422Port4MinRange.Location = new System.Drawing.Point(337, 45);
             this.neRS422Port4MinRange.Name = "neRS422Port4MinRange";
-            this.neRS422Port4MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neRS422Port4MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neRS422Port4MinRange.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neRS422Port4MinRange.Size = new System.Drawing.Size(150, 21);
             this.neRS422Port4MinRange.TabIndex = 54;
@@ -647,7 +647,7 @@ namespace ElviNia
             this.neRS422Port4SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.neRS422Port4SamplingRate.Location = new System.Drawing.Point(181, 45);
             this.neRS422Port4SamplingRate.Name = "neRS422Port4SamplingRate";
-            this.neRS422Port4SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neRS422Port4SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neRS422Port4SamplingRate.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neRS422Port4SamplingRate.Size = new System.Drawing.Size(150, 21);
             this.neRS422Port4SamplingRate.TabIndex = 42;

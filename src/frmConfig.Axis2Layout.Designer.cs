@@ -344,7 +344,7 @@ namespace ElviNia
             this.neAxis2PowerRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(3);
             this.neAxis2PowerRatio.Location = new System.Drawing.Point(5, 510);
             this.neAxis2PowerRatio.Name = "neAxis2PowerRatio";
-            this.neAxis2PowerRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2PowerRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2PowerRatio.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2PowerRatio.Size = new System.Drawing.Size(260, 21);
             this.neAxis2PowerRatio.TabIndex = 74;
@@ -357,7 +357,7 @@ namespace ElviNia
             this.neAxis2BasicDisplacement.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
             this.neAxis2BasicDisplacement.Location = new System.Drawing.Point(5, 456);
             this.neAxis2BasicDisplacement.Name = "neAxis2BasicDisplacement";
-            this.neAxis2BasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2BasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2BasicDisplacement.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2BasicDisplacement.Size = new System.Drawing.Size(260, 21);
             this.neAxis2BasicDisplacement.TabIndex = 73;
@@ -370,7 +370,7 @@ namespace ElviNia
             this.neAxis2PulsePerBasicDisplacement.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
             this.neAxis2PulsePerBasicDisplacement.Location = new System.Drawing.Point(5, 483);
             this.neAxis2PulsePerBasicDisplacement.Name = "neAxis2PulsePerBasicDisplacement";
-            this.neAxis2PulsePerBasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2PulsePerBasicDisplacement.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2PulsePerBasicDisplacement.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2PulsePerBasicDisplacement.Size = new System.Drawing.Size(260, 21);
             this.neAxis2PulsePerBasicDisplacement.TabIndex = 72;
@@ -383,7 +383,7 @@ namespace ElviNia
             this.neAxis2PoLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2PoLoadLimit.Location = new System.Drawing.Point(5, 186);
             this.neAxis2PoLoadLimit.Name = "neAxis2PoLoadLimit";
-            this.neAxis2PoLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2PoLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2PoLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2PoLoadLimit.TabIndex = 70;
             this.neAxis2PoLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -396,7 +396,7 @@ namespace ElviNia
             this.neAxis2MtHLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2MtHLoadLimit.Location = new System.Drawing.Point(5, 429);
             this.neAxis2MtHLoadLimit.Name = "neAxis2MtHLoadLimit";
-            this.neAxis2MtHLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2MtHLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2MtHLoadLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2MtHLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2MtHLoadLimit.TabIndex = 69;
@@ -409,7 +409,7 @@ namespace ElviNia
             this.neAxis2MtHAcc.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2MtHAcc.Location = new System.Drawing.Point(5, 402);
             this.neAxis2MtHAcc.Name = "neAxis2MtHAcc";
-            this.neAxis2MtHAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2MtHAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2MtHAcc.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2MtHAcc.Size = new System.Drawing.Size(260, 21);
             this.neAxis2MtHAcc.TabIndex = 67;
@@ -422,7 +422,7 @@ namespace ElviNia
             this.neAxis2MtHSpeed.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2MtHSpeed.Location = new System.Drawing.Point(5, 375);
             this.neAxis2MtHSpeed.Name = "neAxis2MtHSpeed";
-            this.neAxis2MtHSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2MtHSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2MtHSpeed.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2MtHSpeed.Size = new System.Drawing.Size(260, 21);
             this.neAxis2MtHSpeed.TabIndex = 65;
@@ -433,7 +433,7 @@ namespace ElviNia
             this.numericEdit4.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             this.numericEdit4.Location = new System.Drawing.Point(824, 92);
             this.numericEdit4.Name = "numericEdit4";
-            this.numericEdit4.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.numericEdit4.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit4.Range = new NationalInstruments.UI.Range(0D, 9999999D);
             this.numericEdit4.Size = new System.Drawing.Size(130, 21);
             this.numericEdit4.TabIndex = 63;
@@ -456,7 +456,7 @@ namespace ElviNia
             this.neAxis2DGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2DGain.Location = new System.Drawing.Point(5, 348);
             this.neAxis2DGain.Name = "neAxis2DGain";
-            this.neAxis2DGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2DGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2DGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis2DGain.TabIndex = 61;
             this.neAxis2DGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -468,7 +468,7 @@ namespace ElviNia
             this.neAxis2IGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2IGain.Location = new System.Drawing.Point(5, 321);
             this.neAxis2IGain.Name = "neAxis2IGain";
-            this.neAxis2IGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2IGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2IGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis2IGain.TabIndex = 59;
             this.neAxis2IGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -480,7 +480,7 @@ namespace ElviNia
             this.neAxis2PGain.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2PGain.Location = new System.Drawing.Point(5, 294);
             this.neAxis2PGain.Name = "neAxis2PGain";
-            this.neAxis2PGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2PGain.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2PGain.Size = new System.Drawing.Size(260, 21);
             this.neAxis2PGain.TabIndex = 57;
             this.neAxis2PGain.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -492,7 +492,7 @@ namespace ElviNia
             this.neAxis2AccLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2AccLimit.Location = new System.Drawing.Point(5, 267);
             this.neAxis2AccLimit.Name = "neAxis2AccLimit";
-            this.neAxis2AccLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2AccLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2AccLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2AccLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2AccLimit.TabIndex = 55;
@@ -506,7 +506,7 @@ namespace ElviNia
             this.neAxis2SpeedLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2SpeedLimit.Location = new System.Drawing.Point(5, 240);
             this.neAxis2SpeedLimit.Name = "neAxis2SpeedLimit";
-            this.neAxis2SpeedLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2SpeedLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2SpeedLimit.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neAxis2SpeedLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2SpeedLimit.TabIndex = 53;
@@ -520,7 +520,7 @@ namespace ElviNia
             this.neAxis2NegLoadLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2NegLoadLimit.Location = new System.Drawing.Point(5, 213);
             this.neAxis2NegLoadLimit.Name = "neAxis2NegLoadLimit";
-            this.neAxis2NegLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2NegLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2NegLoadLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2NegLoadLimit.TabIndex = 51;
             this.neAxis2NegLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -530,7 +530,7 @@ namespace ElviNia
             this.numericEdit11.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.numericEdit11.Location = new System.Drawing.Point(824, 740);
             this.numericEdit11.Name = "numericEdit11";
-            this.numericEdit11.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.numericEdit11.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.numericEdit11.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.numericEdit11.Size = new System.Drawing.Size(130, 21);
             this.numericEdit11.TabIndex = 49;
@@ -553,7 +553,7 @@ namespace ElviNia
             this.neAxis2NegPositionLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2NegPositionLimit.Location = new System.Drawing.Point(5, 159);
             this.neAxis2NegPositionLimit.Name = "neAxis2NegPositionLimit";
-            this.neAxis2NegPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2NegPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2NegPositionLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2NegPositionLimit.TabIndex = 47;
             this.neAxis2NegPositionLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -565,7 +565,7 @@ namespace ElviNia
             this.neAxis2PosPositionLimit.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(4);
             this.neAxis2PosPositionLimit.Location = new System.Drawing.Point(5, 132);
             this.neAxis2PosPositionLimit.Name = "neAxis2PosPositionLimit";
-            this.neAxis2PosPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neAxis2PosPositionLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAxis2PosPositionLimit.Size = new System.Drawing.Size(260, 21);
             this.neAxis2PosPositionLimit.TabIndex = 38;
             this.neAxis2PosPositionLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -33,7 +33,7 @@ namespace ElviNia
             this.neRS232Port1StartingByteNo.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("00");
             this.neRS232Port1StartingByteNo.Location = new System.Drawing.Point(176, 92);
             this.neRS232Port1StartingByteNo.Name = "neRS232Port1StartingByteNo";
-            this.neRS232Port1StartingByteNo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+            this.neRS232Port1StartingByteNo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neRS232Port1StartingByteNo.Range = new NationalInstruments.UI.Range(0D, 99D);
             this.neRS232Port1StartingByteNo.Size = new System.Drawing.Size(150, 21);
             this.neRS232Port1StartingByteNo.TabIndex = 42;
@@ -151,7 +151,7 @@ namespace ElviNia
 			this.neEL1PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
 			this.neEL1PulseRatio.Location = new System.Drawing.Point(442, 27);
 			this.neEL1PulseRatio.Name = "neEL1PulseRatio";
-			this.neEL1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+			this.neEL1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neEL1PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
 			this.neEL1PulseRatio.Size = new System.Drawing.Size(107, 21);
 			this.neEL1PulseRatio.TabIndex = 42;
@@ -251,7 +251,7 @@ namespace ElviNia
 			this.neEL2PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
 			this.neEL2PulseRatio.Location = new System.Drawing.Point(442, 27);
 			this.neEL2PulseRatio.Name = "neEL2PulseRatio";
-			this.neEL2PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+			this.neEL2PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neEL2PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
 			this.neEL2PulseRatio.Size = new System.Drawing.Size(107, 21);
 			this.neEL2PulseRatio.TabIndex = 42;
@@ -352,7 +352,7 @@ namespace ElviNia
 			this.neET2PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
 			this.neET2PulseRatio.Location = new System.Drawing.Point(442, 27);
 			this.neET2PulseRatio.Name = "neET2PulseRatio";
-			this.neET2PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+			this.neET2PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neET2PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
 			this.neET2PulseRatio.Size = new System.Drawing.Size(107, 21);
 			this.neET2PulseRatio.TabIndex = 42;
@@ -452,7 +452,7 @@ namespace ElviNia
             this.neET1PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
             this.neET1PulseRatio.Location = new System.Drawing.Point(442, 27);
             this.neET1PulseRatio.Name = "neET1PulseRatio";
-            this.neET1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+            this.neET1PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neET1PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
             this.neET1PulseRatio.Size = new System.Drawing.Size(107, 21);
             this.neET1PulseRatio.TabIndex = 42;
@@ -566,7 +566,7 @@ namespace ElviNia
 			this.neET4PulseRatio.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000000");
 			this.neET4PulseRatio.Location = new System.Drawing.Point(442, 27);
 			this.neET4PulseRatio.Name = "neET4PulseRatio";
-			this.neET4PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestLimit;
+			this.neET4PulseRatio.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neET4PulseRatio.Range = new NationalInstruments.UI.Range(0D, 9999999D);
 			this.neET4PulseRatio.Size = new System.Drawing.Size(107, 21);
 			this.neET4PulseRatio.TabIndex = 42;

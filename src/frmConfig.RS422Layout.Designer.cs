@@ -34,7 +34,7 @@ namespace ElviNia
             neRS422Port3MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port3MaxRange.Location = new Point(493, 45);
             neRS422Port3MaxRange.Name = "neRS422Port3MaxRange";
-            neRS422Port3MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port3MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port3MaxRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port3MaxRange.Size = new Size(150, 21);
             neRS422Port3MaxRange.TabIndex = 56;
@@ -51,7 +51,7 @@ namespace ElviNia
             neRS422Port3MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port3MinRange.Location = new Point(337, 45);
             neRS422Port3MinRange.Name = "neRS422Port3MinRange";
-            neRS422Port3MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port3MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port3MinRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port3MinRange.Size = new Size(150, 21);
             neRS422Port3MinRange.TabIndex = 54;
@@ -68,7 +68,7 @@ namespace ElviNia
             neRS422Port3SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             neRS422Port3SamplingRate.Location = new Point(181, 45);
             neRS422Port3SamplingRate.Name = "neRS422Port3SamplingRate";
-            neRS422Port3SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port3SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port3SamplingRate.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port3SamplingRate.Size = new Size(150, 21);
             neRS422Port3SamplingRate.TabIndex = 42;
@@ -130,7 +130,7 @@ namespace ElviNia
             neRS422Port2MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port2MaxRange.Location = new Point(493, 45);
             neRS422Port2MaxRange.Name = "neRS422Port2MaxRange";
-            neRS422Port2MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port2MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port2MaxRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port2MaxRange.Size = new Size(150, 21);
             neRS422Port2MaxRange.TabIndex = 56;
@@ -147,7 +147,7 @@ namespace ElviNia
             neRS422Port2MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port2MinRange.Location = new Point(337, 45);
             neRS422Port2MinRange.Name = "neRS422Port2MinRange";
-            neRS422Port2MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port2MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port2MinRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port2MinRange.Size = new Size(150, 21);
             neRS422Port2MinRange.TabIndex = 54;
@@ -164,7 +164,7 @@ namespace ElviNia
             neRS422Port2SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             neRS422Port2SamplingRate.Location = new Point(181, 45);
             neRS422Port2SamplingRate.Name = "neRS422Port2SamplingRate";
-            neRS422Port2SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port2SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port2SamplingRate.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port2SamplingRate.Size = new Size(150, 21);
             neRS422Port2SamplingRate.TabIndex = 42;
@@ -225,7 +225,7 @@ namespace ElviNia
             neRS422Port1MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port1MaxRange.Location = new Point(493, 46);
             neRS422Port1MaxRange.Name = "neRS422Port1MaxRange";
-            neRS422Port1MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port1MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port1MaxRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port1MaxRange.Size = new Size(150, 21);
             neRS422Port1MaxRange.TabIndex = 52;
@@ -242,7 +242,7 @@ namespace ElviNia
             neRS422Port1MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neRS422Port1MinRange.Location = new Point(337, 46);
             neRS422Port1MinRange.Name = "neRS422Port1MinRange";
-            neRS422Port1MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port1MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port1MinRange.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port1MinRange.Size = new Size(150, 21);
             neRS422Port1MinRange.TabIndex = 50;
@@ -259,7 +259,7 @@ namespace ElviNia
             neRS422Port1SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateSimpleDoubleMode(0);
             neRS422Port1SamplingRate.Location = new Point(181, 46);
             neRS422Port1SamplingRate.Name = "neRS422Port1SamplingRate";
-            neRS422Port1SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neRS422Port1SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neRS422Port1SamplingRate.Range = new NationalInstruments.UI.Range(0, 999);
             neRS422Port1SamplingRate.Size = new Size(150, 21);
             neRS422Port1SamplingRate.TabIndex = 42;
@@ -423,7 +423,7 @@ namespace ElviNia
             neAI6MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neAI6MaxRange.Location = new Point(589, 27);
             neAI6MaxRange.Name = "neAI6MaxRange";
-            neAI6MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI6MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI6MaxRange.Size = new Size(119, 21);
             neAI6MaxRange.TabIndex = 48;
             neAI6MaxRange.TextAlign = HorizontalAlignment.Center;
@@ -439,7 +439,7 @@ namespace ElviNia
             neAI6MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neAI6MinRange.Location = new Point(391, 27);
             neAI6MinRange.Name = "neAI6MinRange";
-            neAI6MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI6MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI6MinRange.Size = new Size(119, 21);
             neAI6MinRange.TabIndex = 46;
             neAI6MinRange.TextAlign = HorizontalAlignment.Center;
@@ -476,7 +476,7 @@ namespace ElviNia
             neAI6SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             neAI6SamplingRate.Location = new Point(812, 27);
             neAI6SamplingRate.Name = "neAI6SamplingRate";
-            neAI6SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI6SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI6SamplingRate.Range = new NationalInstruments.UI.Range(0, 999);
             neAI6SamplingRate.Size = new Size(74, 21);
             neAI6SamplingRate.TabIndex = 42;
@@ -559,7 +559,7 @@ namespace ElviNia
             neAI5MaxRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neAI5MaxRange.Location = new Point(589, 27);
             neAI5MaxRange.Name = "neAI5MaxRange";
-            neAI5MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI5MaxRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI5MaxRange.Size = new Size(119, 21);
             neAI5MaxRange.TabIndex = 48;
             neAI5MaxRange.TextAlign = HorizontalAlignment.Center;
@@ -575,7 +575,7 @@ namespace ElviNia
             neAI5MinRange.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("0000.0000");
             neAI5MinRange.Location = new Point(391, 27);
             neAI5MinRange.Name = "neAI5MinRange";
-            neAI5MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI5MinRange.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI5MinRange.Size = new Size(119, 21);
             neAI5MinRange.TabIndex = 46;
             neAI5MinRange.TextAlign = HorizontalAlignment.Center;
@@ -612,7 +612,7 @@ namespace ElviNia
             neAI5SamplingRate.FormatMode = NationalInstruments.UI.NumericFormatMode.CreateGenericMode("000");
             neAI5SamplingRate.Location = new Point(812, 27);
             neAI5SamplingRate.Name = "neAI5SamplingRate";
-            neAI5SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            neAI5SamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neAI5SamplingRate.Range = new NationalInstruments.UI.Range(0, 999);
             neAI5SamplingRate.Size = new Size(74, 21);
             neAI5SamplingRate.TabIndex = 42;

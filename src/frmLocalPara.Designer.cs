@@ -58,7 +58,7 @@ namespace ElviNia
             this.neStatusUpdatePeriod.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditableIndicator;
             this.neStatusUpdatePeriod.Location = new System.Drawing.Point(12, 35);
             this.neStatusUpdatePeriod.Name = "neStatusUpdatePeriod";
-            this.neStatusUpdatePeriod.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValueAndNotifyUser;
+            this.neStatusUpdatePeriod.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neStatusUpdatePeriod.Range = new NationalInstruments.UI.Range(1, double.PositiveInfinity);
             this.neStatusUpdatePeriod.Size = new System.Drawing.Size(300, 22);
             this.neStatusUpdatePeriod.TabIndex = 27;

@@ -128,7 +128,7 @@ namespace ElviNia
             this.neAP1MinMaxAveRangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1MinMaxAveRangeTo.Location = new System.Drawing.Point(253, 322);
             this.neAP1MinMaxAveRangeTo.Name = "neAP1MinMaxAveRangeTo";
-            this.neAP1MinMaxAveRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1MinMaxAveRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1MinMaxAveRangeTo.Size = new System.Drawing.Size(220, 21);
             this.neAP1MinMaxAveRangeTo.TabIndex = 100;
             this.neAP1MinMaxAveRangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -149,7 +149,7 @@ namespace ElviNia
             this.neAP1MinMaxAveRangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1MinMaxAveRangeFrom.Location = new System.Drawing.Point(11, 322);
             this.neAP1MinMaxAveRangeFrom.Name = "neAP1MinMaxAveRangeFrom";
-            this.neAP1MinMaxAveRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1MinMaxAveRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1MinMaxAveRangeFrom.Size = new System.Drawing.Size(220, 21);
             this.neAP1MinMaxAveRangeFrom.TabIndex = 98;
             this.neAP1MinMaxAveRangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -170,7 +170,7 @@ namespace ElviNia
             this.neAP1NoDropAllowableLoadDrop.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1NoDropAllowableLoadDrop.Location = new System.Drawing.Point(253, 191);
             this.neAP1NoDropAllowableLoadDrop.Name = "neAP1NoDropAllowableLoadDrop";
-            this.neAP1NoDropAllowableLoadDrop.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1NoDropAllowableLoadDrop.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1NoDropAllowableLoadDrop.Size = new System.Drawing.Size(220, 21);
             this.neAP1NoDropAllowableLoadDrop.TabIndex = 96;
             this.neAP1NoDropAllowableLoadDrop.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -191,7 +191,7 @@ namespace ElviNia
             this.neAP1NoDropInitialLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1NoDropInitialLoad.Location = new System.Drawing.Point(11, 191);
             this.neAP1NoDropInitialLoad.Name = "neAP1NoDropInitialLoad";
-            this.neAP1NoDropInitialLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1NoDropInitialLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1NoDropInitialLoad.Size = new System.Drawing.Size(220, 21);
             this.neAP1NoDropInitialLoad.TabIndex = 94;
             this.neAP1NoDropInitialLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -234,7 +234,7 @@ namespace ElviNia
             this.neAP1NoDropRangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1NoDropRangeTo.Location = new System.Drawing.Point(253, 145);
             this.neAP1NoDropRangeTo.Name = "neAP1NoDropRangeTo";
-            this.neAP1NoDropRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1NoDropRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1NoDropRangeTo.Size = new System.Drawing.Size(220, 21);
             this.neAP1NoDropRangeTo.TabIndex = 90;
             this.neAP1NoDropRangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -347,7 +347,7 @@ namespace ElviNia
             this.neAP1NoDropRangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementAtMouseDown;
             this.neAP1NoDropRangeFrom.Location = new System.Drawing.Point(11, 145);
             this.neAP1NoDropRangeFrom.Name = "neAP1NoDropRangeFrom";
-            this.neAP1NoDropRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neAP1NoDropRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAP1NoDropRangeFrom.Size = new System.Drawing.Size(220, 21);
             this.neAP1NoDropRangeFrom.TabIndex = 80;
             this.neAP1NoDropRangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -49,7 +49,7 @@ namespace ElviNia {
             this.neCDI_DeadTime_Falling.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neCDI_DeadTime_Falling.Location = new System.Drawing.Point(301, 391);
             this.neCDI_DeadTime_Falling.Name = "neCDI_DeadTime_Falling";
-            this.neCDI_DeadTime_Falling.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neCDI_DeadTime_Falling.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neCDI_DeadTime_Falling.Range = new NationalInstruments.UI.Range(0D, 9999.9999D);
             this.neCDI_DeadTime_Falling.Size = new System.Drawing.Size(215, 21);
             this.neCDI_DeadTime_Falling.TabIndex = 158;
@@ -109,7 +109,7 @@ namespace ElviNia {
             this.neCDI_DeadTime_Rising.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neCDI_DeadTime_Rising.Location = new System.Drawing.Point(301, 341);
             this.neCDI_DeadTime_Rising.Name = "neCDI_DeadTime_Rising";
-            this.neCDI_DeadTime_Rising.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neCDI_DeadTime_Rising.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neCDI_DeadTime_Rising.Range = new NationalInstruments.UI.Range(0D, 9999.9999D);
             this.neCDI_DeadTime_Rising.Size = new System.Drawing.Size(215, 21);
             this.neCDI_DeadTime_Rising.TabIndex = 154;
@@ -182,7 +182,7 @@ namespace ElviNia {
             this.neCDI_RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neCDI_RangeTo.Location = new System.Drawing.Point(301, 229);
             this.neCDI_RangeTo.Name = "neCDI_RangeTo";
-            this.neCDI_RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neCDI_RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neCDI_RangeTo.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neCDI_RangeTo.Size = new System.Drawing.Size(215, 21);
             this.neCDI_RangeTo.TabIndex = 146;
@@ -316,7 +316,7 @@ namespace ElviNia {
             this.neCDI_RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neCDI_RangeFrom.Location = new System.Drawing.Point(74, 229);
             this.neCDI_RangeFrom.Name = "neCDI_RangeFrom";
-            this.neCDI_RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neCDI_RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neCDI_RangeFrom.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neCDI_RangeFrom.Size = new System.Drawing.Size(215, 21);
             this.neCDI_RangeFrom.TabIndex = 136;
@@ -495,7 +495,7 @@ namespace ElviNia {
             this.neAMAnalysisRangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neAMAnalysisRangeTo.Location = new System.Drawing.Point(230, 128);
             this.neAMAnalysisRangeTo.Name = "neAMAnalysisRangeTo";
-            this.neAMAnalysisRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neAMAnalysisRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAMAnalysisRangeTo.Size = new System.Drawing.Size(150, 21);
             this.neAMAnalysisRangeTo.TabIndex = 67;
             this.neAMAnalysisRangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -635,7 +635,7 @@ namespace ElviNia {
             this.neAMAnalysisRangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControl;
             this.neAMAnalysisRangeFrom.Location = new System.Drawing.Point(74, 128);
             this.neAMAnalysisRangeFrom.Name = "neAMAnalysisRangeFrom";
-            this.neAMAnalysisRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceAndNotify;
+            this.neAMAnalysisRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neAMAnalysisRangeFrom.Size = new System.Drawing.Size(150, 21);
             this.neAMAnalysisRangeFrom.TabIndex = 54;
             this.neAMAnalysisRangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

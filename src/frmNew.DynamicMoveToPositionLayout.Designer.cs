@@ -11,7 +11,7 @@ namespace ElviNia
             // 
             this.neMtYAxis4CompensatingLimit.Location = new System.Drawing.Point(608, 66);
             this.neMtYAxis4CompensatingLimit.Name = "neMtYAxis4CompensatingLimit";
-            this.neMtYAxis4CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4CompensatingLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4CompensatingLimit.TabIndex = 132;
             this.neMtYAxis4CompensatingLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -46,7 +46,7 @@ namespace ElviNia
             this.neMtYAxis4MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4MinLoadLimit.Location = new System.Drawing.Point(608, 21);
             this.neMtYAxis4MinLoadLimit.Name = "neMtYAxis4MinLoadLimit";
-            this.neMtYAxis4MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4MinLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4MinLoadLimit.TabIndex = 35;
             this.neMtYAxis4MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -77,7 +77,7 @@ namespace ElviNia
             this.neMtYAxis4a.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4a.Location = new System.Drawing.Point(356, 66);
             this.neMtYAxis4a.Name = "neMtYAxis4a";
-            this.neMtYAxis4a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4a.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4a.TabIndex = 128;
             this.neMtYAxis4a.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -109,7 +109,7 @@ namespace ElviNia
             this.neMtYAxis4b.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4b.Location = new System.Drawing.Point(482, 66);
             this.neMtYAxis4b.Name = "neMtYAxis4b";
-            this.neMtYAxis4b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4b.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4b.TabIndex = 130;
             this.neMtYAxis4b.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -157,7 +157,7 @@ namespace ElviNia
             this.neMtYAxis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4Speed.Location = new System.Drawing.Point(230, 21);
             this.neMtYAxis4Speed.Name = "neMtYAxis4Speed";
-            this.neMtYAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4Speed.TabIndex = 9;
             this.neMtYAxis4Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -208,7 +208,7 @@ namespace ElviNia
             this.neMtYAxis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4Acc.Location = new System.Drawing.Point(356, 21);
             this.neMtYAxis4Acc.Name = "neMtYAxis4Acc";
-            this.neMtYAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4Acc.TabIndex = 4;
             this.neMtYAxis4Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -229,7 +229,7 @@ namespace ElviNia
             this.neMtYAxis4MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4MaxLoadLimit.Location = new System.Drawing.Point(482, 21);
             this.neMtYAxis4MaxLoadLimit.Name = "neMtYAxis4MaxLoadLimit";
-            this.neMtYAxis4MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis4MaxLoadLimit.TabIndex = 6;
             this.neMtYAxis4MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -242,7 +242,7 @@ namespace ElviNia
             this.neMtYAxis4RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4RangeFrom.Location = new System.Drawing.Point(82, 66);
             this.neMtYAxis4RangeFrom.Name = "neMtYAxis4RangeFrom";
-            this.neMtYAxis4RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtYAxis4RangeFrom.TabIndex = 123;
             this.neMtYAxis4RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -255,7 +255,7 @@ namespace ElviNia
             this.neMtYAxis4RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis4RangeTo.Location = new System.Drawing.Point(180, 66);
             this.neMtYAxis4RangeTo.Name = "neMtYAxis4RangeTo";
-            this.neMtYAxis4RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis4RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis4RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtYAxis4RangeTo.TabIndex = 122;
             this.neMtYAxis4RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -332,7 +332,7 @@ namespace ElviNia
             this.neMtYAxis3CompensatingLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3CompensatingLimit.Location = new System.Drawing.Point(608, 66);
             this.neMtYAxis3CompensatingLimit.Name = "neMtYAxis3CompensatingLimit";
-            this.neMtYAxis3CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3CompensatingLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3CompensatingLimit.TabIndex = 120;
             this.neMtYAxis3CompensatingLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -367,7 +367,7 @@ namespace ElviNia
             this.neMtYAxis3MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3MinLoadLimit.Location = new System.Drawing.Point(608, 21);
             this.neMtYAxis3MinLoadLimit.Name = "neMtYAxis3MinLoadLimit";
-            this.neMtYAxis3MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3MinLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3MinLoadLimit.TabIndex = 34;
             this.neMtYAxis3MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -398,7 +398,7 @@ namespace ElviNia
             this.neMtYAxis3a.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3a.Location = new System.Drawing.Point(356, 66);
             this.neMtYAxis3a.Name = "neMtYAxis3a";
-            this.neMtYAxis3a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3a.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3a.TabIndex = 116;
             this.neMtYAxis3a.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -430,7 +430,7 @@ namespace ElviNia
             this.neMtYAxis3b.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3b.Location = new System.Drawing.Point(482, 66);
             this.neMtYAxis3b.Name = "neMtYAxis3b";
-            this.neMtYAxis3b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3b.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3b.TabIndex = 118;
             this.neMtYAxis3b.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -478,7 +478,7 @@ namespace ElviNia
             this.neMtYAxis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3Speed.Location = new System.Drawing.Point(230, 21);
             this.neMtYAxis3Speed.Name = "neMtYAxis3Speed";
-            this.neMtYAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3Speed.TabIndex = 9;
             this.neMtYAxis3Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -529,7 +529,7 @@ namespace ElviNia
             this.neMtYAxis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3Acc.Location = new System.Drawing.Point(356, 21);
             this.neMtYAxis3Acc.Name = "neMtYAxis3Acc";
-            this.neMtYAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3Acc.TabIndex = 4;
             this.neMtYAxis3Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -550,7 +550,7 @@ namespace ElviNia
             this.neMtYAxis3MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3MaxLoadLimit.Location = new System.Drawing.Point(482, 21);
             this.neMtYAxis3MaxLoadLimit.Name = "neMtYAxis3MaxLoadLimit";
-            this.neMtYAxis3MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis3MaxLoadLimit.TabIndex = 6;
             this.neMtYAxis3MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -563,7 +563,7 @@ namespace ElviNia
             this.neMtYAxis3RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3RangeFrom.Location = new System.Drawing.Point(82, 66);
             this.neMtYAxis3RangeFrom.Name = "neMtYAxis3RangeFrom";
-            this.neMtYAxis3RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtYAxis3RangeFrom.TabIndex = 111;
             this.neMtYAxis3RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -576,7 +576,7 @@ namespace ElviNia
             this.neMtYAxis3RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis3RangeTo.Location = new System.Drawing.Point(180, 66);
             this.neMtYAxis3RangeTo.Name = "neMtYAxis3RangeTo";
-            this.neMtYAxis3RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis3RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis3RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtYAxis3RangeTo.TabIndex = 110;
             this.neMtYAxis3RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -633,7 +633,7 @@ namespace ElviNia
             this.neMtYAxis2CompensatingLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.SnapToValue;
             this.neMtYAxis2CompensatingLimit.Location = new System.Drawing.Point(608, 66);
             this.neMtYAxis2CompensatingLimit.Name = "neMtYAxis2CompensatingLimit";
-            this.neMtYAxis2CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.IgnoreValue;
+            this.neMtYAxis2CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Ignore;
             this.neMtYAxis2CompensatingLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtYAxis2CompensatingLimit.TabIndex = 120;
             this.neMtYAxis2CompensatingLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

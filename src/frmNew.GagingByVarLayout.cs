@@ -118,7 +118,7 @@ namespace ElviNia
             this.neGGVLowRejectStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGGVLowRejectStatusBin.Location = new System.Drawing.Point(395, 469);
             this.neGGVLowRejectStatusBin.Name = "neGGVLowRejectStatusBin";
-            this.neGGVLowRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGGVLowRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGGVLowRejectStatusBin.Range = new NationalInstruments.UI.Range(-1D, 31D);
             this.neGGVLowRejectStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGGVLowRejectStatusBin.TabIndex = 129;
@@ -163,7 +163,7 @@ namespace ElviNia
             this.neGGVHighRejectStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGGVHighRejectStatusBin.Location = new System.Drawing.Point(395, 347);
             this.neGGVHighRejectStatusBin.Name = "neGGVHighRejectStatusBin";
-            this.neGGVHighRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGGVHighRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGGVHighRejectStatusBin.Range = new NationalInstruments.UI.Range(-1D, 31D);
             this.neGGVHighRejectStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGGVHighRejectStatusBin.TabIndex = 124;
@@ -237,7 +237,7 @@ namespace ElviNia
             this.neGGVPassStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGGVPassStatusBin.Location = new System.Drawing.Point(395, 227);
             this.neGGVPassStatusBin.Name = "neGGVPassStatusBin";
-            this.neGGVPassStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGGVPassStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGGVPassStatusBin.Range = new NationalInstruments.UI.Range(-1D, 31D);
             this.neGGVPassStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGGVPassStatusBin.TabIndex = 115;
@@ -339,7 +339,7 @@ namespace ElviNia
             this.neGCValueToCompare.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGCValueToCompare.Location = new System.Drawing.Point(273, 95);
             this.neGCValueToCompare.Name = "neGCValueToCompare";
-            this.neGCValueToCompare.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGCValueToCompare.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGCValueToCompare.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neGCValueToCompare.Size = new System.Drawing.Size(263, 20);
             this.neGCValueToCompare.TabIndex = 145;
@@ -383,7 +383,7 @@ namespace ElviNia
             this.neGCNotEqualStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGCNotEqualStatusBin.Location = new System.Drawing.Point(394, 353);
             this.neGCNotEqualStatusBin.Name = "neGCNotEqualStatusBin";
-            this.neGCNotEqualStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGCNotEqualStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGCNotEqualStatusBin.Range = new NationalInstruments.UI.Range(-1D, 31D);
             this.neGCNotEqualStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGCNotEqualStatusBin.TabIndex = 140;
@@ -445,7 +445,7 @@ namespace ElviNia
             this.neGCEqualStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnValueChange;
             this.neGCEqualStatusBin.Location = new System.Drawing.Point(394, 218);
             this.neGCEqualStatusBin.Name = "neGCEqualStatusBin";
-            this.neGCEqualStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Constrain;
+            this.neGCEqualStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGCEqualStatusBin.Range = new NationalInstruments.UI.Range(-1D, 31D);
             this.neGCEqualStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGCEqualStatusBin.TabIndex = 133;

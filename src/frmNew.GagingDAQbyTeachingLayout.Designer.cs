@@ -103,7 +103,7 @@ namespace ElviNia
             this.neGTBothRejectStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTBothRejectStatusBin.Location = new System.Drawing.Point(395, 576);
             this.neGTBothRejectStatusBin.Name = "neGTBothRejectStatusBin";
-            this.neGTBothRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTBothRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTBothRejectStatusBin.Range = new NationalInstruments.UI.Range(-1, 31);
             this.neGTBothRejectStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGTBothRejectStatusBin.TabIndex = 165;
@@ -135,7 +135,7 @@ namespace ElviNia
             this.neGTGagingRangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTGagingRangeFrom.Location = new System.Drawing.Point(273, 132);
             this.neGTGagingRangeFrom.Name = "neGTGagingRangeFrom";
-            this.neGTGagingRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTGagingRangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTGagingRangeFrom.Range = new NationalInstruments.UI.Range(-9999.9999, 9999.9999);
             this.neGTGagingRangeFrom.Size = new System.Drawing.Size(120, 20);
             this.neGTGagingRangeFrom.TabIndex = 162;
@@ -148,7 +148,7 @@ namespace ElviNia
             this.neGTGagingRangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTGagingRangeTo.Location = new System.Drawing.Point(415, 132);
             this.neGTGagingRangeTo.Name = "neGTGagingRangeTo";
-            this.neGTGagingRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTGagingRangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTGagingRangeTo.Size = new System.Drawing.Size(120, 20);
             this.neGTGagingRangeTo.TabIndex = 161;
             this.neGTGagingRangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -258,7 +258,7 @@ namespace ElviNia
             this.neGTLowRejectStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTLowRejectStatusBin.Location = new System.Drawing.Point(395, 464);
             this.neGTLowRejectStatusBin.Name = "neGTLowRejectStatusBin";
-            this.neGTLowRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTLowRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTLowRejectStatusBin.Range = new NationalInstruments.UI.Range(-1, 31);
             this.neGTLowRejectStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGTLowRejectStatusBin.TabIndex = 154;
@@ -318,7 +318,7 @@ namespace ElviNia
             this.neGTHighRejectStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTHighRejectStatusBin.Location = new System.Drawing.Point(395, 352);
             this.neGTHighRejectStatusBin.Name = "neGTHighRejectStatusBin";
-            this.neGTHighRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTHighRejectStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTHighRejectStatusBin.Range = new NationalInstruments.UI.Range(-1, 31);
             this.neGTHighRejectStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGTHighRejectStatusBin.TabIndex = 149;
@@ -419,7 +419,7 @@ namespace ElviNia
             this.neGTPassStatusBin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neGTPassStatusBin.Location = new System.Drawing.Point(395, 242);
             this.neGTPassStatusBin.Name = "neGTPassStatusBin";
-            this.neGTPassStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neGTPassStatusBin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neGTPassStatusBin.Range = new NationalInstruments.UI.Range(-1, 31);
             this.neGTPassStatusBin.Size = new System.Drawing.Size(140, 20);
             this.neGTPassStatusBin.TabIndex = 140;
@@ -650,7 +650,7 @@ namespace ElviNia
             this.neSGSetValue.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.Mouse;
             this.neSGSetValue.Location = new System.Drawing.Point(74, 121);
             this.neSGSetValue.Name = "neSGSetValue";
-            this.neSGSetValue.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Snapped;
+            this.neSGSetValue.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neSGSetValue.Range = new NationalInstruments.UI.Range(-9999.9999, 9999.9999);
             this.neSGSetValue.Size = new System.Drawing.Size(180, 21);
             this.neSGSetValue.TabIndex = 98;

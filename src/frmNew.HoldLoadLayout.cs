@@ -29,7 +29,7 @@ namespace ElviNia
             this.neMtPLAxis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis2Speed.Location = new System.Drawing.Point(290, 23);
             this.neMtPLAxis2Speed.Name = "neMtPLAxis2Speed";
-            this.neMtPLAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis2Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis2Speed.TabIndex = 9;
             this.neMtPLAxis2Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -44,7 +44,7 @@ namespace ElviNia
             this.neMtPLAxis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis2Acc.Location = new System.Drawing.Point(416, 23);
             this.neMtPLAxis2Acc.Name = "neMtPLAxis2Acc";
-            this.neMtPLAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis2Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis2Acc.TabIndex = 4;
             this.neMtPLAxis2Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -53,7 +53,7 @@ namespace ElviNia
             this.neMtPLAxis2MaxLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis2MaxLimitedLoad.Location = new System.Drawing.Point(16, 67);
             this.neMtPLAxis2MaxLimitedLoad.Name = "neMtPLAxis2MaxLimitedLoad";
-            this.neMtPLAxis2MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis2MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis2MaxLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis2MaxLimitedLoad.TabIndex = 6;
             this.neMtPLAxis2MaxLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -112,7 +112,7 @@ namespace ElviNia
             this.neMtPLAxis1TimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis1TimeLimit.Location = new System.Drawing.Point(290, 67);
             this.neMtPLAxis1TimeLimit.Name = "neMtPLAxis1TimeLimit";
-            this.neMtPLAxis1TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis1TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis1TimeLimit.Range = new NationalInstruments.UI.Range(0,9999);
             this.neMtPLAxis1TimeLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis1TimeLimit.TabIndex = 98;
@@ -133,7 +133,7 @@ namespace ElviNia
             this.neMtPLAxis1MinLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis1MinLimitedLoad.Location = new System.Drawing.Point(160, 67);
             this.neMtPLAxis1MinLimitedLoad.Name = "neMtPLAxis1MinLimitedLoad";
-            this.neMtPLAxis1MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis1MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis1MinLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis1MinLimitedLoad.TabIndex = 32;
             this.neMtPLAxis1MinLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -176,7 +176,7 @@ namespace ElviNia
             this.neMtPLAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis1Speed.Location = new System.Drawing.Point(290, 23);
             this.neMtPLAxis1Speed.Name = "neMtPLAxis1Speed";
-            this.neMtPLAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis1Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis1Speed.TabIndex = 9;
             this.neMtPLAxis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -191,7 +191,7 @@ namespace ElviNia
             this.neMtPLAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis1Acc.Location = new System.Drawing.Point(416, 23);
             this.neMtPLAxis1Acc.Name = "neMtPLAxis1Acc";
-            this.neMtPLAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis1Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis1Acc.TabIndex = 4;
             this.neMtPLAxis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -200,7 +200,7 @@ namespace ElviNia
             this.neMtPLAxis1MaxLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis1MaxLimitedLoad.Location = new System.Drawing.Point(16, 67);
             this.neMtPLAxis1MaxLimitedLoad.Name = "neMtPLAxis1MaxLimitedLoad";
-            this.neMtPLAxis1MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Saturate;
+            this.neMtPLAxis1MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis1MaxLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis1MaxLimitedLoad.TabIndex = 6;
             this.neMtPLAxis1MaxLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -211,7 +211,7 @@ namespace ElviNia
             this.neMtPLAxis4TimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis4TimeLimit.Location = new System.Drawing.Point(290, 67);
             this.neMtPLAxis4TimeLimit.Name = "neMtPLAxis4TimeLimit";
-            this.neMtPLAxis4TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis4TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis4TimeLimit.Range = new NationalInstruments.UI.Range(0D, 9999D);
             this.neMtPLAxis4TimeLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis4TimeLimit.TabIndex = 100;
@@ -238,7 +238,7 @@ namespace ElviNia
             this.neMtPLAxis4MinLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis4MinLimitedLoad.Location = new System.Drawing.Point(160, 67);
             this.neMtPLAxis4MinLimitedLoad.Name = "neMtPLAxis4MinLimitedLoad";
-            this.neMtPLAxis4MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis4MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis4MinLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis4MinLimitedLoad.TabIndex = 35;
             this.neMtPLAxis4MinLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -296,7 +296,7 @@ namespace ElviNia
             this.neMtPLAxis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis4Speed.Location = new System.Drawing.Point(290, 22);
             this.neMtPLAxis4Speed.Name = "neMtPLAxis4Speed";
-            this.neMtPLAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis4Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis4Speed.TabIndex = 9;
             this.neMtPLAxis4Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -317,7 +317,7 @@ namespace ElviNia
             this.neMtPLAxis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis4Acc.Location = new System.Drawing.Point(416, 22);
             this.neMtPLAxis4Acc.Name = "neMtPLAxis4Acc";
-            this.neMtPLAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis4Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis4Acc.TabIndex = 4;
             this.neMtPLAxis4Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -329,7 +329,7 @@ namespace ElviNia
             this.neMtPLAxis4MaxLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis4MaxLimitedLoad.Location = new System.Drawing.Point(16, 67);
             this.neMtPLAxis4MaxLimitedLoad.Name = "neMtPLAxis4MaxLimitedLoad";
-            this.neMtPLAxis4MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis4MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis4MaxLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis4MaxLimitedLoad.TabIndex = 6;
             this.neMtPLAxis4MaxLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -404,7 +404,7 @@ namespace ElviNia
             this.neMtPLAxis3TimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis3TimeLimit.Location = new System.Drawing.Point(290, 67);
             this.neMtPLAxis3TimeLimit.Name = "neMtPLAxis3TimeLimit";
-            this.neMtPLAxis3TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis3TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis3TimeLimit.Range = new NationalInstruments.UI.Range(0D, 9999D);
             this.neMtPLAxis3TimeLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis3TimeLimit.TabIndex = 100;
@@ -431,7 +431,7 @@ namespace ElviNia
             this.neMtPLAxis3MinLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis3MinLimitedLoad.Location = new System.Drawing.Point(160, 67);
             this.neMtPLAxis3MinLimitedLoad.Name = "neMtPLAxis3MinLimitedLoad";
-            this.neMtPLAxis3MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis3MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis3MinLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis3MinLimitedLoad.TabIndex = 34;
             this.neMtPLAxis3MinLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -489,7 +489,7 @@ namespace ElviNia
             this.neMtPLAxis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis3Speed.Location = new System.Drawing.Point(290, 23);
             this.neMtPLAxis3Speed.Name = "neMtPLAxis3Speed";
-            this.neMtPLAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis3Speed.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis3Speed.TabIndex = 9;
             this.neMtPLAxis3Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -510,7 +510,7 @@ namespace ElviNia
             this.neMtPLAxis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis3Acc.Location = new System.Drawing.Point(416, 23);
             this.neMtPLAxis3Acc.Name = "neMtPLAxis3Acc";
-            this.neMtPLAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis3Acc.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis3Acc.TabIndex = 4;
             this.neMtPLAxis3Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -522,7 +522,7 @@ namespace ElviNia
             this.neMtPLAxis3MaxLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis3MaxLimitedLoad.Location = new System.Drawing.Point(16, 67);
             this.neMtPLAxis3MaxLimitedLoad.Name = "neMtPLAxis3MaxLimitedLoad";
-            this.neMtPLAxis3MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis3MaxLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis3MaxLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis3MaxLimitedLoad.TabIndex = 6;
             this.neMtPLAxis3MaxLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -577,7 +577,7 @@ namespace ElviNia
             this.neMtPLAxis2TimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis2TimeLimit.Location = new System.Drawing.Point(290, 67);
             this.neMtPLAxis2TimeLimit.Name = "neMtPLAxis2TimeLimit";
-            this.neMtPLAxis2TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis2TimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis2TimeLimit.Range = new NationalInstruments.UI.Range(0D, 9999D);
             this.neMtPLAxis2TimeLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis2TimeLimit.TabIndex = 100;
@@ -604,7 +604,7 @@ namespace ElviNia
             this.neMtPLAxis2MinLimitedLoad.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrementOnHover;
             this.neMtPLAxis2MinLimitedLoad.Location = new System.Drawing.Point(160, 67);
             this.neMtPLAxis2MinLimitedLoad.Name = "neMtPLAxis2MinLimitedLoad";
-            this.neMtPLAxis2MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtPLAxis2MinLimitedLoad.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtPLAxis2MinLimitedLoad.Size = new System.Drawing.Size(120, 20);
             this.neMtPLAxis2MinLimitedLoad.TabIndex = 33;
             this.neMtPLAxis2MinLimitedLoad.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

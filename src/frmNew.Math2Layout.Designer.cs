@@ -88,7 +88,7 @@ namespace ElviNia
             this.neM2YLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.KeyboardAndSpinning;
             this.neM2YLimit.Location = new System.Drawing.Point(74, 241);
             this.neM2YLimit.Name = "neM2YLimit";
-            this.neM2YLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neM2YLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neM2YLimit.Range = new NationalInstruments.UI.Range(0, 9999.9999);
             this.neM2YLimit.Size = new System.Drawing.Size(287, 21);
             this.neM2YLimit.TabIndex = 113;

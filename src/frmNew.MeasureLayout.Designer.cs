@@ -134,7 +134,7 @@ namespace ElviNia
 						this.neMADuration.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neMADuration.Location = new System.Drawing.Point(230, 85);
 						this.neMADuration.Name = "neMADuration";
-						this.neMADuration.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neMADuration.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neMADuration.Range = new NationalInstruments.UI.Range(0.002, 9999D);
 						this.neMADuration.Size = new System.Drawing.Size(150, 21);
 						this.neMADuration.TabIndex = 45;
@@ -178,7 +178,7 @@ namespace ElviNia
 						this.neDQSamplingRate_AllowableMin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQSamplingRate_AllowableMin.Location = new System.Drawing.Point(74, 269);
 						this.neDQSamplingRate_AllowableMin.Name = "neDQSamplingRate_AllowableMin";
-						this.neDQSamplingRate_AllowableMin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQSamplingRate_AllowableMin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQSamplingRate_AllowableMin.Range = new NationalInstruments.UI.Range(0, 9999.9999000000008);
 						this.neDQSamplingRate_AllowableMin.Size = new System.Drawing.Size(150, 21);
 						this.neDQSamplingRate_AllowableMin.TabIndex = 64;
@@ -287,7 +287,7 @@ namespace ElviNia
 						this.neDQFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQFrom.Location = new System.Drawing.Point(230, 199);
 						this.neDQFrom.Name = "neDQFrom";
-						this.neDQFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQFrom.Range = new NationalInstruments.UI.Range(-9999.9999000000008, 9999.9999000000008);
 						this.neDQFrom.Size = new System.Drawing.Size(150, 21);
 						this.neDQFrom.TabIndex = 27;
@@ -298,7 +298,7 @@ namespace ElviNia
 						this.neDQTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQTo.Location = new System.Drawing.Point(386, 199);
 						this.neDQTo.Name = "neDQTo";
-						this.neDQTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQTo.Range = new NationalInstruments.UI.Range(-9999.9999000000008, 9999.9999000000008);
 						this.neDQTo.Size = new System.Drawing.Size(130, 21);
 						this.neDQTo.TabIndex = 29;
@@ -339,7 +339,7 @@ namespace ElviNia
 						this.neDQSamplingRate.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQSamplingRate.Location = new System.Drawing.Point(74, 199);
 						this.neDQSamplingRate.Name = "neDQSamplingRate";
-						this.neDQSamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQSamplingRate.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQSamplingRate.Range = new NationalInstruments.UI.Range(0, 9999.9999000000008);
 						this.neDQSamplingRate.Size = new System.Drawing.Size(150, 21);
 						this.neDQSamplingRate.TabIndex = 25;
@@ -397,7 +397,7 @@ namespace ElviNia
 						this.neDQ2SamplingRate_AllowableMin.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQ2SamplingRate_AllowableMin.Location = new System.Drawing.Point(74, 374);
 						this.neDQ2SamplingRate_AllowableMin.Name = "neDQ2SamplingRate_AllowableMin";
-						this.neDQ2SamplingRate_AllowableMin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQ2SamplingRate_AllowableMin.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQ2SamplingRate_AllowableMin.Range = new NationalInstruments.UI.Range(0, 9999.9999000000008);
 						this.neDQ2SamplingRate_AllowableMin.Size = new System.Drawing.Size(150, 21);
 						this.neDQ2SamplingRate_AllowableMin.TabIndex = 85;
@@ -414,7 +414,7 @@ namespace ElviNia
 						this.neDQ2TimeDelay.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
 						this.neDQ2TimeDelay.Location = new System.Drawing.Point(74, 309);
 						this.neDQ2TimeDelay.Name = "neDQ2TimeDelay";
-						this.neDQ2TimeDelay.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.OutOfRangeIndicator;
+						this.neDQ2TimeDelay.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 						this.neDQ2TimeDelay.Range = new NationalInstruments.UI.Range(0, 9999.9999000000008);
 						this.neDQ2TimeDelay.Size = new System.Drawing.Size(150, 21);
 						this.neDQ2TimeDelay.TabIndex = 83;

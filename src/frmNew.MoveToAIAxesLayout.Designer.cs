@@ -11,7 +11,7 @@ namespace ElviNia
             this.neMtAAxis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis3Speed.Location = new System.Drawing.Point(428, 22);
             this.neMtAAxis3Speed.Name = "neMtAAxis3Speed";
-            this.neMtAAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis3Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis3Speed.TabIndex = 9;
             this.neMtAAxis3Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -41,7 +41,7 @@ namespace ElviNia
             this.neMtAAxis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis3Acc.Location = new System.Drawing.Point(584, 22);
             this.neMtAAxis3Acc.Name = "neMtAAxis3Acc";
-            this.neMtAAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis3Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis3Acc.TabIndex = 4;
             this.neMtAAxis3Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -51,7 +51,7 @@ namespace ElviNia
             this.neMtAAxis3MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis3MaxLoadLimit.Location = new System.Drawing.Point(176, 67);
             this.neMtAAxis3MaxLoadLimit.Name = "neMtAAxis3MaxLoadLimit";
-            this.neMtAAxis3MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis3MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis3MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtAAxis3MaxLoadLimit.TabIndex = 6;
             this.neMtAAxis3MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -204,7 +204,7 @@ namespace ElviNia
             this.neMtAAxis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2MinPosLimit.Location = new System.Drawing.Point(584, 67);
             this.neMtAAxis2MinPosLimit.Name = "neMtAAxis2MinPosLimit";
-            this.neMtAAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis2MinPosLimit.TabIndex = 68;
             this.neMtAAxis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -213,7 +213,7 @@ namespace ElviNia
             this.neMtAAxis2MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2MinLoadLimit.Location = new System.Drawing.Point(302, 67);
             this.neMtAAxis2MinLoadLimit.Name = "neMtAAxis2MinLoadLimit";
-            this.neMtAAxis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2MinLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtAAxis2MinLoadLimit.TabIndex = 32;
             this.neMtAAxis2MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -235,7 +235,7 @@ namespace ElviNia
             this.neMtAAxis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2MaxPosLimit.Location = new System.Drawing.Point(428, 67);
             this.neMtAAxis2MaxPosLimit.Name = "neMtAAxis2MaxPosLimit";
-            this.neMtAAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis2MaxPosLimit.TabIndex = 64;
             this.neMtAAxis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -263,7 +263,7 @@ namespace ElviNia
             this.neMtAAxis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2Speed.Location = new System.Drawing.Point(428, 22);
             this.neMtAAxis2Speed.Name = "neMtAAxis2Speed";
-            this.neMtAAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis2Speed.TabIndex = 9;
             this.neMtAAxis2Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -293,7 +293,7 @@ namespace ElviNia
             this.neMtAAxis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2Acc.Location = new System.Drawing.Point(584, 22);
             this.neMtAAxis2Acc.Name = "neMtAAxis2Acc";
-            this.neMtAAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis2Acc.TabIndex = 4;
             this.neMtAAxis2Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -303,7 +303,7 @@ namespace ElviNia
             this.neMtAAxis2MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis2MaxLoadLimit.Location = new System.Drawing.Point(176, 67);
             this.neMtAAxis2MaxLoadLimit.Name = "neMtAAxis2MaxLoadLimit";
-            this.neMtAAxis2MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis2MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis2MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtAAxis2MaxLoadLimit.TabIndex = 6;
             this.neMtAAxis2MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -488,7 +488,7 @@ namespace ElviNia
             this.neMtAAxis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis1MinPosLimit.Location = new System.Drawing.Point(584, 67);
             this.neMtAAxis1MinPosLimit.Name = "neMtAAxis1MinPosLimit";
-            this.neMtAAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis1MinPosLimit.TabIndex = 68;
             this.neMtAAxis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -497,7 +497,7 @@ namespace ElviNia
             this.neMtAAxis1MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis1MinLoadLimit.Location = new System.Drawing.Point(302, 67);
             this.neMtAAxis1MinLoadLimit.Name = "neMtAAxis1MinLoadLimit";
-            this.neMtAAxis1MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis1MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1MinLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtAAxis1MinLoadLimit.TabIndex = 32;
             this.neMtAAxis1MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -519,7 +519,7 @@ namespace ElviNia
             this.neMtAAxis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncDigitAndBuilding;
             this.neMtAAxis1MaxPosLimit.Location = new System.Drawing.Point(428, 67);
             this.neMtAAxis1MaxPosLimit.Name = "neMtAAxis1MaxPosLimit";
-            this.neMtAAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ForceCoerceToRange;
+            this.neMtAAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis1MaxPosLimit.TabIndex = 64;
             this.neMtAAxis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -246,7 +246,7 @@ namespace ElviNia
 			this.neMtAAxis4MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4MinPosLimit.Location = new System.Drawing.Point(584, 67);
 			this.neMtAAxis4MinPosLimit.Name = "neMtAAxis4MinPosLimit";
-			this.neMtAAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4MinPosLimit.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis4MinPosLimit.TabIndex = 68;
 			this.neMtAAxis4MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -258,7 +258,7 @@ namespace ElviNia
 			this.neMtAAxis4MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4MinLoadLimit.Location = new System.Drawing.Point(302, 67);
 			this.neMtAAxis4MinLoadLimit.Name = "neMtAAxis4MinLoadLimit";
-			this.neMtAAxis4MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4MinLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtAAxis4MinLoadLimit.TabIndex = 32;
 			this.neMtAAxis4MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -288,7 +288,7 @@ namespace ElviNia
 			this.neMtAAxis4MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4MaxPosLimit.Location = new System.Drawing.Point(428, 67);
 			this.neMtAAxis4MaxPosLimit.Name = "neMtAAxis4MaxPosLimit";
-			this.neMtAAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4MaxPosLimit.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis4MaxPosLimit.TabIndex = 64;
 			this.neMtAAxis4MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -327,7 +327,7 @@ namespace ElviNia
 			this.neMtAAxis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4Speed.Location = new System.Drawing.Point(428, 22);
 			this.neMtAAxis4Speed.Name = "neMtAAxis4Speed";
-			this.neMtAAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4Speed.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis4Speed.TabIndex = 9;
 			this.neMtAAxis4Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -361,7 +361,7 @@ namespace ElviNia
 			this.neMtAAxis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4Acc.Location = new System.Drawing.Point(584, 23);
 			this.neMtAAxis4Acc.Name = "neMtAAxis4Acc";
-			this.neMtAAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4Acc.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis4Acc.TabIndex = 4;
 			this.neMtAAxis4Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -373,7 +373,7 @@ namespace ElviNia
 			this.neMtAAxis4MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis4MaxLoadLimit.Location = new System.Drawing.Point(176, 67);
 			this.neMtAAxis4MaxLoadLimit.Name = "neMtAAxis4MaxLoadLimit";
-			this.neMtAAxis4MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis4MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis4MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtAAxis4MaxLoadLimit.TabIndex = 6;
 			this.neMtAAxis4MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -518,7 +518,7 @@ namespace ElviNia
 			this.neMtAAxis3MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis3MinPosLimit.Location = new System.Drawing.Point(584, 67);
 			this.neMtAAxis3MinPosLimit.Name = "neMtAAxis3MinPosLimit";
-			this.neMtAAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis3MinPosLimit.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis3MinPosLimit.TabIndex = 68;
 			this.neMtAAxis3MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -530,7 +530,7 @@ namespace ElviNia
 			this.neMtAAxis3MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis3MinLoadLimit.Location = new System.Drawing.Point(302, 67);
 			this.neMtAAxis3MinLoadLimit.Name = "neMtAAxis3MinLoadLimit";
-			this.neMtAAxis3MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis3MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis3MinLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtAAxis3MinLoadLimit.TabIndex = 32;
 			this.neMtAAxis3MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -560,7 +560,7 @@ namespace ElviNia
 			this.neMtAAxis3MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.NumericCharacters;
 			this.neMtAAxis3MaxPosLimit.Location = new System.Drawing.Point(428, 67);
 			this.neMtAAxis3MaxPosLimit.Name = "neMtAAxis3MaxPosLimit";
-			this.neMtAAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+			this.neMtAAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtAAxis3MaxPosLimit.Size = new System.Drawing.Size(150, 20);
 			this.neMtAAxis3MaxPosLimit.TabIndex = 64;
 			this.neMtAAxis3MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

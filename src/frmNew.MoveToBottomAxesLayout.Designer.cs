@@ -30,7 +30,7 @@ namespace ElviNia
             this.neMtBAxis4RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4RangeFrom.Location = new System.Drawing.Point(432, 66);
             this.neMtBAxis4RangeFrom.Name = "neMtBAxis4RangeFrom";
-            this.neMtBAxis4RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis4RangeFrom.TabIndex = 103;
             this.neMtBAxis4RangeFrom.TextAlign = HorizontalAlignment.Center;
@@ -39,7 +39,7 @@ namespace ElviNia
             this.neMtBAxis4RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4RangeTo.Location = new System.Drawing.Point(528, 66);
             this.neMtBAxis4RangeTo.Name = "neMtBAxis4RangeTo";
-            this.neMtBAxis4RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis4RangeTo.TabIndex = 102;
             this.neMtBAxis4RangeTo.TextAlign = HorizontalAlignment.Center;
@@ -54,7 +54,7 @@ namespace ElviNia
             this.neMtBAxis4HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4HoldingTime.Location = new System.Drawing.Point(281, 23);
             this.neMtBAxis4HoldingTime.Name = "neMtBAxis4HoldingTime";
-            this.neMtBAxis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis4HoldingTime.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis4HoldingTime.TabIndex = 43;
@@ -64,7 +64,7 @@ namespace ElviNia
             this.neMtBAxis4MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4MinPosLimit.Location = new System.Drawing.Point(614, 66);
             this.neMtBAxis4MinPosLimit.Name = "neMtBAxis4MinPosLimit";
-            this.neMtBAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4MinPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis4MinPosLimit.TabIndex = 41;
             this.neMtBAxis4MinPosLimit.TextAlign = HorizontalAlignment.Center;
@@ -102,7 +102,7 @@ namespace ElviNia
             this.neMtBAxis4Load.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4Load.Location = new System.Drawing.Point(170, 23);
             this.neMtBAxis4Load.Name = "neMtBAxis4Load";
-            this.neMtBAxis4Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4Load.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis4Load.TabIndex = 31;
             this.neMtBAxis4Load.TextAlign = HorizontalAlignment.Center;
@@ -117,7 +117,7 @@ namespace ElviNia
             this.neMtBAxis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4Speed.Location = new System.Drawing.Point(392, 23);
             this.neMtBAxis4Speed.Name = "neMtBAxis4Speed";
-            this.neMtBAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4Speed.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis4Speed.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis4Speed.TabIndex = 37;
@@ -133,7 +133,7 @@ namespace ElviNia
             this.neMtBAxis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4Acc.Location = new System.Drawing.Point(503, 23);
             this.neMtBAxis4Acc.Name = "neMtBAxis4Acc";
-            this.neMtBAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4Acc.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis4Acc.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis4Acc.TabIndex = 33;
@@ -143,7 +143,7 @@ namespace ElviNia
             this.neMtBAxis4MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis4MaxPosLimit.Location = new System.Drawing.Point(614, 23);
             this.neMtBAxis4MaxPosLimit.Name = "neMtBAxis4MaxPosLimit";
-            this.neMtBAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4MaxPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis4MaxPosLimit.TabIndex = 35;
             this.neMtBAxis4MaxPosLimit.TextAlign = HorizontalAlignment.Center;
@@ -221,7 +221,7 @@ namespace ElviNia
             this.neMtBAxis3DeltaT.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3DeltaT.Location = new System.Drawing.Point(342, 66);
             this.neMtBAxis3DeltaT.Name = "neMtBAxis3DeltaT";
-            this.neMtBAxis3DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3DeltaT.Range = new NationalInstruments.UI.Range(0, 999);
             this.neMtBAxis3DeltaT.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis3DeltaT.TabIndex = 114;
@@ -237,7 +237,7 @@ namespace ElviNia
             this.neMtBAxis3DeltaY.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3DeltaY.Location = new System.Drawing.Point(256, 66);
             this.neMtBAxis3DeltaY.Name = "neMtBAxis3DeltaY";
-            this.neMtBAxis3DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3DeltaY.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis3DeltaY.TabIndex = 108;
             this.neMtBAxis3DeltaY.TextAlign = HorizontalAlignment.Center;
@@ -252,7 +252,7 @@ namespace ElviNia
             this.neMtBAxis3DeltaX.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3DeltaX.Location = new System.Drawing.Point(170, 66);
             this.neMtBAxis3DeltaX.Name = "neMtBAxis3DeltaX";
-            this.neMtBAxis3DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3DeltaX.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis3DeltaX.TabIndex = 106;
             this.neMtBAxis3DeltaX.TextAlign = HorizontalAlignment.Center;
@@ -289,7 +289,7 @@ namespace ElviNia
             this.neMtBAxis3RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3RangeFrom.Location = new System.Drawing.Point(432, 66);
             this.neMtBAxis3RangeFrom.Name = "neMtBAxis3RangeFrom";
-            this.neMtBAxis3RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis3RangeFrom.TabIndex = 103;
             this.neMtBAxis3RangeFrom.TextAlign = HorizontalAlignment.Center;
@@ -298,7 +298,7 @@ namespace ElviNia
             this.neMtBAxis3RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3RangeTo.Location = new System.Drawing.Point(528, 66);
             this.neMtBAxis3RangeTo.Name = "neMtBAxis3RangeTo";
-            this.neMtBAxis3RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis3RangeTo.TabIndex = 102;
             this.neMtBAxis3RangeTo.TextAlign = HorizontalAlignment.Center;
@@ -313,7 +313,7 @@ namespace ElviNia
             this.neMtBAxis3HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3HoldingTime.Location = new System.Drawing.Point(281, 23);
             this.neMtBAxis3HoldingTime.Name = "neMtBAxis3HoldingTime";
-            this.neMtBAxis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis3HoldingTime.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis3HoldingTime.TabIndex = 43;
@@ -323,7 +323,7 @@ namespace ElviNia
             this.neMtBAxis3MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3MinPosLimit.Location = new System.Drawing.Point(614, 66);
             this.neMtBAxis3MinPosLimit.Name = "neMtBAxis3MinPosLimit";
-            this.neMtBAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3MinPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis3MinPosLimit.TabIndex = 41;
             this.neMtBAxis3MinPosLimit.TextAlign = HorizontalAlignment.Center;
@@ -361,7 +361,7 @@ namespace ElviNia
             this.neMtBAxis3Load.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3Load.Location = new System.Drawing.Point(170, 23);
             this.neMtBAxis3Load.Name = "neMtBAxis3Load";
-            this.neMtBAxis3Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3Load.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis3Load.TabIndex = 31;
             this.neMtBAxis3Load.TextAlign = HorizontalAlignment.Center;
@@ -376,7 +376,7 @@ namespace ElviNia
             this.neMtBAxis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3Speed.Location = new System.Drawing.Point(392, 23);
             this.neMtBAxis3Speed.Name = "neMtBAxis3Speed";
-            this.neMtBAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3Speed.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis3Speed.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis3Speed.TabIndex = 37;
@@ -392,7 +392,7 @@ namespace ElviNia
             this.neMtBAxis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3Acc.Location = new System.Drawing.Point(503, 23);
             this.neMtBAxis3Acc.Name = "neMtBAxis3Acc";
-            this.neMtBAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3Acc.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtBAxis3Acc.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis3Acc.TabIndex = 33;
@@ -402,7 +402,7 @@ namespace ElviNia
             this.neMtBAxis3MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis3MaxPosLimit.Location = new System.Drawing.Point(614, 23);
             this.neMtBAxis3MaxPosLimit.Name = "neMtBAxis3MaxPosLimit";
-            this.neMtBAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis3MaxPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis3MaxPosLimit.TabIndex = 35;
             this.neMtBAxis3MaxPosLimit.TextAlign = HorizontalAlignment.Center;
@@ -478,7 +478,7 @@ namespace ElviNia
             this.neMtBAxis2DeltaT.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIncrement;
             this.neMtBAxis2DeltaT.Location = new System.Drawing.Point(342, 66);
             this.neMtBAxis2DeltaT.Name = "neMtBAxis2DeltaT";
-            this.neMtBAxis2DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceValue;
+            this.neMtBAxis2DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2DeltaT.Range = new NationalInstruments.UI.Range(0, 999);
             this.neMtBAxis2DeltaT.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis2DeltaT.TabIndex = 112;

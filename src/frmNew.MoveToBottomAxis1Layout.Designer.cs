@@ -31,7 +31,7 @@ namespace ElviNia
             this.neMtBAxis1DeltaT.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1DeltaT.Location = new System.Drawing.Point(342, 66);
             this.neMtBAxis1DeltaT.Name = "neMtBAxis1DeltaT";
-            this.neMtBAxis1DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1DeltaT.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neMtBAxis1DeltaT.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis1DeltaT.TabIndex = 110;
@@ -55,7 +55,7 @@ namespace ElviNia
             this.neMtBAxis1DeltaY.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1DeltaY.Location = new System.Drawing.Point(256, 66);
             this.neMtBAxis1DeltaY.Name = "neMtBAxis1DeltaY";
-            this.neMtBAxis1DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1DeltaY.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis1DeltaY.TabIndex = 108;
             this.neMtBAxis1DeltaY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -80,7 +80,7 @@ namespace ElviNia
             this.neMtBAxis1DeltaX.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis1DeltaX.TabIndex = 106;
             this.neMtBAxis1DeltaX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.neMtBAxis1DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1DeltaX.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             // 
             // lblMtBAxis1RangeHypenTag
@@ -139,7 +139,7 @@ namespace ElviNia
             this.neMtBAxis1RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1RangeFrom.Location = new System.Drawing.Point(432, 66);
             this.neMtBAxis1RangeFrom.Name = "neMtBAxis1RangeFrom";
-            this.neMtBAxis1RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis1RangeFrom.TabIndex = 103;
             this.neMtBAxis1RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -152,7 +152,7 @@ namespace ElviNia
             this.neMtBAxis1RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1RangeTo.Location = new System.Drawing.Point(528, 66);
             this.neMtBAxis1RangeTo.Name = "neMtBAxis1RangeTo";
-            this.neMtBAxis1RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis1RangeTo.TabIndex = 102;
             this.neMtBAxis1RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -175,7 +175,7 @@ namespace ElviNia
             this.neMtBAxis1HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1HoldingTime.Location = new System.Drawing.Point(281, 23);
             this.neMtBAxis1HoldingTime.Name = "neMtBAxis1HoldingTime";
-            this.neMtBAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis1HoldingTime.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis1HoldingTime.TabIndex = 43;
@@ -189,7 +189,7 @@ namespace ElviNia
             this.neMtBAxis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1MinPosLimit.Location = new System.Drawing.Point(614, 66);
             this.neMtBAxis1MinPosLimit.Name = "neMtBAxis1MinPosLimit";
-            this.neMtBAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1MinPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis1MinPosLimit.TabIndex = 41;
             this.neMtBAxis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -282,7 +282,7 @@ namespace ElviNia
             this.neMtBAxis1Load.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1Load.Location = new System.Drawing.Point(170, 23);
             this.neMtBAxis1Load.Name = "neMtBAxis1Load";
-            this.neMtBAxis1Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1Load.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis1Load.TabIndex = 31;
             this.neMtBAxis1Load.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -305,7 +305,7 @@ namespace ElviNia
             this.neMtBAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1Speed.Location = new System.Drawing.Point(392, 23);
             this.neMtBAxis1Speed.Name = "neMtBAxis1Speed";
-            this.neMtBAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1Speed.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis1Speed.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis1Speed.TabIndex = 37;
@@ -329,7 +329,7 @@ namespace ElviNia
             this.neMtBAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1Acc.Location = new System.Drawing.Point(503, 23);
             this.neMtBAxis1Acc.Name = "neMtBAxis1Acc";
-            this.neMtBAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1Acc.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis1Acc.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis1Acc.TabIndex = 33;
@@ -343,7 +343,7 @@ namespace ElviNia
             this.neMtBAxis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis1MaxPosLimit.Location = new System.Drawing.Point(614, 23);
             this.neMtBAxis1MaxPosLimit.Name = "neMtBAxis1MaxPosLimit";
-            this.neMtBAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis1MaxPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis1MaxPosLimit.TabIndex = 35;
 
@@ -355,7 +355,7 @@ namespace ElviNia
             this.neMtBAxis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2Acc.Location = new System.Drawing.Point(503, 23);
             this.neMtBAxis2Acc.Name = "neMtBAxis2Acc";
-            this.neMtBAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2Acc.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis2Acc.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis2Acc.TabIndex = 33;
@@ -368,7 +368,7 @@ namespace ElviNia
             this.neMtBAxis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2Speed.Location = new System.Drawing.Point(392, 23);
             this.neMtBAxis2Speed.Name = "neMtBAxis2Speed";
-            this.neMtBAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2Speed.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis2Speed.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis2Speed.TabIndex = 37;
@@ -381,7 +381,7 @@ namespace ElviNia
             this.neMtBAxis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2MaxPosLimit.Location = new System.Drawing.Point(614, 23);
             this.neMtBAxis2MaxPosLimit.Name = "neMtBAxis2MaxPosLimit";
-            this.neMtBAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2MaxPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis2MaxPosLimit.TabIndex = 35;
             this.neMtBAxis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -393,7 +393,7 @@ namespace ElviNia
             this.neMtBAxis2Load.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2Load.Location = new System.Drawing.Point(170, 23);
             this.neMtBAxis2Load.Name = "neMtBAxis2Load";
-            this.neMtBAxis2Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2Load.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis2Load.TabIndex = 31;
             this.neMtBAxis2Load.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -414,7 +414,7 @@ namespace ElviNia
             this.neMtBAxis2HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2HoldingTime.Location = new System.Drawing.Point(281, 23);
             this.neMtBAxis2HoldingTime.Name = "neMtBAxis2HoldingTime";
-            this.neMtBAxis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtBAxis2HoldingTime.Size = new System.Drawing.Size(105, 20);
             this.neMtBAxis2HoldingTime.TabIndex = 43;
@@ -427,7 +427,7 @@ namespace ElviNia
             this.neMtBAxis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2MinPosLimit.Location = new System.Drawing.Point(614, 66);
             this.neMtBAxis2MinPosLimit.Name = "neMtBAxis2MinPosLimit";
-            this.neMtBAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2MinPosLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtBAxis2MinPosLimit.TabIndex = 41;
             this.neMtBAxis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -636,7 +636,7 @@ namespace ElviNia
             this.neMtBAxis2DeltaY.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2DeltaY.Location = new System.Drawing.Point(256, 66);
             this.neMtBAxis2DeltaY.Name = "neMtBAxis2DeltaY";
-            this.neMtBAxis2DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2DeltaY.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis2DeltaY.TabIndex = 108;
             this.neMtBAxis2DeltaY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -657,7 +657,7 @@ namespace ElviNia
             this.neMtBAxis2DeltaX.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2DeltaX.Location = new System.Drawing.Point(170, 66);
             this.neMtBAxis2DeltaX.Name = "neMtBAxis2DeltaX";
-            this.neMtBAxis2DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2DeltaX.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis2DeltaX.TabIndex = 106;
             this.neMtBAxis2DeltaX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -710,7 +710,7 @@ namespace ElviNia
             this.neMtBAxis2RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2RangeFrom.Location = new System.Drawing.Point(432, 66);
             this.neMtBAxis2RangeFrom.Name = "neMtBAxis2RangeFrom";
-            this.neMtBAxis2RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2RangeFrom.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis2RangeFrom.TabIndex = 103;
             this.neMtBAxis2RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -722,7 +722,7 @@ namespace ElviNia
             this.neMtBAxis2RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditControlsOnly;
             this.neMtBAxis2RangeTo.Location = new System.Drawing.Point(528, 66);
             this.neMtBAxis2RangeTo.Name = "neMtBAxis2RangeTo";
-            this.neMtBAxis2RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.ClampToRange;
+            this.neMtBAxis2RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis2RangeTo.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis2RangeTo.TabIndex = 102;
             this.neMtBAxis2RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

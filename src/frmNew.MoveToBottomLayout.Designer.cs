@@ -51,7 +51,7 @@ namespace ElviNia
             this.neMtLVAxis2HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis2HoldingTime.Location = new System.Drawing.Point(473, 22);
             this.neMtLVAxis2HoldingTime.Name = "neMtLVAxis2HoldingTime";
-            this.neMtLVAxis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis2HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtLVAxis2HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis2HoldingTime.TabIndex = 29;
@@ -64,7 +64,7 @@ namespace ElviNia
             this.neMtLVAxis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis2MinPosLimit.Location = new System.Drawing.Point(473, 65);
             this.neMtLVAxis2MinPosLimit.Name = "neMtLVAxis2MinPosLimit";
-            this.neMtLVAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis2MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis2MinPosLimit.TabIndex = 27;
             this.neMtLVAxis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -155,7 +155,7 @@ namespace ElviNia
             this.neMtLVAxis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis2Speed.Location = new System.Drawing.Point(5, 65);
             this.neMtLVAxis2Speed.Name = "neMtLVAxis2Speed";
-            this.neMtLVAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis2Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis2Speed.TabIndex = 9;
             this.neMtLVAxis2Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -176,7 +176,7 @@ namespace ElviNia
             this.neMtLVAxis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis2Acc.Location = new System.Drawing.Point(161, 65);
             this.neMtLVAxis2Acc.Name = "neMtLVAxis2Acc";
-            this.neMtLVAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis2Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis2Acc.TabIndex = 4;
             this.neMtLVAxis2Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -188,7 +188,7 @@ namespace ElviNia
             this.neMtLVAxis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis2MaxPosLimit.Location = new System.Drawing.Point(317, 65);
             this.neMtLVAxis2MaxPosLimit.Name = "neMtLVAxis2MaxPosLimit";
-            this.neMtLVAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis2MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis2MaxPosLimit.TabIndex = 6;
             this.neMtLVAxis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -277,7 +277,7 @@ namespace ElviNia
             this.neMtLVAxis1HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis1HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLVAxis1HoldingTime.Name = "neMtLVAxis1HoldingTime";
-            this.neMtLVAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis1HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtLVAxis1HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis1HoldingTime.TabIndex = 29;
@@ -290,7 +290,7 @@ namespace ElviNia
             this.neMtLVAxis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis1MinPosLimit.Location = new System.Drawing.Point(473, 66);
             this.neMtLVAxis1MinPosLimit.Name = "neMtLVAxis1MinPosLimit";
-            this.neMtLVAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis1MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis1MinPosLimit.TabIndex = 27;
             this.neMtLVAxis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -382,7 +382,7 @@ namespace ElviNia
             this.neMtLVAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis1Speed.Location = new System.Drawing.Point(5, 66);
             this.neMtLVAxis1Speed.Name = "neMtLVAxis1Speed";
-            this.neMtLVAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis1Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis1Speed.TabIndex = 9;
             this.neMtLVAxis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -403,7 +403,7 @@ namespace ElviNia
             this.neMtLVAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis1Acc.Location = new System.Drawing.Point(161, 66);
             this.neMtLVAxis1Acc.Name = "neMtLVAxis1Acc";
-            this.neMtLVAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis1Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis1Acc.TabIndex = 4;
             this.neMtLVAxis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -415,7 +415,7 @@ namespace ElviNia
             this.neMtLVAxis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtLVAxis1MaxPosLimit.Location = new System.Drawing.Point(317, 66);
             this.neMtLVAxis1MaxPosLimit.Name = "neMtLVAxis1MaxPosLimit";
-            this.neMtLVAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLVAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis1MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis1MaxPosLimit.TabIndex = 6;
             this.neMtLVAxis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -595,7 +595,7 @@ namespace ElviNia
             this.neMtBAxis4DeltaT.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtBAxis4DeltaT.Location = new System.Drawing.Point(342, 66);
             this.neMtBAxis4DeltaT.Name = "neMtBAxis4DeltaT";
-            this.neMtBAxis4DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtBAxis4DeltaT.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4DeltaT.Range = new NationalInstruments.UI.Range(0D, 999D);
             this.neMtBAxis4DeltaT.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis4DeltaT.TabIndex = 116;
@@ -617,7 +617,7 @@ namespace ElviNia
             this.neMtBAxis4DeltaY.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtBAxis4DeltaY.Location = new System.Drawing.Point(256, 66);
             this.neMtBAxis4DeltaY.Name = "neMtBAxis4DeltaY";
-            this.neMtBAxis4DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtBAxis4DeltaY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4DeltaY.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis4DeltaY.TabIndex = 108;
             this.neMtBAxis4DeltaY.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -638,7 +638,7 @@ namespace ElviNia
             this.neMtBAxis4DeltaX.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMtBAxis4DeltaX.Location = new System.Drawing.Point(170, 66);
             this.neMtBAxis4DeltaX.Name = "neMtBAxis4DeltaX";
-            this.neMtBAxis4DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtBAxis4DeltaX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtBAxis4DeltaX.Size = new System.Drawing.Size(80, 20);
             this.neMtBAxis4DeltaX.TabIndex = 106;
             this.neMtBAxis4DeltaX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

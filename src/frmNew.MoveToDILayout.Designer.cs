@@ -8,7 +8,7 @@ namespace ElviNia
                         this.neMtLAxis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis2MaxPosLimit.Location = new System.Drawing.Point(317, 66);
                         this.neMtLAxis2MaxPosLimit.Name = "neMtLAxis2MaxPosLimit";
-                        this.neMtLAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis2MaxPosLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis2MaxPosLimit.TabIndex = 6;
                         this.neMtLAxis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -72,7 +72,7 @@ namespace ElviNia
                         this.neMtLAxis1HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1HoldingTime.Location = new System.Drawing.Point(318, 23);
                         this.neMtLAxis1HoldingTime.Name = "neMtLAxis1HoldingTime";
-                        this.neMtLAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
                         this.neMtLAxis1HoldingTime.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1HoldingTime.TabIndex = 29;
@@ -83,7 +83,7 @@ namespace ElviNia
                         this.neMtLAxis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1MinPosLimit.Location = new System.Drawing.Point(473, 66);
                         this.neMtLAxis1MinPosLimit.Name = "neMtLAxis1MinPosLimit";
-                        this.neMtLAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1MinPosLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1MinPosLimit.TabIndex = 27;
                         this.neMtLAxis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -156,7 +156,7 @@ namespace ElviNia
                         this.neMtLAxis1Load.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1Load.Location = new System.Drawing.Point(161, 23);
                         this.neMtLAxis1Load.Name = "neMtLAxis1Load";
-                        this.neMtLAxis1Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1Load.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1Load.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1Load.TabIndex = 2;
                         this.neMtLAxis1Load.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -172,7 +172,7 @@ namespace ElviNia
                         this.neMtLAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1Speed.Location = new System.Drawing.Point(5, 66);
                         this.neMtLAxis1Speed.Name = "neMtLAxis1Speed";
-                        this.neMtLAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1Speed.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1Speed.TabIndex = 9;
                         this.neMtLAxis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -189,7 +189,7 @@ namespace ElviNia
                         this.neMtLAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1Acc.Location = new System.Drawing.Point(161, 66);
                         this.neMtLAxis1Acc.Name = "neMtLAxis1Acc";
-                        this.neMtLAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1Acc.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1Acc.TabIndex = 4;
                         this.neMtLAxis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -198,7 +198,7 @@ namespace ElviNia
                         this.neMtLAxis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtLAxis1MaxPosLimit.Location = new System.Drawing.Point(317, 66);
                         this.neMtLAxis1MaxPosLimit.Name = "neMtLAxis1MaxPosLimit";
-                        this.neMtLAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtLAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtLAxis1MaxPosLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtLAxis1MaxPosLimit.TabIndex = 6;
                         this.neMtLAxis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -324,7 +324,7 @@ namespace ElviNia
                         this.neMtDMinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDMinLoadLimit.Location = new System.Drawing.Point(486, 153);
                         this.neMtDMinLoadLimit.Name = "neMtDMinLoadLimit";
-                        this.neMtDMinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDMinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDMinLoadLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtDMinLoadLimit.TabIndex = 37;
                         this.neMtDMinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -333,7 +333,7 @@ namespace ElviNia
                         this.neMtDMinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDMinPosLimit.Location = new System.Drawing.Point(174, 153);
                         this.neMtDMinPosLimit.Name = "neMtDMinPosLimit";
-                        this.neMtDMinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDMinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDMinPosLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtDMinPosLimit.TabIndex = 35;
                         this.neMtDMinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -456,7 +456,7 @@ namespace ElviNia
                         this.neMtDMaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDMaxLoadLimit.Location = new System.Drawing.Point(330, 153);
                         this.neMtDMaxLoadLimit.Name = "neMtDMaxLoadLimit";
-                        this.neMtDMaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDMaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDMaxLoadLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtDMaxLoadLimit.TabIndex = 2;
                         this.neMtDMaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -473,7 +473,7 @@ namespace ElviNia
                         this.neMtDSpeed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDSpeed.Location = new System.Drawing.Point(16, 101);
                         this.neMtDSpeed.Name = "neMtDSpeed";
-                        this.neMtDSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDSpeed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDSpeed.Size = new System.Drawing.Size(150, 20);
                         this.neMtDSpeed.TabIndex = 9;
                         this.neMtDSpeed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -490,7 +490,7 @@ namespace ElviNia
                         this.neMtDAcc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDAcc.Location = new System.Drawing.Point(174, 101);
                         this.neMtDAcc.Name = "neMtDAcc";
-                        this.neMtDAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDAcc.Size = new System.Drawing.Size(150, 20);
                         this.neMtDAcc.TabIndex = 4;
                         this.neMtDAcc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -499,7 +499,7 @@ namespace ElviNia
                         this.neMtDMaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.DragAndClick;
                         this.neMtDMaxPosLimit.Location = new System.Drawing.Point(16, 153);
                         this.neMtDMaxPosLimit.Name = "neMtDMaxPosLimit";
-                        this.neMtDMaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clamp;
+                        this.neMtDMaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
                         this.neMtDMaxPosLimit.Size = new System.Drawing.Size(150, 20);
                         this.neMtDMaxPosLimit.TabIndex = 6;
                         this.neMtDMaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

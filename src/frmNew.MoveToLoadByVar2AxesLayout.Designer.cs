@@ -9,7 +9,7 @@ namespace ElviNia
             this.neMtLV2Axis3MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis3MaxPosLimit.Location = new System.Drawing.Point(161, 23);
             this.neMtLV2Axis3MaxPosLimit.Name = "neMtLV2Axis3MaxPosLimit";
-            this.neMtLV2Axis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis3MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis3MaxPosLimit.TabIndex = 6;
             this.neMtLV2Axis3MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -110,7 +110,7 @@ namespace ElviNia
             this.neMtLV2Axis2Speed2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2Speed2.Location = new System.Drawing.Point(317, 109);
             this.neMtLV2Axis2Speed2.Name = "neMtLV2Axis2Speed2";
-            this.neMtLV2Axis2Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2Speed2.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2Speed2.TabIndex = 102;
             this.neMtLV2Axis2Speed2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -131,7 +131,7 @@ namespace ElviNia
             this.neMtLV2Axis2Acc2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2Acc2.Location = new System.Drawing.Point(473, 109);
             this.neMtLV2Axis2Acc2.Name = "neMtLV2Axis2Acc2";
-            this.neMtLV2Axis2Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2Acc2.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2Acc2.TabIndex = 100;
             this.neMtLV2Axis2Acc2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -166,7 +166,7 @@ namespace ElviNia
             this.neMtLV2Axis2HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLV2Axis2HoldingTime.Name = "neMtLV2Axis2HoldingTime";
-            this.neMtLV2Axis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtLV2Axis2HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2HoldingTime.TabIndex = 29;
@@ -179,7 +179,7 @@ namespace ElviNia
             this.neMtLV2Axis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2MinPosLimit.Location = new System.Drawing.Point(317, 23);
             this.neMtLV2Axis2MinPosLimit.Name = "neMtLV2Axis2MinPosLimit";
-            this.neMtLV2Axis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2MinPosLimit.TabIndex = 27;
             this.neMtLV2Axis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -271,7 +271,7 @@ namespace ElviNia
             this.neMtLV2Axis2Speed1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2Speed1.Location = new System.Drawing.Point(317, 66);
             this.neMtLV2Axis2Speed1.Name = "neMtLV2Axis2Speed1";
-            this.neMtLV2Axis2Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2Speed1.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2Speed1.TabIndex = 9;
             this.neMtLV2Axis2Speed1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -292,7 +292,7 @@ namespace ElviNia
             this.neMtLV2Axis2Acc1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2Acc1.Location = new System.Drawing.Point(473, 66);
             this.neMtLV2Axis2Acc1.Name = "neMtLV2Axis2Acc1";
-            this.neMtLV2Axis2Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2Acc1.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2Acc1.TabIndex = 4;
             this.neMtLV2Axis2Acc1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -304,7 +304,7 @@ namespace ElviNia
             this.neMtLV2Axis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis2MaxPosLimit.Location = new System.Drawing.Point(161, 23);
             this.neMtLV2Axis2MaxPosLimit.Name = "neMtLV2Axis2MaxPosLimit";
-            this.neMtLV2Axis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis2MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis2MaxPosLimit.TabIndex = 6;
             this.neMtLV2Axis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -428,7 +428,7 @@ namespace ElviNia
             this.neMtLV2Axis1Speed2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1Speed2.Location = new System.Drawing.Point(317, 109);
             this.neMtLV2Axis1Speed2.Name = "neMtLV2Axis1Speed2";
-            this.neMtLV2Axis1Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1Speed2.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1Speed2.TabIndex = 102;
             this.neMtLV2Axis1Speed2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -449,7 +449,7 @@ namespace ElviNia
             this.neMtLV2Axis1Acc2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1Acc2.Location = new System.Drawing.Point(473, 109);
             this.neMtLV2Axis1Acc2.Name = "neMtLV2Axis1Acc2";
-            this.neMtLV2Axis1Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1Acc2.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1Acc2.TabIndex = 100;
             this.neMtLV2Axis1Acc2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -484,7 +484,7 @@ namespace ElviNia
             this.neMtLV2Axis1HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLV2Axis1HoldingTime.Name = "neMtLV2Axis1HoldingTime";
-            this.neMtLV2Axis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtLV2Axis1HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1HoldingTime.TabIndex = 29;
@@ -497,7 +497,7 @@ namespace ElviNia
             this.neMtLV2Axis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1MinPosLimit.Location = new System.Drawing.Point(317, 23);
             this.neMtLV2Axis1MinPosLimit.Name = "neMtLV2Axis1MinPosLimit";
-            this.neMtLV2Axis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1MinPosLimit.TabIndex = 27;
             this.neMtLV2Axis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -589,7 +589,7 @@ namespace ElviNia
             this.neMtLV2Axis1Speed1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1Speed1.Location = new System.Drawing.Point(317, 66);
             this.neMtLV2Axis1Speed1.Name = "neMtLV2Axis1Speed1";
-            this.neMtLV2Axis1Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1Speed1.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1Speed1.TabIndex = 9;
             this.neMtLV2Axis1Speed1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -610,7 +610,7 @@ namespace ElviNia
             this.neMtLV2Axis1Acc1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1Acc1.Location = new System.Drawing.Point(473, 66);
             this.neMtLV2Axis1Acc1.Name = "neMtLV2Axis1Acc1";
-            this.neMtLV2Axis1Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1Acc1.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1Acc1.TabIndex = 4;
             this.neMtLV2Axis1Acc1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -622,7 +622,7 @@ namespace ElviNia
             this.neMtLV2Axis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnKeystroke;
             this.neMtLV2Axis1MaxPosLimit.Location = new System.Drawing.Point(161, 23);
             this.neMtLV2Axis1MaxPosLimit.Name = "neMtLV2Axis1MaxPosLimit";
-            this.neMtLV2Axis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestValid;
+            this.neMtLV2Axis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV2Axis1MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV2Axis1MaxPosLimit.TabIndex = 6;
             this.neMtLV2Axis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -44,7 +44,7 @@ namespace ElviNia {
             this.neMtLV3Axis4TargetLoadTol.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4TargetLoadTol.Location = new System.Drawing.Point(5, 87);
             this.neMtLV3Axis4TargetLoadTol.Name = "neMtLV3Axis4TargetLoadTol";
-            this.neMtLV3Axis4TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4TargetLoadTol.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis4TargetLoadTol.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4TargetLoadTol.TabIndex = 101;
@@ -66,7 +66,7 @@ namespace ElviNia {
             this.neMtLV3Axis4MaxDeltaDist.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4MaxDeltaDist.Location = new System.Drawing.Point(161, 87);
             this.neMtLV3Axis4MaxDeltaDist.Name = "neMtLV3Axis4MaxDeltaDist";
-            this.neMtLV3Axis4MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4MaxDeltaDist.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis4MaxDeltaDist.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4MaxDeltaDist.TabIndex = 99;
@@ -102,7 +102,7 @@ namespace ElviNia {
             this.neMtLV3Axis4HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4HoldingTime.Location = new System.Drawing.Point(473, 17);
             this.neMtLV3Axis4HoldingTime.Name = "neMtLV3Axis4HoldingTime";
-            this.neMtLV3Axis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4HoldingTime.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis4HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4HoldingTime.TabIndex = 29;
@@ -115,7 +115,7 @@ namespace ElviNia {
             this.neMtLV3Axis4MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4MinPosLimit.Location = new System.Drawing.Point(473, 53);
             this.neMtLV3Axis4MinPosLimit.Name = "neMtLV3Axis4MinPosLimit";
-            this.neMtLV3Axis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4MinPosLimit.TabIndex = 27;
             this.neMtLV3Axis4MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -207,7 +207,7 @@ namespace ElviNia {
             this.neMtLV3Axis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4Speed.Location = new System.Drawing.Point(5, 53);
             this.neMtLV3Axis4Speed.Name = "neMtLV3Axis4Speed";
-            this.neMtLV3Axis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4Speed.TabIndex = 9;
             this.neMtLV3Axis4Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -228,7 +228,7 @@ namespace ElviNia {
             this.neMtLV3Axis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4Acc.Location = new System.Drawing.Point(161, 53);
             this.neMtLV3Axis4Acc.Name = "neMtLV3Axis4Acc";
-            this.neMtLV3Axis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4Acc.TabIndex = 4;
             this.neMtLV3Axis4Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -240,7 +240,7 @@ namespace ElviNia {
             this.neMtLV3Axis4MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis4MaxPosLimit.Location = new System.Drawing.Point(317, 53);
             this.neMtLV3Axis4MaxPosLimit.Name = "neMtLV3Axis4MaxPosLimit";
-            this.neMtLV3Axis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis4MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis4MaxPosLimit.TabIndex = 6;
             this.neMtLV3Axis4MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -320,7 +320,7 @@ namespace ElviNia {
             this.neMtLV3Axis3TargetLoadTol.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3TargetLoadTol.Location = new System.Drawing.Point(5, 87);
             this.neMtLV3Axis3TargetLoadTol.Name = "neMtLV3Axis3TargetLoadTol";
-            this.neMtLV3Axis3TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3TargetLoadTol.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis3TargetLoadTol.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3TargetLoadTol.TabIndex = 101;
@@ -342,7 +342,7 @@ namespace ElviNia {
             this.neMtLV3Axis3MaxDeltaDist.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3MaxDeltaDist.Location = new System.Drawing.Point(161, 87);
             this.neMtLV3Axis3MaxDeltaDist.Name = "neMtLV3Axis3MaxDeltaDist";
-            this.neMtLV3Axis3MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3MaxDeltaDist.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis3MaxDeltaDist.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3MaxDeltaDist.TabIndex = 99;
@@ -378,7 +378,7 @@ namespace ElviNia {
             this.neMtLV3Axis3HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3HoldingTime.Location = new System.Drawing.Point(473, 17);
             this.neMtLV3Axis3HoldingTime.Name = "neMtLV3Axis3HoldingTime";
-            this.neMtLV3Axis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3HoldingTime.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis3HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3HoldingTime.TabIndex = 29;
@@ -391,7 +391,7 @@ namespace ElviNia {
             this.neMtLV3Axis3MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3MinPosLimit.Location = new System.Drawing.Point(473, 53);
             this.neMtLV3Axis3MinPosLimit.Name = "neMtLV3Axis3MinPosLimit";
-            this.neMtLV3Axis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3MinPosLimit.TabIndex = 27;
             this.neMtLV3Axis3MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -483,7 +483,7 @@ namespace ElviNia {
             this.neMtLV3Axis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3Speed.Location = new System.Drawing.Point(5, 53);
             this.neMtLV3Axis3Speed.Name = "neMtLV3Axis3Speed";
-            this.neMtLV3Axis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3Speed.TabIndex = 9;
             this.neMtLV3Axis3Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -504,7 +504,7 @@ namespace ElviNia {
             this.neMtLV3Axis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3Acc.Location = new System.Drawing.Point(161, 53);
             this.neMtLV3Axis3Acc.Name = "neMtLV3Axis3Acc";
-            this.neMtLV3Axis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3Acc.TabIndex = 4;
             this.neMtLV3Axis3Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -516,7 +516,7 @@ namespace ElviNia {
             this.neMtLV3Axis3MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis3MaxPosLimit.Location = new System.Drawing.Point(317, 53);
             this.neMtLV3Axis3MaxPosLimit.Name = "neMtLV3Axis3MaxPosLimit";
-            this.neMtLV3Axis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis3MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis3MaxPosLimit.TabIndex = 6;
             this.neMtLV3Axis3MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -595,7 +595,7 @@ namespace ElviNia {
             this.neMtLV3Axis2TargetLoadTol.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis2TargetLoadTol.Location = new System.Drawing.Point(5, 110);
             this.neMtLV3Axis2TargetLoadTol.Name = "neMtLV3Axis2TargetLoadTol";
-            this.neMtLV3Axis2TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis2TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2TargetLoadTol.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis2TargetLoadTol.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2TargetLoadTol.TabIndex = 101;
@@ -617,7 +617,7 @@ namespace ElviNia {
             this.neMtLV3Axis2MaxDeltaDist.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis2MaxDeltaDist.Location = new System.Drawing.Point(161, 110);
             this.neMtLV3Axis2MaxDeltaDist.Name = "neMtLV3Axis2MaxDeltaDist";
-            this.neMtLV3Axis2MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis2MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2MaxDeltaDist.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis2MaxDeltaDist.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2MaxDeltaDist.TabIndex = 99;
@@ -653,7 +653,7 @@ namespace ElviNia {
             this.neMtLV3Axis2HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.PressAndHold;
             this.neMtLV3Axis2HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLV3Axis2HoldingTime.Name = "neMtLV3Axis2HoldingTime";
-            this.neMtLV3Axis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLV3Axis2HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2HoldingTime.Range = new NationalInstruments.UI.Range(0D, Double.PositiveInfinity);
             this.neMtLV3Axis2HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2HoldingTime.TabIndex = 29;

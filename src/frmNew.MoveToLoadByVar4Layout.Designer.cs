@@ -14,7 +14,7 @@ namespace ElviNia
             this.neMtLV3Axis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis2MinPosLimit.Location = new System.Drawing.Point(473, 66);
             this.neMtLV3Axis2MinPosLimit.Name = "neMtLV3Axis2MinPosLimit";
-            this.neMtLV3Axis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2MinPosLimit.TabIndex = 27;
             this.neMtLV3Axis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -88,7 +88,7 @@ namespace ElviNia
             this.neMtLV3Axis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis2Speed.Location = new System.Drawing.Point(5, 66);
             this.neMtLV3Axis2Speed.Name = "neMtLV3Axis2Speed";
-            this.neMtLV3Axis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2Speed.TabIndex = 9;
             this.neMtLV3Axis2Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -103,7 +103,7 @@ namespace ElviNia
             this.neMtLV3Axis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis2Acc.Location = new System.Drawing.Point(161, 66);
             this.neMtLV3Axis2Acc.Name = "neMtLV3Axis2Acc";
-            this.neMtLV3Axis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2Acc.TabIndex = 4;
             this.neMtLV3Axis2Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -112,7 +112,7 @@ namespace ElviNia
             this.neMtLV3Axis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis2MaxPosLimit.Location = new System.Drawing.Point(317, 66);
             this.neMtLV3Axis2MaxPosLimit.Name = "neMtLV3Axis2MaxPosLimit";
-            this.neMtLV3Axis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis2MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis2MaxPosLimit.TabIndex = 6;
             this.neMtLV3Axis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -193,7 +193,7 @@ namespace ElviNia
             this.neMtLV3Axis1TargetLoadTol.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1TargetLoadTol.Location = new System.Drawing.Point(5, 110);
             this.neMtLV3Axis1TargetLoadTol.Name = "neMtLV3Axis1TargetLoadTol";
-            this.neMtLV3Axis1TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1TargetLoadTol.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1TargetLoadTol.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtLV3Axis1TargetLoadTol.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1TargetLoadTol.TabIndex = 101;
@@ -209,7 +209,7 @@ namespace ElviNia
             this.neMtLV3Axis1MaxDeltaDist.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1MaxDeltaDist.Location = new System.Drawing.Point(161, 110);
             this.neMtLV3Axis1MaxDeltaDist.Name = "neMtLV3Axis1MaxDeltaDist";
-            this.neMtLV3Axis1MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1MaxDeltaDist.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1MaxDeltaDist.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtLV3Axis1MaxDeltaDist.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1MaxDeltaDist.TabIndex = 99;
@@ -236,7 +236,7 @@ namespace ElviNia
             this.neMtLV3Axis1HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLV3Axis1HoldingTime.Name = "neMtLV3Axis1HoldingTime";
-            this.neMtLV3Axis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1HoldingTime.Range = new NationalInstruments.UI.Range(0D, double.PositiveInfinity);
             this.neMtLV3Axis1HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1HoldingTime.TabIndex = 29;
@@ -246,7 +246,7 @@ namespace ElviNia
             this.neMtLV3Axis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1MinPosLimit.Location = new System.Drawing.Point(473, 66);
             this.neMtLV3Axis1MinPosLimit.Name = "neMtLV3Axis1MinPosLimit";
-            this.neMtLV3Axis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1MinPosLimit.TabIndex = 27;
             this.neMtLV3Axis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -320,7 +320,7 @@ namespace ElviNia
             this.neMtLV3Axis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1Speed.Location = new System.Drawing.Point(5, 66);
             this.neMtLV3Axis1Speed.Name = "neMtLV3Axis1Speed";
-            this.neMtLV3Axis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1Speed.TabIndex = 9;
             this.neMtLV3Axis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -335,7 +335,7 @@ namespace ElviNia
             this.neMtLV3Axis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1Acc.Location = new System.Drawing.Point(161, 66);
             this.neMtLV3Axis1Acc.Name = "neMtLV3Axis1Acc";
-            this.neMtLV3Axis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1Acc.TabIndex = 4;
             this.neMtLV3Axis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -344,7 +344,7 @@ namespace ElviNia
             this.neMtLV3Axis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV3Axis1MaxPosLimit.Location = new System.Drawing.Point(317, 66);
             this.neMtLV3Axis1MaxPosLimit.Name = "neMtLV3Axis1MaxPosLimit";
-            this.neMtLV3Axis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV3Axis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV3Axis1MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV3Axis1MaxPosLimit.TabIndex = 6;
             this.neMtLV3Axis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -505,7 +505,7 @@ namespace ElviNia
             this.neMtLV4Axis2MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditAtRun;
             this.neMtLV4Axis2MinLoadLimit.Location = new System.Drawing.Point(161, 67);
             this.neMtLV4Axis2MinLoadLimit.Name = "neMtLV4Axis2MinLoadLimit";
-            this.neMtLV4Axis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Coerce;
+            this.neMtLV4Axis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLV4Axis2MinLoadLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLV4Axis2MinLoadLimit.TabIndex = 109;
             this.neMtLV4Axis2MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

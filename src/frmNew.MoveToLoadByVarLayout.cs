@@ -42,7 +42,7 @@ namespace ElviNia {
             this.neMtAAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtAAxis1Speed.Location = new System.Drawing.Point(428, 23);
             this.neMtAAxis1Speed.Name = "neMtAAxis1Speed";
-            this.neMtAAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtAAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis1Speed.TabIndex = 9;
             this.neMtAAxis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -63,7 +63,7 @@ namespace ElviNia {
             this.neMtAAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtAAxis1Acc.Location = new System.Drawing.Point(584, 23);
             this.neMtAAxis1Acc.Name = "neMtAAxis1Acc";
-            this.neMtAAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtAAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtAAxis1Acc.TabIndex = 4;
             this.neMtAAxis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -75,7 +75,7 @@ namespace ElviNia {
             this.neMtAAxis1MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtAAxis1MaxLoadLimit.Location = new System.Drawing.Point(176, 67);
             this.neMtAAxis1MaxLoadLimit.Name = "neMtAAxis1MaxLoadLimit";
-            this.neMtAAxis1MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtAAxis1MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtAAxis1MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
             this.neMtAAxis1MaxLoadLimit.TabIndex = 6;
             this.neMtAAxis1MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -256,7 +256,7 @@ namespace ElviNia {
             this.neMtLVAxis4HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis4HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLVAxis4HoldingTime.Name = "neMtLVAxis4HoldingTime";
-            this.neMtLVAxis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis4HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis4HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtLVAxis4HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis4HoldingTime.TabIndex = 29;
@@ -269,7 +269,7 @@ namespace ElviNia {
             this.neMtLVAxis4MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis4MinPosLimit.Location = new System.Drawing.Point(473, 66);
             this.neMtLVAxis4MinPosLimit.Name = "neMtLVAxis4MinPosLimit";
-            this.neMtLVAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis4MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis4MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis4MinPosLimit.TabIndex = 27;
             this.neMtLVAxis4MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -361,7 +361,7 @@ namespace ElviNia {
             this.neMtLVAxis4Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis4Speed.Location = new System.Drawing.Point(5, 66);
             this.neMtLVAxis4Speed.Name = "neMtLVAxis4Speed";
-            this.neMtLVAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis4Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis4Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis4Speed.TabIndex = 9;
             this.neMtLVAxis4Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -382,7 +382,7 @@ namespace ElviNia {
             this.neMtLVAxis4Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis4Acc.Location = new System.Drawing.Point(161, 66);
             this.neMtLVAxis4Acc.Name = "neMtLVAxis4Acc";
-            this.neMtLVAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis4Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis4Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis4Acc.TabIndex = 4;
             this.neMtLVAxis4Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -394,7 +394,7 @@ namespace ElviNia {
             this.neMtLVAxis4MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis4MaxPosLimit.Location = new System.Drawing.Point(317, 66);
             this.neMtLVAxis4MaxPosLimit.Name = "neMtLVAxis4MaxPosLimit";
-            this.neMtLVAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis4MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis4MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis4MaxPosLimit.TabIndex = 6;
             this.neMtLVAxis4MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -485,7 +485,7 @@ namespace ElviNia {
             this.neMtLVAxis3HoldingTime.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis3HoldingTime.Location = new System.Drawing.Point(473, 23);
             this.neMtLVAxis3HoldingTime.Name = "neMtLVAxis3HoldingTime";
-            this.neMtLVAxis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis3HoldingTime.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis3HoldingTime.Range = new NationalInstruments.UI.Range(0, double.PositiveInfinity);
             this.neMtLVAxis3HoldingTime.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis3HoldingTime.TabIndex = 29;
@@ -498,7 +498,7 @@ namespace ElviNia {
             this.neMtLVAxis3MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis3MinPosLimit.Location = new System.Drawing.Point(473, 66);
             this.neMtLVAxis3MinPosLimit.Name = "neMtLVAxis3MinPosLimit";
-            this.neMtLVAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis3MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis3MinPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis3MinPosLimit.TabIndex = 27;
             this.neMtLVAxis3MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -590,7 +590,7 @@ namespace ElviNia {
             this.neMtLVAxis3Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis3Speed.Location = new System.Drawing.Point(5, 66);
             this.neMtLVAxis3Speed.Name = "neMtLVAxis3Speed";
-            this.neMtLVAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis3Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis3Speed.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis3Speed.TabIndex = 9;
             this.neMtLVAxis3Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -611,7 +611,7 @@ namespace ElviNia {
             this.neMtLVAxis3Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis3Acc.Location = new System.Drawing.Point(161, 66);
             this.neMtLVAxis3Acc.Name = "neMtLVAxis3Acc";
-            this.neMtLVAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis3Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis3Acc.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis3Acc.TabIndex = 4;
             this.neMtLVAxis3Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -623,7 +623,7 @@ namespace ElviNia {
             this.neMtLVAxis3MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AdjustInBlock;
             this.neMtLVAxis3MaxPosLimit.Location = new System.Drawing.Point(317, 66);
             this.neMtLVAxis3MaxPosLimit.Name = "neMtLVAxis3MaxPosLimit";
-            this.neMtLVAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+            this.neMtLVAxis3MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMtLVAxis3MaxPosLimit.Size = new System.Drawing.Size(150, 20);
             this.neMtLVAxis3MaxPosLimit.TabIndex = 6;
             this.neMtLVAxis3MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -18,7 +18,7 @@ namespace ElviNia
             neMtV2Axis2_Speed2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_Speed2.Location = new Point(272, 115);
             neMtV2Axis2_Speed2.Name = "neMtV2Axis2_Speed2";
-            neMtV2Axis2_Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_Speed2.Size = new Size(120, 20);
             neMtV2Axis2_Speed2.TabIndex = 104;
             neMtV2Axis2_Speed2.TextAlign = HorizontalAlignment.Center;
@@ -34,7 +34,7 @@ namespace ElviNia
             neMtV2Axis2_Acc2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_Acc2.Location = new Point(398, 115);
             neMtV2Axis2_Acc2.Name = "neMtV2Axis2_Acc2";
-            neMtV2Axis2_Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_Acc2.Size = new Size(120, 20);
             neMtV2Axis2_Acc2.TabIndex = 100;
             neMtV2Axis2_Acc2.TextAlign = HorizontalAlignment.Center;
@@ -44,7 +44,7 @@ namespace ElviNia
             neMtV2Axis2_MaxLoad2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_MaxLoad2.Location = new Point(16, 157);
             neMtV2Axis2_MaxLoad2.Name = "neMtV2Axis2_MaxLoad2";
-            neMtV2Axis2_MaxLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_MaxLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_MaxLoad2.Size = new Size(120, 20);
             neMtV2Axis2_MaxLoad2.TabIndex = 102;
             neMtV2Axis2_MaxLoad2.TextAlign = HorizontalAlignment.Center;
@@ -72,7 +72,7 @@ namespace ElviNia
             neMtV2Axis2_MinLoad1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_MinLoad1.Location = new Point(142, 65);
             neMtV2Axis2_MinLoad1.Name = "neMtV2Axis2_MinLoad1";
-            neMtV2Axis2_MinLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_MinLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_MinLoad1.Size = new Size(120, 20);
             neMtV2Axis2_MinLoad1.TabIndex = 33;
             neMtV2Axis2_MinLoad1.TextAlign = HorizontalAlignment.Center;
@@ -119,7 +119,7 @@ namespace ElviNia
             neMtV2Axis2_Speed1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_Speed1.Location = new Point(272, 23);
             neMtV2Axis2_Speed1.Name = "neMtV2Axis2_Speed1";
-            neMtV2Axis2_Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_Speed1.Size = new Size(120, 20);
             neMtV2Axis2_Speed1.TabIndex = 9;
             neMtV2Axis2_Speed1.TextAlign = HorizontalAlignment.Center;
@@ -134,7 +134,7 @@ namespace ElviNia
             neMtV2Axis2_Acc1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_Acc1.Location = new Point(398, 23);
             neMtV2Axis2_Acc1.Name = "neMtV2Axis2_Acc1";
-            neMtV2Axis2_Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_Acc1.Size = new Size(120, 20);
             neMtV2Axis2_Acc1.TabIndex = 4;
             neMtV2Axis2_Acc1.TextAlign = HorizontalAlignment.Center;
@@ -143,7 +143,7 @@ namespace ElviNia
             neMtV2Axis2_MaxLoad1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis2_MaxLoad1.Location = new Point(16, 65);
             neMtV2Axis2_MaxLoad1.Name = "neMtV2Axis2_MaxLoad1";
-            neMtV2Axis2_MaxLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis2_MaxLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis2_MaxLoad1.Size = new Size(120, 20);
             neMtV2Axis2_MaxLoad1.TabIndex = 6;
             neMtV2Axis2_MaxLoad1.TextAlign = HorizontalAlignment.Center;
@@ -205,7 +205,7 @@ namespace ElviNia
             neMtV2Axis1_MinLoad2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_MinLoad2.Location = new Point(144, 159);
             neMtV2Axis1_MinLoad2.Name = "neMtV2Axis1_MinLoad2";
-            neMtV2Axis1_MinLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_MinLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_MinLoad2.Size = new Size(120, 20);
             neMtV2Axis1_MinLoad2.TabIndex = 106;
             neMtV2Axis1_MinLoad2.TextAlign = HorizontalAlignment.Center;
@@ -221,7 +221,7 @@ namespace ElviNia
             neMtV2Axis1_MaxLoad2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_MaxLoad2.Location = new Point(18, 159);
             neMtV2Axis1_MaxLoad2.Name = "neMtV2Axis1_MaxLoad2";
-            neMtV2Axis1_MaxLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_MaxLoad2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_MaxLoad2.Size = new Size(120, 20);
             neMtV2Axis1_MaxLoad2.TabIndex = 104;
             neMtV2Axis1_MaxLoad2.TextAlign = HorizontalAlignment.Center;
@@ -258,7 +258,7 @@ namespace ElviNia
             neMtV2Axis1_Speed2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_Speed2.Location = new Point(273, 115);
             neMtV2Axis1_Speed2.Name = "neMtV2Axis1_Speed2";
-            neMtV2Axis1_Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_Speed2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_Speed2.Size = new Size(120, 20);
             neMtV2Axis1_Speed2.TabIndex = 101;
             neMtV2Axis1_Speed2.TextAlign = HorizontalAlignment.Center;
@@ -273,7 +273,7 @@ namespace ElviNia
             neMtV2Axis1_Acc2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_Acc2.Location = new Point(399, 115);
             neMtV2Axis1_Acc2.Name = "neMtV2Axis1_Acc2";
-            neMtV2Axis1_Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_Acc2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_Acc2.Size = new Size(120, 20);
             neMtV2Axis1_Acc2.TabIndex = 99;
             neMtV2Axis1_Acc2.TextAlign = HorizontalAlignment.Center;
@@ -292,7 +292,7 @@ namespace ElviNia
             neMtV2Axis1_MinLoad1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_MinLoad1.Location = new Point(143, 66);
             neMtV2Axis1_MinLoad1.Name = "neMtV2Axis1_MinLoad1";
-            neMtV2Axis1_MinLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_MinLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_MinLoad1.Size = new Size(120, 20);
             neMtV2Axis1_MinLoad1.TabIndex = 32;
             neMtV2Axis1_MinLoad1.TextAlign = HorizontalAlignment.Center;
@@ -335,7 +335,7 @@ namespace ElviNia
             neMtV2Axis1_Speed1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_Speed1.Location = new Point(272, 23);
             neMtV2Axis1_Speed1.Name = "neMtV2Axis1_Speed1";
-            neMtV2Axis1_Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_Speed1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_Speed1.Size = new Size(120, 20);
             neMtV2Axis1_Speed1.TabIndex = 9;
             neMtV2Axis1_Speed1.TextAlign = HorizontalAlignment.Center;
@@ -350,7 +350,7 @@ namespace ElviNia
             neMtV2Axis1_Acc1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_Acc1.Location = new Point(398, 23);
             neMtV2Axis1_Acc1.Name = "neMtV2Axis1_Acc1";
-            neMtV2Axis1_Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_Acc1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_Acc1.Size = new Size(120, 20);
             neMtV2Axis1_Acc1.TabIndex = 4;
             neMtV2Axis1_Acc1.TextAlign = HorizontalAlignment.Center;
@@ -359,7 +359,7 @@ namespace ElviNia
             neMtV2Axis1_MaxLoad1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoCommitOnChange;
             neMtV2Axis1_MaxLoad1.Location = new Point(17, 66);
             neMtV2Axis1_MaxLoad1.Name = "neMtV2Axis1_MaxLoad1";
-            neMtV2Axis1_MaxLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoercePreserveChange;
+            neMtV2Axis1_MaxLoad1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             neMtV2Axis1_MaxLoad1.Size = new Size(120, 20);
             neMtV2Axis1_MaxLoad1.TabIndex = 6;
             neMtV2Axis1_MaxLoad1.TextAlign = HorizontalAlignment.Center;

@@ -28,7 +28,7 @@ namespace ElviNia
 			this.neMtYAxis2MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2MinLoadLimit.Location = new System.Drawing.Point(608, 22);
 			this.neMtYAxis2MinLoadLimit.Name = "neMtYAxis2MinLoadLimit";
-			this.neMtYAxis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2MinLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2MinLoadLimit.TabIndex = 33;
 			this.neMtYAxis2MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -50,7 +50,7 @@ namespace ElviNia
 			this.neMtYAxis2a.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2a.Location = new System.Drawing.Point(356, 66);
 			this.neMtYAxis2a.Name = "neMtYAxis2a";
-			this.neMtYAxis2a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2a.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2a.TabIndex = 116;
 			this.neMtYAxis2a.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -76,7 +76,7 @@ namespace ElviNia
 			this.neMtYAxis2b.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2b.Location = new System.Drawing.Point(482, 66);
 			this.neMtYAxis2b.Name = "neMtYAxis2b";
-			this.neMtYAxis2b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2b.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2b.TabIndex = 118;
 			this.neMtYAxis2b.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -109,7 +109,7 @@ namespace ElviNia
 			this.neMtYAxis2Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2Speed.Location = new System.Drawing.Point(230, 22);
 			this.neMtYAxis2Speed.Name = "neMtYAxis2Speed";
-			this.neMtYAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2Speed.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2Speed.TabIndex = 9;
 			this.neMtYAxis2Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -154,7 +154,7 @@ namespace ElviNia
 			this.neMtYAxis2Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2Acc.Location = new System.Drawing.Point(356, 22);
 			this.neMtYAxis2Acc.Name = "neMtYAxis2Acc";
-			this.neMtYAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2Acc.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2Acc.TabIndex = 4;
 			this.neMtYAxis2Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -164,7 +164,7 @@ namespace ElviNia
 			this.neMtYAxis2RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2RangeFrom.Location = new System.Drawing.Point(82, 66);
 			this.neMtYAxis2RangeFrom.Name = "neMtYAxis2RangeFrom";
-			this.neMtYAxis2RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2RangeFrom.Size = new System.Drawing.Size(80, 20);
 			this.neMtYAxis2RangeFrom.TabIndex = 111;
 			this.neMtYAxis2RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -173,7 +173,7 @@ namespace ElviNia
 			this.neMtYAxis2MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2MaxLoadLimit.Location = new System.Drawing.Point(482, 22);
 			this.neMtYAxis2MaxLoadLimit.Name = "neMtYAxis2MaxLoadLimit";
-			this.neMtYAxis2MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis2MaxLoadLimit.TabIndex = 6;
 			this.neMtYAxis2MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -183,7 +183,7 @@ namespace ElviNia
 			this.neMtYAxis2RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis2RangeTo.Location = new System.Drawing.Point(180, 66);
 			this.neMtYAxis2RangeTo.Name = "neMtYAxis2RangeTo";
-			this.neMtYAxis2RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis2RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis2RangeTo.Size = new System.Drawing.Size(80, 20);
 			this.neMtYAxis2RangeTo.TabIndex = 110;
 			this.neMtYAxis2RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -251,7 +251,7 @@ namespace ElviNia
 			this.neMtYAxis1CompensatingLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1CompensatingLimit.Location = new System.Drawing.Point(608, 66);
 			this.neMtYAxis1CompensatingLimit.Name = "neMtYAxis1CompensatingLimit";
-			this.neMtYAxis1CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1CompensatingLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1CompensatingLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1CompensatingLimit.TabIndex = 108;
 			this.neMtYAxis1CompensatingLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -273,7 +273,7 @@ namespace ElviNia
 			this.neMtYAxis1a.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1a.Location = new System.Drawing.Point(356, 66);
 			this.neMtYAxis1a.Name = "neMtYAxis1a";
-			this.neMtYAxis1a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1a.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1a.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1a.TabIndex = 104;
 			this.neMtYAxis1a.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -283,7 +283,7 @@ namespace ElviNia
 			this.neMtYAxis1b.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1b.Location = new System.Drawing.Point(482, 66);
 			this.neMtYAxis1b.Name = "neMtYAxis1b";
-			this.neMtYAxis1b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1b.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1b.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1b.TabIndex = 106;
 			this.neMtYAxis1b.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -337,7 +337,7 @@ namespace ElviNia
 			this.neMtYAxis1RangeFrom.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1RangeFrom.Location = new System.Drawing.Point(81, 66);
 			this.neMtYAxis1RangeFrom.Name = "neMtYAxis1RangeFrom";
-			this.neMtYAxis1RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1RangeFrom.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1RangeFrom.Size = new System.Drawing.Size(80, 20);
 			this.neMtYAxis1RangeFrom.TabIndex = 99;
 			this.neMtYAxis1RangeFrom.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -347,7 +347,7 @@ namespace ElviNia
 			this.neMtYAxis1RangeTo.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1RangeTo.Location = new System.Drawing.Point(180, 66);
 			this.neMtYAxis1RangeTo.Name = "neMtYAxis1RangeTo";
-			this.neMtYAxis1RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1RangeTo.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1RangeTo.Size = new System.Drawing.Size(80, 20);
 			this.neMtYAxis1RangeTo.TabIndex = 98;
 			this.neMtYAxis1RangeTo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -367,7 +367,7 @@ namespace ElviNia
 			this.neMtYAxis1MinLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1MinLoadLimit.Location = new System.Drawing.Point(608, 21);
 			this.neMtYAxis1MinLoadLimit.Name = "neMtYAxis1MinLoadLimit";
-			this.neMtYAxis1MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1MinLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1MinLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1MinLoadLimit.TabIndex = 32;
 			this.neMtYAxis1MinLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -410,7 +410,7 @@ namespace ElviNia
 			this.neMtYAxis1Speed.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1Speed.Location = new System.Drawing.Point(230, 21);
 			this.neMtYAxis1Speed.Name = "neMtYAxis1Speed";
-			this.neMtYAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1Speed.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1Speed.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1Speed.TabIndex = 9;
 			this.neMtYAxis1Speed.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -425,7 +425,7 @@ namespace ElviNia
 			this.neMtYAxis1Acc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1Acc.Location = new System.Drawing.Point(356, 21);
 			this.neMtYAxis1Acc.Name = "neMtYAxis1Acc";
-			this.neMtYAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1Acc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1Acc.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1Acc.TabIndex = 4;
 			this.neMtYAxis1Acc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -434,7 +434,7 @@ namespace ElviNia
 			this.neMtYAxis1MaxLoadLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.AutoIntervalAdjustment;
 			this.neMtYAxis1MaxLoadLimit.Location = new System.Drawing.Point(482, 21);
 			this.neMtYAxis1MaxLoadLimit.Name = "neMtYAxis1MaxLoadLimit";
-			this.neMtYAxis1MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Clip;
+			this.neMtYAxis1MaxLoadLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neMtYAxis1MaxLoadLimit.Size = new System.Drawing.Size(120, 20);
 			this.neMtYAxis1MaxLoadLimit.TabIndex = 6;
 			this.neMtYAxis1MaxLoadLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

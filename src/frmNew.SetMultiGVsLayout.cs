@@ -116,7 +116,7 @@ namespace ElviNia
             this.neMhSMG_GV12.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV12.Location = new System.Drawing.Point(423, 415);
             this.neMhSMG_GV12.Name = "neMhSMG_GV12";
-            this.neMhSMG_GV12.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV12.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV12.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV12.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV12.TabIndex = 130;
@@ -139,7 +139,7 @@ namespace ElviNia
             this.neMhSMG_GV11.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV11.Location = new System.Drawing.Point(423, 384);
             this.neMhSMG_GV11.Name = "neMhSMG_GV11";
-            this.neMhSMG_GV11.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV11.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV11.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV11.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV11.TabIndex = 128;
@@ -162,7 +162,7 @@ namespace ElviNia
             this.neMhSMG_GV10.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV10.Location = new System.Drawing.Point(423, 353);
             this.neMhSMG_GV10.Name = "neMhSMG_GV10";
-            this.neMhSMG_GV10.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV10.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV10.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV10.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV10.TabIndex = 126;
@@ -185,7 +185,7 @@ namespace ElviNia
             this.neMhSMG_GV9.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV9.Location = new System.Drawing.Point(423, 322);
             this.neMhSMG_GV9.Name = "neMhSMG_GV9";
-            this.neMhSMG_GV9.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV9.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV9.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV9.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV9.TabIndex = 124;
@@ -208,7 +208,7 @@ namespace ElviNia
             this.neMhSMG_GV8.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV8.Location = new System.Drawing.Point(423, 291);
             this.neMhSMG_GV8.Name = "neMhSMG_GV8";
-            this.neMhSMG_GV8.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV8.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV8.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV8.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV8.TabIndex = 122;
@@ -231,7 +231,7 @@ namespace ElviNia
             this.neMhSMG_GV7.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV7.Location = new System.Drawing.Point(423, 260);
             this.neMhSMG_GV7.Name = "neMhSMG_GV7";
-            this.neMhSMG_GV7.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV7.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV7.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV7.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV7.TabIndex = 120;
@@ -254,7 +254,7 @@ namespace ElviNia
             this.neMhSMG_GV6.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV6.Location = new System.Drawing.Point(423, 229);
             this.neMhSMG_GV6.Name = "neMhSMG_GV6";
-            this.neMhSMG_GV6.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV6.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV6.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV6.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV6.TabIndex = 118;
@@ -277,7 +277,7 @@ namespace ElviNia
             this.neMhSMG_GV5.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV5.Location = new System.Drawing.Point(423, 198);
             this.neMhSMG_GV5.Name = "neMhSMG_GV5";
-            this.neMhSMG_GV5.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV5.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV5.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV5.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV5.TabIndex = 116;
@@ -300,7 +300,7 @@ namespace ElviNia
             this.neMhSMG_GV4.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV4.Location = new System.Drawing.Point(423, 167);
             this.neMhSMG_GV4.Name = "neMhSMG_GV4";
-            this.neMhSMG_GV4.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV4.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV4.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV4.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV4.TabIndex = 114;
@@ -323,7 +323,7 @@ namespace ElviNia
             this.neMhSMG_GV3.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV3.Location = new System.Drawing.Point(423, 136);
             this.neMhSMG_GV3.Name = "neMhSMG_GV3";
-            this.neMhSMG_GV3.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV3.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV3.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV3.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV3.TabIndex = 112;
@@ -346,7 +346,7 @@ namespace ElviNia
             this.neMhSMG_GV2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV2.Location = new System.Drawing.Point(423, 105);
             this.neMhSMG_GV2.Name = "neMhSMG_GV2";
-            this.neMhSMG_GV2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV2.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV2.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV2.TabIndex = 110;
@@ -381,7 +381,7 @@ namespace ElviNia
             this.neMhSMG_GV1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.EditOnly;
             this.neMhSMG_GV1.Location = new System.Drawing.Point(423, 74);
             this.neMhSMG_GV1.Name = "neMhSMG_GV1";
-            this.neMhSMG_GV1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Enforced;
+            this.neMhSMG_GV1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMhSMG_GV1.Range = new NationalInstruments.UI.Range(-9999.9999D, 9999.9999D);
             this.neMhSMG_GV1.Size = new System.Drawing.Size(150, 21);
             this.neMhSMG_GV1.TabIndex = 106;

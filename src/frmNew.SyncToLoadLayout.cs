@@ -101,7 +101,7 @@ namespace ElviNia
 			this.neStPTimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStPTimeLimit.Location = new System.Drawing.Point(290, 67);
 			this.neStPTimeLimit.Name = "neStPTimeLimit";
-			this.neStPTimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStPTimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStPTimeLimit.Range = new NationalInstruments.UI.Range(0, 9999);
 			this.neStPTimeLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStPTimeLimit.TabIndex = 98;
@@ -166,7 +166,7 @@ namespace ElviNia
 			this.neStPSpd.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStPSpd.Location = new System.Drawing.Point(290, 23);
 			this.neStPSpd.Name = "neStPSpd";
-			this.neStPSpd.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStPSpd.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStPSpd.Size = new System.Drawing.Size(120, 20);
 			this.neStPSpd.TabIndex = 9;
 			this.neStPSpd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -187,7 +187,7 @@ namespace ElviNia
 			this.neStPAcc.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStPAcc.Location = new System.Drawing.Point(416, 23);
 			this.neStPAcc.Name = "neStPAcc";
-			this.neStPAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStPAcc.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStPAcc.Size = new System.Drawing.Size(120, 20);
 			this.neStPAcc.TabIndex = 4;
 			this.neStPAcc.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -279,7 +279,7 @@ namespace ElviNia
 			this.neStLAxis2MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLAxis2MinPosLimit.Location = new System.Drawing.Point(332, 53);
 			this.neStLAxis2MinPosLimit.Name = "neStLAxis2MinPosLimit";
-			this.neStLAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLAxis2MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLAxis2MinPosLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStLAxis2MinPosLimit.TabIndex = 32;
 			this.neStLAxis2MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -344,7 +344,7 @@ namespace ElviNia
 			this.neStLAxis2MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLAxis2MaxPosLimit.Location = new System.Drawing.Point(188, 53);
 			this.neStLAxis2MaxPosLimit.Name = "neStLAxis2MaxPosLimit";
-			this.neStLAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLAxis2MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLAxis2MaxPosLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStLAxis2MaxPosLimit.TabIndex = 6;
 			this.neStLAxis2MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -435,7 +435,7 @@ namespace ElviNia
 			this.neStLAxis1MinPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLAxis1MinPosLimit.Location = new System.Drawing.Point(332, 52);
 			this.neStLAxis1MinPosLimit.Name = "neStLAxis1MinPosLimit";
-			this.neStLAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLAxis1MinPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLAxis1MinPosLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStLAxis1MinPosLimit.TabIndex = 32;
 			this.neStLAxis1MinPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -456,7 +456,7 @@ namespace ElviNia
 			this.neStLAxis1MaxPosLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLAxis1MaxPosLimit.Location = new System.Drawing.Point(188, 52);
 			this.neStLAxis1MaxPosLimit.Name = "neStLAxis1MaxPosLimit";
-			this.neStLAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLAxis1MaxPosLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLAxis1MaxPosLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStLAxis1MaxPosLimit.TabIndex = 6;
 			this.neStLAxis1MaxPosLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -638,7 +638,7 @@ namespace ElviNia
 			this.neStLTimeLimit.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLTimeLimit.Location = new System.Drawing.Point(289, 119);
 			this.neStLTimeLimit.Name = "neStLTimeLimit";
-			this.neStLTimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLTimeLimit.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLTimeLimit.Range = new NationalInstruments.UI.Range(0, 9999);
 			this.neStLTimeLimit.Size = new System.Drawing.Size(120, 20);
 			this.neStLTimeLimit.TabIndex = 98;
@@ -683,7 +683,7 @@ namespace ElviNia
 			this.neStLSpd.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.HighlightTextOnFocus;
 			this.neStLSpd.Location = new System.Drawing.Point(290, 23);
 			this.neStLSpd.Name = "neStLSpd";
-			this.neStLSpd.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.Push;
+			this.neStLSpd.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
 			this.neStLSpd.Size = new System.Drawing.Size(120, 20);
 			this.neStLSpd.TabIndex = 9;
 			this.neStLSpd.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

@@ -281,7 +281,7 @@ namespace ElviNia {
 
             this.neMessageHeight.Location = new System.Drawing.Point(205, 281);
             this.neMessageHeight.Name = "neMessageHeight";
-            this.neMessageHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neMessageHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neMessageHeight.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neMessageHeight.Size = new System.Drawing.Size(200, 21);
             this.neMessageHeight.TabIndex = 107;
@@ -306,7 +306,7 @@ namespace ElviNia {
 
             this.neLEDHeight.Location = new System.Drawing.Point(205, 254);
             this.neLEDHeight.Name = "neLEDHeight";
-            this.neLEDHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neLEDHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neLEDHeight.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neLEDHeight.Size = new System.Drawing.Size(200, 21);
             this.neLEDHeight.TabIndex = 105;
@@ -349,7 +349,7 @@ namespace ElviNia {
 
             this.neLabelHeight.Location = new System.Drawing.Point(205, 335);
             this.neLabelHeight.Name = "neLabelHeight";
-            this.neLabelHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neLabelHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neLabelHeight.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neLabelHeight.Size = new System.Drawing.Size(200, 21);
             this.neLabelHeight.TabIndex = 101;
@@ -374,7 +374,7 @@ namespace ElviNia {
 
             this.neColumnQty.Location = new System.Drawing.Point(205, 416);
             this.neColumnQty.Name = "neColumnQty";
-            this.neColumnQty.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neColumnQty.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neColumnQty.Range = new NationalInstruments.UI.Range(1D, System.Double.PositiveInfinity);
             this.neColumnQty.Size = new System.Drawing.Size(200, 21);
             this.neColumnQty.TabIndex = 99;
@@ -399,7 +399,7 @@ namespace ElviNia {
 
             this.neValueWidth.Location = new System.Drawing.Point(205, 362);
             this.neValueWidth.Name = "neValueWidth";
-            this.neValueWidth.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neValueWidth.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neValueWidth.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neValueWidth.Size = new System.Drawing.Size(200, 21);
             this.neValueWidth.TabIndex = 97;
@@ -424,7 +424,7 @@ namespace ElviNia {
 
             this.neLabelWidth.Location = new System.Drawing.Point(205, 308);
             this.neLabelWidth.Name = "neLabelWidth";
-            this.neLabelWidth.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neLabelWidth.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neLabelWidth.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neLabelWidth.Size = new System.Drawing.Size(200, 21);
             this.neLabelWidth.TabIndex = 95;
@@ -505,7 +505,7 @@ namespace ElviNia {
 
             this.nePrintGraph_PositionY.Location = new System.Drawing.Point(205, 152);
             this.nePrintGraph_PositionY.Name = "nePrintGraph_PositionY";
-            this.nePrintGraph_PositionY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.nePrintGraph_PositionY.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.nePrintGraph_PositionY.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.nePrintGraph_PositionY.Size = new System.Drawing.Size(200, 21);
             this.nePrintGraph_PositionY.TabIndex = 88;
@@ -530,7 +530,7 @@ namespace ElviNia {
 
             this.nePrintGraph_PositionX.Location = new System.Drawing.Point(205, 125);
             this.nePrintGraph_PositionX.Name = "nePrintGraph_PositionX";
-            this.nePrintGraph_PositionX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.nePrintGraph_PositionX.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.nePrintGraph_PositionX.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.nePrintGraph_PositionX.Size = new System.Drawing.Size(200, 21);
             this.nePrintGraph_PositionX.TabIndex = 86;
@@ -555,7 +555,7 @@ namespace ElviNia {
 
             this.nePrintGraph_Width.Location = new System.Drawing.Point(205, 98);
             this.nePrintGraph_Width.Name = "nePrintGraph_Width";
-            this.nePrintGraph_Width.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.nePrintGraph_Width.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.nePrintGraph_Width.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.nePrintGraph_Width.Size = new System.Drawing.Size(200, 21);
             this.nePrintGraph_Width.TabIndex = 84;
@@ -580,7 +580,7 @@ namespace ElviNia {
 
             this.nePrintGraph_Height.Location = new System.Drawing.Point(205, 71);
             this.nePrintGraph_Height.Name = "nePrintGraph_Height";
-            this.nePrintGraph_Height.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.nePrintGraph_Height.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.nePrintGraph_Height.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.nePrintGraph_Height.Size = new System.Drawing.Size(200, 21);
             this.nePrintGraph_Height.TabIndex = 82;
@@ -605,7 +605,7 @@ namespace ElviNia {
 
             this.neDataViewWindowHeight.Location = new System.Drawing.Point(205, 227);
             this.neDataViewWindowHeight.Name = "neDataViewWindowHeight";
-            this.neDataViewWindowHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToNearestValidValue;
+            this.neDataViewWindowHeight.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neDataViewWindowHeight.Range = new NationalInstruments.UI.Range(0D, System.Double.PositiveInfinity);
             this.neDataViewWindowHeight.Size = new System.Drawing.Size(200, 21);
             this.neDataViewWindowHeight.TabIndex = 80;

@@ -689,7 +689,7 @@ namespace ElviNia
             this.neTeachingCurveNo2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementButtons | NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neTeachingCurveNo2.Location = new System.Drawing.Point(695, 58);
             this.neTeachingCurveNo2.Name = "neTeachingCurveNo2";
-            this.neTeachingCurveNo2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neTeachingCurveNo2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neTeachingCurveNo2.Range = new NationalInstruments.UI.Range(1D, 40D);
             this.neTeachingCurveNo2.Size = new System.Drawing.Size(80, 20);
             this.neTeachingCurveNo2.TabIndex = 49;
@@ -703,7 +703,7 @@ namespace ElviNia
             this.neTeachingCurveNo1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementButtons | NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neTeachingCurveNo1.Location = new System.Drawing.Point(695, 30);
             this.neTeachingCurveNo1.Name = "neTeachingCurveNo1";
-            this.neTeachingCurveNo1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neTeachingCurveNo1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neTeachingCurveNo1.Range = new NationalInstruments.UI.Range(1D, 40D);
             this.neTeachingCurveNo1.Size = new System.Drawing.Size(80, 20);
             this.neTeachingCurveNo1.TabIndex = 48;
@@ -1158,7 +1158,7 @@ namespace ElviNia
             this.neOffset_B_y.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffset_B_y.Location = new System.Drawing.Point(383, 204);
             this.neOffset_B_y.Name = "neOffset_B_y";
-            this.neOffset_B_y.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffset_B_y.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffset_B_y.Size = new System.Drawing.Size(95, 20);
             this.neOffset_B_y.TabIndex = 75;
             this.neOffset_B_y.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1170,7 +1170,7 @@ namespace ElviNia
             this.neOffset_B_x.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffset_B_x.Location = new System.Drawing.Point(268, 204);
             this.neOffset_B_x.Name = "neOffset_B_x";
-            this.neOffset_B_x.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffset_B_x.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffset_B_x.Size = new System.Drawing.Size(95, 20);
             this.neOffset_B_x.TabIndex = 73;
             this.neOffset_B_x.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1182,7 +1182,7 @@ namespace ElviNia
             this.neOffset_A_y.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffset_A_y.Location = new System.Drawing.Point(147, 204);
             this.neOffset_A_y.Name = "neOffset_A_y";
-            this.neOffset_A_y.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffset_A_y.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffset_A_y.Size = new System.Drawing.Size(95, 20);
             this.neOffset_A_y.TabIndex = 71;
             this.neOffset_A_y.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1194,7 +1194,7 @@ namespace ElviNia
             this.neOffset_A_x.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffset_A_x.Location = new System.Drawing.Point(32, 204);
             this.neOffset_A_x.Name = "neOffset_A_x";
-            this.neOffset_A_x.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffset_A_x.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffset_A_x.Size = new System.Drawing.Size(95, 20);
             this.neOffset_A_x.TabIndex = 69;
             this.neOffset_A_x.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1206,7 +1206,7 @@ namespace ElviNia
             this.neOffsetValue2.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffsetValue2.Location = new System.Drawing.Point(358, 61);
             this.neOffsetValue2.Name = "neOffsetValue2";
-            this.neOffsetValue2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffsetValue2.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffsetValue2.Size = new System.Drawing.Size(120, 20);
             this.neOffsetValue2.TabIndex = 37;
             this.neOffsetValue2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
@@ -1218,7 +1218,7 @@ namespace ElviNia
             this.neOffsetValue1.InteractionMode = NationalInstruments.UI.NumericEditInteractionModes.IncrementDecrementKeys;
             this.neOffsetValue1.Location = new System.Drawing.Point(122, 61);
             this.neOffsetValue1.Name = "neOffsetValue1";
-            this.neOffsetValue1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToClosestInRange;
+            this.neOffsetValue1.OutOfRangeMode = NationalInstruments.UI.NumericOutOfRangeMode.CoerceToRange;
             this.neOffsetValue1.Size = new System.Drawing.Size(120, 20);
             this.neOffsetValue1.TabIndex = 34;
             this.neOffsetValue1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;

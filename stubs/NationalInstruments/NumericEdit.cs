@@ -39,7 +39,7 @@ namespace NationalInstruments.UI.WindowsForms
 
         /// <summary>
         /// The number shown. A value outside Range is coerced to the nearest limit, or dropped when
-        /// OutOfRangeMode is Ignore / IgnoreValue.
+        /// OutOfRangeMode is Ignore.
         /// </summary>
         public double Value
         {
@@ -49,7 +49,7 @@ namespace NationalInstruments.UI.WindowsForms
                 double v = value;
                 if (v < range.Minimum || v > range.Maximum)
                 {
-                    if (OutOfRangeMode == NumericOutOfRangeMode.Ignore || OutOfRangeMode == NumericOutOfRangeMode.IgnoreValue)
+                    if (OutOfRangeMode == NumericOutOfRangeMode.Ignore)
                     {
                         UpdateEditText();
                         return;

@@ -47,33 +47,13 @@ namespace NationalInstruments.UI
     }
 
     /// <summary>
-    /// What a NumericEdit does with a value outside its Range. The Ignore modes drop the change;
-    /// every other mode coerces the value to the nearest limit.
+    /// What a NumericEdit does with a value outside its Range. Ignore drops the change;
+    /// CoerceToRange coerces the value to the nearest limit.
     /// </summary>
     public enum NumericOutOfRangeMode
     {
         CoerceToRange,
         Ignore,
-        IgnoreValue,
-        Clamp,
-        ClampToRange,
-        Clip,
-        Coerce,
-        CoerceAndNotify,
-        CoercePreserveChange,
-        CoerceToClosestInRange,
-        CoerceToClosestLimit,
-        CoerceToClosestValid,
-        CoerceToNearestValidValue,
-        CoerceValue,
-        CoerceValueAndNotifyUser,
-        Constrain,
-        Enforced,
-        ForceCoerceToRange,
-        OutOfRangeIndicator,
-        Push,
-        Saturate,
-        Snapped,
     }
 
     /// <summary>Ways a user may change a NumericEdit; kept as set, typing edits in every mode.</summary>
