@@ -723,27 +723,27 @@ namespace ElviNia
 
             if (openDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                // The dataset is cleared before ReadXml so that rows from the program opened
-                // earlier are not merged into the one being loaded.
-                var dsBackup = dsProgramTemp.Copy();
+                // As in OPEN EXAMPLE, the file is first read into an empty copy of the tables, so
+                // a file that can't be read leaves the open program as it was.
                 try
                 {
-                    dsProgramTemp.Clear();
-                    dsProgramTemp.Dispose();
-
-                    dsProgramTemp.ReadXml(openDlg.FileName);
-
-                    // for capability of fieldbus FIX
-                    InsertFieldbusOut();
-                    InsertFieldbusIn();
+                    dsProgramTemp.Clone().ReadXml(openDlg.FileName);
                 }
                 catch (Exception err)
                 {
-                    dsProgramTemp.Clear();
-                    dsProgramTemp.Merge(dsBackup);
                     XtraMessageBox.Show(err.Message, "EXCEPTION ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+                // The dataset is cleared before ReadXml so that rows from the program opened
+                // earlier are not merged into the one being loaded.
+                dsProgramTemp.Clear();
+                dsProgramTemp.Dispose();
+
+                dsProgramTemp.ReadXml(openDlg.FileName);
+
+                // for capability of fieldbus FIX
+                InsertFieldbusOut();
+                InsertFieldbusIn();
 
                 UpdateTitle();
             }
