@@ -301,6 +301,9 @@ namespace ElviNia {
             //Reset Config Version Flag
             strConfigVer_Old = myStatus.strNewConfigVer;
             strConfigDateTime_Old = myStatus.strNewConfigDateTime;
+            // A run asked for by the main window (repeat test) goes out just before a status
+            // request, so that the status read next already shows it.
+            if (FlagM_PC_RunPrg && Flag_RS == false) Request("@PC;S;$");
             // Flag_RS is set after each status request and is not cleared here, so another poll
             // happens only after other code resets it.
             if (bRTMode == false && Flag_RS == false) {
@@ -413,7 +416,10 @@ namespace ElviNia {
             // existing one.
             bConnected_Old = bConnected;
             } finally {
-            // The busy flag is cleared even when an exception above ends the poll early.
+            // The busy flag is cleared even when an exception above ends the poll early. So is
+            // the run flag: one raised while this poll ran may not have seen the run it sent or
+            // the result it read; the main window raises it again if a run is still due.
+            FlagM_PC_RunPrg = false;
             bThreadOACIS_Updating = false;
             }
         }

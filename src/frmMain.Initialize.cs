@@ -861,6 +861,13 @@ namespace ElviNia
                     // Setting FlagM_PC_LiveData after a result handles live data again for the
                     // next cycle.
                     myOACIS.FlagM_PC_LiveData = true;
+                    // A result during a repeat test counts one repeated cycle; the last one ends the repeat.
+                    if (GbDev_RunRepeat)
+                    {
+                        GiDev_RepeatedCycles++;
+                        Dev_LblRepeatedCycles.Text = GiDev_RepeatedCycles + " /";
+                        if (GiDev_RepeatedCycles >= GiDev_RepeatCycles) GbDev_RunRepeat = false;
+                    }
                 }
 
                 //6. Config-ReportSetting Changed  - 2011.05.26 -

@@ -312,6 +312,43 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void DevRepeat_RunsTheCyclesThenStops_StopRepeatEndsTheStarts()
+        {
+            var lines = Connect();
+            Func<int> starts = () => { lock (lines) { return lines.Count(l => l.Contains("@PC;S;$")); } };
+            // The station's poll and the window's timer step, as the running program takes them.
+            Action<Func<bool>, int> run = (until, sec) =>
+            {
+                for (DateTime t = DateTime.Now.AddSeconds(sec); !until() && DateTime.Now < t; System.Threading.Thread.Sleep(20))
+                {
+                    Call(main.myOACIS, "ThreadOACIS_Update");
+                    Call(main, "ThreadMain_Update");
+                }
+            };
+            using (Dialogs dlg = new Dialogs { strPW = "<dev-password>" + DateTime.Now.ToString("yyyyMMdd") })
+            {
+                Call(main, "Dev_BtnEnable_Click", null, EventArgs.Empty);
+                Ctl<DevExpress.XtraEditors.TextEdit>("Dev_TxtRepeatInterval").Text = "1";
+                Ctl<DevExpress.XtraEditors.TextEdit>("Dev_TxtRepeatCycles").Text = "2";
+                Ctl<DevExpress.XtraEditors.SimpleButton>("Dev_BtnRunRepeat").PerformClick();
+                run(() => !Get<bool>(main, "GbDev_RunRepeat"), 60);
+                run(() => false, 2);
+
+                Assert.Equal("2 /", Ctl<DevExpress.XtraEditors.LabelControl>("Dev_LblRepeatedCycles").Text);
+                Assert.Equal(2, starts());
+
+                Ctl<DevExpress.XtraEditors.TextEdit>("Dev_TxtRepeatCycles").Text = "5";
+                Ctl<DevExpress.XtraEditors.SimpleButton>("Dev_BtnRunRepeat").PerformClick();
+                run(() => starts() == 3, 10);
+                Ctl<DevExpress.XtraEditors.SimpleButton>("Dev_BtnStopRepeat").PerformClick();
+                run(() => false, 3);
+
+                Assert.Equal(3, starts());
+                Assert.Empty(dlg.Captions);
+            }
+        }
+
+        [Fact]
         public void ResetCount_ClearsPassAndFail()
         {
             main.myOACIS.myResult = new OACIS_Result();
