@@ -168,6 +168,32 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void Edit_TwoDeletesInARowDeleteTheRowShownFocused()
+        {
+            DataSet ds = App.myDataSetTemplate.dsOACISCenter.Clone();
+            string[] strNames = { "BETA", "ALPHA", "SIM" };
+            for (int i = 0; i < strNames.Length; i++)
+            {
+                DataRow dr = ds.Tables[0].NewRow();
+                dr[0] = strNames[i];
+                dr[1] = "127.0.0." + (i + 1);
+                ds.Tables[0].Rows.Add(dr);
+            }
+            ds.WriteXml(Path.Combine(strRootDir, "OACISCenter.xml"));
+            App.myRootDir = new RootDir { strRootDir = strRootDir };
+
+            frmAppEdit edit = new frmAppEdit(ds);
+            edit.Show();
+            var gv = Get<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "xgvApp");
+            gv.FocusedRowHandle = 0;
+            Call(edit, "DELETE_Click", null, EventArgs.Empty);
+            Call(edit, "DELETE_Click", null, EventArgs.Empty);
+
+            Assert.Equal(new object[] { "SIM" }, edit.dsOACISCenterTemp.Tables[0].Rows.Cast<DataRow>().Select(r => r[0]));
+            edit.Close();
+        }
+
+        [Fact]
         public void Edit_SaveRebuildsTheStationsWithNoCanceledPopUp()
         {
             System.Diagnostics.Process device = StartDevice();

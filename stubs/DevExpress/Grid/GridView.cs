@@ -309,7 +309,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 var g = Grid;
                 if (g == null || g.Rows.Count == 0) return InvalidRowHandle;
-                int y = g.CurrentCellAddress.Y;
+                int y = g.CurrentCell?.RowIndex ?? -1;
                 return y >= 0 ? y : 0;
             }
             set
