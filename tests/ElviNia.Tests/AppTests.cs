@@ -119,6 +119,23 @@ namespace ElviNia.Tests
         }
 
         [Fact]
+        public void Start_WithNoStations_EditLiesInTheShownPart()
+        {
+            App.myDataSetTemplate.dsOACISCenter.Clone().WriteXml(Path.Combine(strRootDir, "OACISCenter.xml"));
+            frmApp app = StartApp();
+
+            Control btnEdit = Get<Control>(app, "btnEdit");
+            Rectangle r = btnEdit.Bounds;
+            // Each parent up to the form clips it: EDIT must lie inside every one of them.
+            for (Control c = btnEdit.Parent; c != null; r.Offset(c.Location), c = c.Parent)
+            {
+                Assert.True(c.ClientRectangle.Contains(r), c.Name + " " + c.ClientRectangle + " does not hold EDIT at " + r);
+                if (c == app) break;
+            }
+            app.Close();
+        }
+
+        [Fact]
         public void Edit_SaveWritesRootDirStationListAndLanguage()
         {
             string strNewRoot = Path.Combine(strRunDir, "root2");

@@ -242,6 +242,13 @@ namespace DevExpress.XtraEditors
 
         protected override void OnResize(EventArgs e) { base.OnResize(e); Arrange(); }
 
+        /// <summary>Scales the splitter position with its form, along the split's direction.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            position = (int)Math.Round(position * (horizontal ? factor.Width : factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         void Arrange()
         {
             SuspendLayout();
