@@ -130,7 +130,6 @@ namespace ElviNia.Tests
             for (Control c = btnEdit.Parent; c != null; r.Offset(c.Location), c = c.Parent)
             {
                 Assert.True(c.ClientRectangle.Contains(r), c.Name + " " + c.ClientRectangle + " does not hold EDIT at " + r);
-                if (c == app) break;
             }
             app.Close();
         }
