@@ -142,6 +142,7 @@ namespace ElviNia
                         using (System.IO.FileStream streamIn = new FileStream(OfileDlg.FileName, FileMode.Open))
                         {
                             SoapFormatter soapFormatter = new SoapFormatter();
+                            soapFormatter.Binder = new frmViewGraph.GraphSoapBinder();
                             ReportSetting myReportSetting = (ReportSetting)soapFormatter.Deserialize(streamIn);
                             myReportSettingTemp = new ReportSettingX(myReportSetting);
 

@@ -427,6 +427,7 @@ namespace ElviNia
                         using (System.IO.FileStream reader = new System.IO.FileStream(dialog.FileName, System.IO.FileMode.Open))
                         {
                             SoapFormatter f = new SoapFormatter();
+                            f.Binder = new frmViewGraph.GraphSoapBinder();
                             config myConfigT = (config)f.Deserialize(reader);
                             UpdateScreen(myConfigT);
                             XtraMessageBox.Show("Sucess to read Config", "READ CONFIG", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -280,6 +280,7 @@ namespace ElviNia
                         {
 
                             SoapFormatter Reader = new SoapFormatter();
+                            Reader.Binder = new frmViewGraph.GraphSoapBinder();
                             myTeachingCurve_temp = (TeachingCurve)Reader.Deserialize(myFs);
                             bFile = true;
                         }

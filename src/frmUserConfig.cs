@@ -279,6 +279,7 @@ namespace ElviNia
                         using (FileStream sr = new FileStream(xOpenFD.FileName, FileMode.Open))
                         {
                             SoapFormatter formatter = new SoapFormatter();
+                            formatter.Binder = new frmViewGraph.GraphSoapBinder();
                             configUser1 myUC = (configUser1)formatter.Deserialize(sr);
 
                             UpdateScreen(myUC);

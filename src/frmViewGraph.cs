@@ -319,18 +319,22 @@ namespace ElviNia
                 string asmName = new System.Reflection.AssemblyName(assemblyName).Name;
                 System.Reflection.Assembly appAsm = typeof(DAQXY).Assembly;
                 System.Reflection.Assembly coreAsm = typeof(string).Assembly;
+                System.Reflection.Assembly drawAsm = typeof(System.Drawing.Font).Assembly;
                 Type t = null;
                 if (asmName == appAsm.GetName().Name) t = appAsm.GetType(typeName, false);
                 else if (asmName == coreAsm.GetName().Name) t = coreAsm.GetType(typeName, false);
+                else if (asmName == drawAsm.GetName().Name) t = drawAsm.GetType(typeName, false);
 
                 if (t != null)
                 {
                     Type e = t;
                     while (e.IsArray) e = e.GetElementType();
-                    if (e.Assembly == appAsm || e.IsPrimitive || e == typeof(string) || e == typeof(decimal) || e == typeof(DateTime))
+                    // Report settings hold fonts and colours.
+                    if (e.Assembly == appAsm || e.IsPrimitive || e == typeof(string) || e == typeof(decimal) || e == typeof(DateTime)
+                        || e == typeof(System.Drawing.Font) || e == typeof(System.Drawing.FontStyle) || e == typeof(System.Drawing.GraphicsUnit) || e == typeof(System.Drawing.Color))
                         return t;
                 }
-                throw new System.Runtime.Serialization.SerializationException("Unexpected type in graph file: " + typeName);
+                throw new System.Runtime.Serialization.SerializationException("Unexpected type in file: " + typeName);
             }
         }
 

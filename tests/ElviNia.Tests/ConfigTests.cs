@@ -114,6 +114,18 @@ namespace ElviNia.Tests
             Call(f, "BtnOpen_Click", null, EventArgs.Empty);
             Assert.Equal(123.5, Convert.ToDouble(Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text));
             Assert.True(rs.chkUseFormat.Checked);
+
+            // The old format (.oac) opens too; an .oac holding another type is refused.
+            var soap = (System.Runtime.Serialization.IFormatter)Activator.CreateInstance(Type.GetType("System.Runtime.Serialization.Formatters.Soap.SoapFormatter, System.Runtime.Serialization.Formatters.Soap, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"));
+            using (FileStream fs = File.Create(Path.Combine(strCfgDir, "OLD.oac"))) soap.Serialize(fs, c);
+            using (FileStream fs = File.Create(Path.Combine(strCfgDir, "OTHER.oac"))) soap.Serialize(fs, new System.Collections.Specialized.StringCollection());
+            Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text = "1";
+            strFileToOpen = Path.Combine(strCfgDir, "OLD.oac");
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(123.5, Convert.ToDouble(Ctl<UCConfig_Axis>(f, "ucConfig_Axis1").txtSpdLimit.Text));
+            strFileToOpen = Path.Combine(strCfgDir, "OTHER.oac");
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Contains(dlg.Texts, x => x != null && x.Contains("Unexpected type in file: System.Collections.Specialized.StringCollection"));
         }
 
         [Fact]
@@ -196,6 +208,20 @@ namespace ElviNia.Tests
             Call(f, "btnOpen_Click", null, EventArgs.Empty);
             Assert.Equal(12.5, t.Rows[0][2]);
             Assert.Equal("UCT", Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text);
+
+            // The old format (.uoac) opens too; a .uoac holding another type is refused.
+            var soap = (System.Runtime.Serialization.IFormatter)Activator.CreateInstance(Type.GetType("System.Runtime.Serialization.Formatters.Soap.SoapFormatter, System.Runtime.Serialization.Formatters.Soap, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"));
+            configUser1 uc = new configUser1 { strName = "OLD" };
+            uc.strArr[1] = "+0007.5000";
+            using (FileStream fs = File.Create(Path.Combine(strCfgDir, "OLD.uoac"))) soap.Serialize(fs, uc);
+            using (FileStream fs = File.Create(Path.Combine(strCfgDir, "OTHER.uoac"))) soap.Serialize(fs, new System.Collections.Specialized.StringCollection());
+            strFileToOpen = Path.Combine(strCfgDir, "OLD.uoac");
+            Call(f, "btnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(7.5, t.Rows[1][2]);
+            strFileToOpen = Path.Combine(strCfgDir, "OTHER.uoac");
+            Call(f, "btnOpen_Click", null, EventArgs.Empty);
+            Assert.Contains(dlg.Texts, x => x != null && x.Contains("Unexpected type in file: System.Collections.Specialized.StringCollection"));
+            Assert.Equal("OLD", Ctl<DevExpress.XtraEditors.TextEdit>(f, "txtName").Text);
         }
 
         [Fact]

@@ -118,6 +118,21 @@ namespace ElviNia.Tests
             Get<DevExpress.XtraEditors.RadioGroup>(f, "RdgOpen").SelectedIndex = 1;
             Call(f, "BtnOpen_Click", null, EventArgs.Empty);
             Assert.Equal(back.y, Get<DataSet>(f, "GdsTeachingCurve2").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])));
+
+            // The old format (.tch) opens as curve #1 too; a .tch holding another type is refused.
+            var soap = (System.Runtime.Serialization.IFormatter)Activator.CreateInstance(Type.GetType("System.Runtime.Serialization.Formatters.Soap.SoapFormatter, System.Runtime.Serialization.Formatters.Soap, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"));
+            string strOld = Path.Combine(strSysDir, "teachingCurve", "OLD.tch"), strOther = Path.Combine(strSysDir, "teachingCurve", "OTHER.tch");
+            using (FileStream fs = File.Create(strOld)) soap.Serialize(fs, new TeachingCurve { strName = "OLD", x = new[] { 0, 1.0 }, y = new[] { 2, 3.0 } });
+            using (FileStream fs = File.Create(strOther)) soap.Serialize(fs, new System.Collections.Specialized.StringCollection());
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "ChkReadFromOACIS").Checked = false;
+            Get<DevExpress.XtraEditors.RadioGroup>(f, "RdgOpen").SelectedIndex = 0;
+            strFile = strOld;
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { 2, 3.0 }, tbl.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["Y"])));
+            strFile = strOther;
+            Call(f, "BtnOpen_Click", null, EventArgs.Empty);
+            Assert.Contains(dlg.Texts, x => x != null && x.Contains("Unexpected type in file: System.Collections.Specialized.StringCollection"));
+            Assert.Equal(2, tbl.Rows.Count);
         }
 
         [Fact]
