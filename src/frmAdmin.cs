@@ -346,6 +346,7 @@ namespace ElviNia
             {
                 FileStream fs = new FileStream(ofDlgAdmin.FileName, FileMode.Open);
                 SoapFormatter formatter = new SoapFormatter();
+                formatter.Binder = new frmViewGraph.GraphSoapBinder();
                 this.myConfigUser1 = (configUser1)formatter.Deserialize(fs);
                 fs.Close();
 

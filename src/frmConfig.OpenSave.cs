@@ -81,6 +81,7 @@ namespace ElviNia
 			
 				FileStream myFileStream = new FileStream(ofDlgConfig.FileName, FileMode.Open);
 				SoapFormatter mySoapFormatter = new SoapFormatter();
+				mySoapFormatter.Binder = new frmViewGraph.GraphSoapBinder();
 
 				config tempConfig;
 				try
