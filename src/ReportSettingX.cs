@@ -352,8 +352,8 @@ namespace ElviNia
 
         /// <summary>
         /// Converts the legacy settings, which use one named field per slot, into the indexed
-        /// arrays. iMainDataQty and strDataTrendGVs are not read from the legacy object. They get
-        /// the same values as the defaults: 20 and "1".
+        /// arrays. iMainDataQty, iOverlayQty and strDataTrendGVs are not read from the legacy
+        /// object. They get the same values as the defaults: 20, 20 and "1".
         /// </summary>
         public ReportSettingX(ReportSetting val_myReport)
         {
@@ -374,6 +374,7 @@ namespace ElviNia
             iPrint_GraphPositionX = val_myReport.iPrint_GraphPositionX;
             iPrint_GraphPositionY = val_myReport.iPrint_GraphPositionY;
             iMainDataQty = 20;
+            iOverlayQty = 20;
             strDataTrendGVs = "1";
 
             // The legacy status arrays must hold at least 32 entries, or this loop throws.

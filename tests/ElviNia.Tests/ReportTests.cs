@@ -196,13 +196,15 @@ namespace ElviNia.Tests
             Assert.Equal("ReportSetting_007 : OLD LAYOUT", Get<Control>(f, "lblCurrent").Text);
             Assert.Equal("OLD LAYOUT", Get<DevExpress.XtraEditors.TextEdit>(f, "txtReportName").Text);
 
-            // The old format (.xml) opens too; an .xml holding another type is refused.
+            // The old format (.xml) opens too, with the default overlay quantity; an .xml holding
+            // another type is refused.
             var soap = (System.Runtime.Serialization.IFormatter)Activator.CreateInstance(Type.GetType("System.Runtime.Serialization.Formatters.Soap.SoapFormatter, System.Runtime.Serialization.Formatters.Soap, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"));
             string strOld = Path.Combine(strSysDir, "reportSetting", "ReportSetting_008.xml"), strOther = Path.Combine(strSysDir, "reportSetting", "OTHER.xml");
             using (FileStream fs = File.Create(strOld)) soap.Serialize(fs, new ReportSetting { strReportName = "OLDER LAYOUT" });
             using (FileStream fs = File.Create(strOther)) soap.Serialize(fs, new System.Collections.Specialized.StringCollection());
             Click(f, "btnOpen", strOld);
             Assert.Equal("OLDER LAYOUT", Get<DevExpress.XtraEditors.TextEdit>(f, "txtReportName").Text);
+            Assert.Equal("20", Get<DevExpress.XtraEditors.TextEdit>(f, "txtOverlayQty").Text);
             Click(f, "btnOpen", strOther);
             Assert.Contains(dlg.Texts, x => x != null && x.Contains("Unexpected type in file: System.Collections.Specialized.StringCollection"));
             Assert.Equal("OLDER LAYOUT", Get<DevExpress.XtraEditors.TextEdit>(f, "txtReportName").Text);
