@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -55,18 +56,19 @@ namespace ElviNia
                                     LineSeriesView view = (LineSeriesView)series.View;
                                     int iAxisX = val_myReportSet.Plot_iArrAxisX[iPlot];
                                     // Axis numbers are 1-based: 0 or 1 means the primary axis, and
-                                    // 2 and up select secondary axis n-2, so axis 3 uses
-                                    // SecondaryAxesX[1]. The secondary axis must already exist on
-                                    // the diagram, or the index throws and the whole report plot
-                                    // fails.
+                                    // 2 and up select the secondary axis of entry n-1, whose place
+                                    // is the count of visible entries from 1 up to it, so axis 3
+                                    // uses SecondaryAxesX[1], or SecondaryAxesX[0] while entry 1 is
+                                    // hidden. The secondary axis must already exist on the
+                                    // diagram, or the index throws and the whole report plot fails.
                                     if (iAxisX > 1)
-                                        view.AxisX = diagram.SecondaryAxesX[iAxisX - 2];
+                                        view.AxisX = diagram.SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iAxisX - 2).Count(b => b)];
                                     else
                                         view.AxisX = diagram.AxisX;
 
                                     int iAxisY = val_myReportSet.Plot_iArrAxisY[iPlot];
                                     if (iAxisY > 1)
-                                        view.AxisY = diagram.SecondaryAxesY[iAxisY - 2];
+                                        view.AxisY = diagram.SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iAxisY - 2).Count(b => b)];
                                     else
                                         view.AxisY = diagram.AxisY;
 
@@ -97,13 +99,13 @@ namespace ElviNia
                             LineSeriesView view = (LineSeriesView)series.View;
                             int iAxisX = val_myReportSet.Plot_iArrAxisX[iPlot];
                             if (iAxisX > 1)
-                                view.AxisX = diagram.SecondaryAxesX[iAxisX - 2];
+                                view.AxisX = diagram.SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iAxisX - 2).Count(b => b)];
                             else
                                 view.AxisX = diagram.AxisX;
 
                             int iAxisY = val_myReportSet.Plot_iArrAxisY[iPlot];
                             if (iAxisY > 1)
-                                view.AxisY = diagram.SecondaryAxesY[iAxisY - 2];
+                                view.AxisY = diagram.SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iAxisY - 2).Count(b => b)];
                             else
                                 view.AxisY = diagram.AxisY;
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using System.Drawing;
@@ -114,7 +115,8 @@ namespace ElviNia
                             mySecX.VisualRange.MaxValue = val_myReportSet.AxisX_dArrScaleTo[i];
                         }
 
-                        // The add order fixes the index used later as iSetAx - 2 and iSetAxX - 2.
+                        // The add order fixes the place that the series and lines later find by
+                        // counting the visible entries before their axis number's entry.
                         myDiag.SecondaryAxesX.Add(mySecX);
                     }
                 }
@@ -191,7 +193,8 @@ namespace ElviNia
                             mySecY.VisualRange.MaxValue = val_myReportSet.AxisY_dArrScaleTo[i];
                         }
 
-                        // The add order fixes the index used later as iSetAy - 2 and iSetAxY - 2.
+                        // The add order fixes the place that the series and lines later find by
+                        // counting the visible entries before their axis number's entry.
                         myDiag.SecondaryAxesY.Add(mySecY);
                     }
                 }
@@ -286,18 +289,19 @@ namespace ElviNia
                         int iSetAx;
                         int iSetAy;
                         // Axis numbers are 1-based, and 1 or less selects the primary axis. Number
-                        // 2 maps to SecondaryAxesX[0], number 3 to SecondaryAxesX[1], and so on.
-                        // This counts only the secondary axes that Chart_Report_Init_Axis added,
-                        // so that method must run first.
+                        // n selects settings entry n - 1, whose place in SecondaryAxesX is the
+                        // count of visible entries from 1 up to it: with entry 1 hidden, number 3
+                        // maps to SecondaryAxesX[0]. This counts only the secondary axes that
+                        // Chart_Report_Init_Axis added, so that method must run first.
                         iSetAx = val_myReportSet.CustomWin_iArrAxisX[i];
                         iSetAy = val_myReportSet.CustomWin_iArrAxisY[i];
-                        // If the number is larger than the count of added secondary axes, the
-                        // index is out of range. The exception then ends the loop for all
+                        // If the number's own entry is hidden and no visible entry follows it,
+                        // the index is out of range. The exception then ends the loop for all
                         // remaining windows.
                         if (iSetAx > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisX = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[iSetAx - 2];
+                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisX = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iSetAx - 2).Count(b => b)];
                         }
                         else
                         {
@@ -307,7 +311,7 @@ namespace ElviNia
                         if (iSetAy > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisY = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[iSetAy - 2];
+                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisY = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iSetAy - 2).Count(b => b)];
                         }
                         else
                         {
@@ -388,7 +392,7 @@ namespace ElviNia
                         if (iSetAxX > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[iSetAxX - 2].ConstantLines.Add(cline);
+                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iSetAxX - 2).Count(b => b)].ConstantLines.Add(cline);
                         }
                         else
                         {
@@ -452,7 +456,7 @@ namespace ElviNia
                         if (iSetAxY > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[iSetAxY - 2].ConstantLines.Add(cline);
+                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iSetAxY - 2).Count(b => b)].ConstantLines.Add(cline);
                         }
                         else
                         {

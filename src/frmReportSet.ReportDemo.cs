@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -47,16 +48,18 @@ namespace ElviNia
                                 int AXIS_Y_INDEX = val_myReportSet.Plot_iArrAxisY[i];
 
                                 // An axis index of 0 or 1 selects the primary X axis. An index of
-                                // 2 or more selects SecondaryAxesX[index - 2], so 2 is the first
-                                // secondary axis in the collection and 3 is the second. The
+                                // 2 or more selects the secondary axis of slot index - 1.
+                                // RefreshReportDemo_Axis adds visible slots only, so its place in
+                                // SecondaryAxesX is the number of visible slots from 1 up to it:
+                                // with slot 1 hidden, index 3 is SecondaryAxesX[0]. The
                                 // collection must already be rebuilt by RefreshReportDemo_Axis, or
                                 // this lookup goes out of range and the catch below reports it.
-                                if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[AXIS_X_INDEX - 2]; }
+                                if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
                                 else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
 
                                 // This uses the same rule for Y: 0 or 1 is the primary Y axis, and
-                                // 2 or more is SecondaryAxesY[index - 2].
-                                if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[AXIS_Y_INDEX - 2]; }
+                                // 2 or more is the secondary Y axis of slot index - 1.
+                                if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
                                 else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
 
                                 graphReport.Series.Add(ChartSeries);
@@ -104,7 +107,7 @@ namespace ElviNia
 
                     int AXIS_X_INDEX = val_myReportSet.CustomDivX_iArrAxisX[i];
 
-                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[AXIS_X_INDEX - 2]; }
+                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
                     ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY;
 
@@ -133,7 +136,7 @@ namespace ElviNia
 
                     int AXIS_Y_INDEX = val_myReportSet.CustomDivY_iArrAxisY[i];
 
-                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[AXIS_Y_INDEX - 2]; }
+                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
                     ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX;
 
@@ -164,11 +167,11 @@ namespace ElviNia
                     int AXIS_Y_INDEX = val_myReportSet.CustomWin_iArrAxisY[i];
 
                     // The axis index follows the same rule as the plots: 2 or more selects the
-                    // secondary axis at index - 2.
-                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[AXIS_X_INDEX - 2]; }
+                    // secondary axis of slot index - 1.
+                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
 
-                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[AXIS_Y_INDEX - 2]; }
+                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
 
                     graphReport.Series.Add(ChartSeries);

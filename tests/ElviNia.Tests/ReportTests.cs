@@ -136,6 +136,24 @@ namespace ElviNia.Tests
             Click(f, "btnRefresh");
             Assert.True(Get<DevExpress.XtraCharts.ChartControl>(f, "graphReport").Series.Count > 0);
 
+            // Y axis 2 hidden and 3 shown: the plot and the window on axis 3 preview on the one
+            // secondary Y axis, axis 3's.
+            string strDaq = Path.Combine(strSysDir, "DAQ1.xml");
+            using (FileStream fs = new FileStream(strDaq, FileMode.Create))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(DAQXY)).Serialize(fs, new DAQXY { DAQName = "DAQ1", x = new double[] { 0, 1 }, y = new double[] { 0, 2 } });
+            }
+            Get<DevExpress.XtraEditors.CheckEdit>(f, "AxisY3_chkVisible").Checked = true;
+            Get<DevExpress.XtraEditors.TextEdit>(f, "AxisY3_txtTitle").Text = "Y3";
+            UC_ReportSet_Plot plot = Get<System.Collections.Generic.List<UC_ReportSet_Plot>>(f, "lsPlots")[0];
+            plot.rdgSource.SelectedIndex = 0;
+            plot.txtDAQFilePath.Text = strDaq;
+            plot.cmbAxisY.SelectedIndex = 2;
+            Get<System.Collections.Generic.List<UC_ReportSet_Win>>(f, "lsWin")[0].cmbAxisY.SelectedIndex = 2;
+            Click(f, "btnRefresh");
+            Assert.Equal(new[] { "Y3", "Y3" }, Get<DevExpress.XtraCharts.ChartControl>(f, "graphReport").Series.Cast<DevExpress.XtraCharts.Series>()
+                .Select(x => ((DevExpress.XtraCharts.LineSeriesView)x.View).AxisY).OfType<DevExpress.XtraCharts.SecondaryAxisY>().Select(x => x.Title.Text));
+
             // Save as the layout of program 001, copy it to 002, and let 001 use its own layout.
             Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbSaveAs").SelectedIndex = 1;
             Click(f, "btnSaveAs");
@@ -223,6 +241,22 @@ namespace ElviNia.Tests
             Assert.Equal("2", ov.LblCnt.Text);
             // The empty first series and one DAQ1 curve of each of the last two cycles.
             Assert.Equal(3, ov.ChtGraph.Series.Count);
+
+            // Y axis 2 hidden and 3 shown: the curve, a window and a division on axis 3 go on the
+            // one secondary Y axis, axis 3's.
+            SaveLayout(rs =>
+            {
+                rs.AxisY_bArrVisible[2] = true;
+                rs.AxisY_strArrTitle[2] = "Y3";
+                rs.Plot_iArrAxisY[0] = 3;
+                rs.CustomWin_bArrVisible[0] = rs.CustomDivY_bArrVisible[0] = true;
+                rs.CustomWin_iArrAxisY[0] = rs.CustomDivY_iArrAxisY[0] = 3;
+            });
+            RunCycle();
+            Assert.Equal("1", ov.LblCnt.Text);
+            Assert.Equal(new[] { "Y3", "Y3" }, ov.ChtGraph.Series.Cast<DevExpress.XtraCharts.Series>().Skip(1)
+                .Select(x => ((DevExpress.XtraCharts.LineSeriesView)x.View).AxisY.Title.Text));
+            Assert.Single(((DevExpress.XtraCharts.XYDiagram)ov.ChtGraph.Diagram).SecondaryAxesY.Single().ConstantLines);
         }
 
         [Fact]
