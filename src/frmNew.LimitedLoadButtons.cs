@@ -246,10 +246,15 @@ namespace ElviNia
                     {
                         MessageBox.Show("Step Tag should be Unique, please use different Tag", "Double Tag Alarm", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
+                    else if ((this.cmbMtLAxis1LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis2LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis3LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis4LoadCh.SelectedIndex < 0))
+                    {
+                        MessageBox.Show("Improper Load Channel Selected", "WRONG LOAD CHANNEL", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    }
                     else
                     {
                         // The load channel is the combo's SelectedIndex as two digits, so index 3
-                        // becomes "03". Nothing checks for a selection, and -1 formats as "-1".
+                        // becomes "03". Every axis writes its channel, so a combo with no selection
+                        // (index -1) is refused above.
                         // The ";" after it is added here because the index is not followed by a
                         // separator.
                         string[] textArray1 = new string[] { this.cbtnMtLAxis1.Checked ? "A1;Y;" : "A1;N;", this.ValToStr(this.neMtLAxis1Load.Value), this.ValToStr(this.neMtLAxis1Speed.Value), this.ValToStr(this.neMtLAxis1Acc.Value), this.ValToStr(this.neMtLAxis1MaxPosLimit.Value), this.ValToStr(this.neMtLAxis1MinPosLimit.Value), this.cmbMtLAxis1LoadCh.SelectedIndex.ToString("00"), ";", this.ValToStr(this.neMtLAxis1HoldingTime.Value) };

@@ -34,15 +34,17 @@ namespace ElviNia {
                         // The focused row handle is passed so the step being edited is skipped
                         // during the uniqueness check. Keeping the same tag on this step is
                         // therefore not reported as a duplicate.
-                        if ( VerifyTag( this.txtMtLStepTag.Text, this.gridView1.FocusedRowHandle ) ) {  // verify step tag is unique in PROTOCOL
+                        if ((this.cmbMtLAxis1LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis2LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis3LoadCh.SelectedIndex < 0) || (this.cmbMtLAxis4LoadCh.SelectedIndex < 0))
+                            MessageBox.Show("Improper Load Channel Selected", "WRONG LOAD CHANNEL", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        else if ( VerifyTag( this.txtMtLStepTag.Text, this.gridView1.FocusedRowHandle ) ) {  // verify step tag is unique in PROTOCOL
                             // Tag is unique in PROTOCOL
                             // Make the string which will be inserted into PROTOCOL column
                             String VC_strOC = "OC;002;";
                             // Each axis block lists its fields in a fixed order: enable flag,
                             // load, speed, acceleration, max limit, min limit, load channel and
                             // holding time. The load channel is the combo's SelectedIndex padded
-                            // to two digits, so index 3 becomes "03;". With no selection the index
-                            // is -1, which formats as "-01". The order must not change, because
+                            // to two digits, so index 3 becomes "03;". A combo with no selection
+                            // (index -1) is refused above. The order must not change, because
                             // each field is identified only by its position.
                             String VC_strA1 = (this.cbtnMtLAxis1.Checked ? "A1;Y;" : "A1;N;") + ValToStr(this.neMtLAxis1Load.Value) + ValToStr(this.neMtLAxis1Speed.Value)
                                 + ValToStr(this.neMtLAxis1Acc.Value) + ValToStr(this.neMtLAxis1MaxPosLimit.Value) + ValToStr(this.neMtLAxis1MinPosLimit.Value)
