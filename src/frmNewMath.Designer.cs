@@ -106,14 +106,14 @@ namespace ElviNia
                             Pos_M3 = cmbMhSMG_GV7.Text.Substring(3) + cmbMhSMG_GV8.Text.Substring(3) + cmbMhSMG_GV9.Text.Substring(3) + cmbMhSMG_GV10.Text.Substring(3) + cmbMhSMG_GV11.Text.Substring(3) + cmbMhSMG_GV12.Text.Substring(3);
                             Pos_Text = ";Ta;" + txtMhSMGStepTag.Text + ";$";
 
-                            dsTempProgram.Tables[g.strTableProgram].Rows[Row]["TAG"] = txtMhSMGStepTag.Text;
-                            dsTempProgram.Tables[g.strTableProgram].Rows[Row]["PROTOCOL"] = Str_M1 + Str_M2 + Str_M3 + Pos_M1 + Pos_M2 + Pos_M3 + Pos_Text;
-
                             if (cmbMhSMG_GV1.SelectedIndex >= 0 && cmbMhSMG_GV2.SelectedIndex >= 0 && cmbMhSMG_GV3.SelectedIndex >= 0
                                 && cmbMhSMG_GV4.SelectedIndex >= 0 && cmbMhSMG_GV5.SelectedIndex >= 0 && cmbMhSMG_GV6.SelectedIndex >= 0
                                 && cmbMhSMG_GV7.SelectedIndex >= 0 && cmbMhSMG_GV8.SelectedIndex >= 0 && cmbMhSMG_GV9.SelectedIndex >= 0
                                 && cmbMhSMG_GV10.SelectedIndex >= 0 && cmbMhSMG_GV11.SelectedIndex >= 0 && cmbMhSMG_GV12.SelectedIndex >= 0)
                             {
+                                dsTempProgram.Tables[g.strTableProgram].Rows[Row]["TAG"] = txtMhSMGStepTag.Text;
+                                dsTempProgram.Tables[g.strTableProgram].Rows[Row]["PROTOCOL"] = Str_M1 + Str_M2 + Str_M3 + Pos_M1 + Pos_M2 + Pos_M3 + Pos_Text;
+
                                 UpdateStepNo();
                                 UpdateSequence();
                                 dsTempProgram.Tables[g.strTableProgram].AcceptChanges();
@@ -222,7 +222,11 @@ namespace ElviNia
                     txtM1StepTag.Text = txtM1StepTag.Text.Trim();
                     if (VerifyTagNameNGVName(txtM1StepTag.Text))
                     {
-                        if (VerifyTag(txtM1StepTag.Text, gridView1.FocusedRowHandle))
+                        if (cmbM1GlobalVar1.SelectedIndex < 0 || cmbM1GlobalVar2.SelectedIndex < 0 || cmbM1GlobalVar3.SelectedIndex < 0)
+                        {
+                            MessageBox.Show("You need to select Global Variable");
+                        }
+                        else if (VerifyTag(txtM1StepTag.Text, gridView1.FocusedRowHandle))
                         {
                             string Str_M1;
                             string Pos_M1;
@@ -337,7 +341,11 @@ namespace ElviNia
                     txtM2StepTag.Text = txtM2StepTag.Text.Trim();
                     if (VerifyTagNameNGVName(txtM2StepTag.Text))
                     {
-                        if (VerifyTag(txtM2StepTag.Text, gridView1.FocusedRowHandle))
+                        if (cmbM2a.SelectedIndex < 0 || cmbM2b.SelectedIndex < 0 || cmbM2X.SelectedIndex < 0 || cmbM2Y.SelectedIndex < 0)
+                        {
+                            MessageBox.Show("You need to select Global Variable");
+                        }
+                        else if (VerifyTag(txtM2StepTag.Text, gridView1.FocusedRowHandle))
                         {
                             string Str_M1;
                             string Pos_M1;
