@@ -391,9 +391,6 @@ namespace ElviNia
                                     strProtocol = "OC;043;" + neLSLoopCycles.Value.ToString("000") + ";" + cmbLSLoopEndTag.Text.Substring(4) + ";Ta;";
                                     strStepTag = txtLSStepTag.Text + ";$";
 
-                                    dsTempProgram.Tables[g.strTableProgram].Rows[iCurRow]["TAG"] = txtLSStepTag.Text;
-                                    dsTempProgram.Tables[g.strTableProgram].Rows[iCurRow]["PROTOCOL"] = strProtocol + strStepTag;
-
                                     int iCurRow1, iSelectedStepNo;
 
                                     iCurRow1 = gridView1.FocusedRowHandle;
@@ -415,6 +412,9 @@ namespace ElviNia
                                         }
                                         else
                                         {
+                                            dsTempProgram.Tables[g.strTableProgram].Rows[iCurRow]["TAG"] = txtLSStepTag.Text;
+                                            dsTempProgram.Tables[g.strTableProgram].Rows[iCurRow]["PROTOCOL"] = strProtocol + strStepTag;
+
                                             UpdateStepNo();
                                             UpdateSequence();
 
