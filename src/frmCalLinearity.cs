@@ -116,9 +116,16 @@ namespace ElviNia
             try
             {
 
-                // The count is not range-checked here. A count above 30 runs past the 30 table
-                // rows and ends in the catch, and rows already filled keep their new values.
+                // The count is checked here only against the master fields. A count above 30 runs
+                // past the 30 table rows and ends in the catch, and rows already filled keep their
+                // new values.
                 int intNumberOfMeasurePoints = Convert.ToInt32(Cal_txtInspectionPoints.Text);
+                // Master values start at field 10, so with master only 10 points fit before them.
+                if (chkWithMaster.Checked && intNumberOfMeasurePoints > 10)
+                {
+                    MessageBox.Show("Maximum allowed points with master is 10", "INCORRECT INSPECTION POINTS", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 #region READ RAW DATA
                 string strFile;
