@@ -721,12 +721,14 @@ namespace ElviNia
       
       // Graph 개별설정 적용여부
       if (RefreshReportDemo_Graph(val_myReportSet)) {
-        // Graph 윈도우
-        RefreshReportDemo_Win(val_myReportSet);
-        // Graph X분할
-        RefreshReportDemo_DivX(val_myReportSet);
-        // Graph Y분할
-        RefreshReportDemo_DivY(val_myReportSet);
+        try {
+          // Graph 윈도우
+          RefreshReportDemo_Win(val_myReportSet);
+          // Graph X분할
+          RefreshReportDemo_DivX(val_myReportSet);
+          // Graph Y분할
+          RefreshReportDemo_DivY(val_myReportSet);
+        } catch (Exception ex) { XtraMessageBox.Show(ex.Message, "RefreshReportDemo ExErr", MessageBoxButtons.OK, MessageBoxIcon.Error); }
       }
       
     }

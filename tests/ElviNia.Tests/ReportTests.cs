@@ -136,8 +136,11 @@ namespace ElviNia.Tests
             Click(f, "btnRefresh");
             Assert.True(Get<DevExpress.XtraCharts.ChartControl>(f, "graphReport").Series.Count > 0);
 
-            // Y axis 2 hidden and 3 shown: the plot and the window on axis 3 preview on the one
-            // secondary Y axis, axis 3's.
+            // A window on hidden Y axis 3 is reported. Then, with axis 2 hidden and 3 shown, the
+            // plot and the window on axis 3 preview on the one secondary Y axis, axis 3's.
+            Get<System.Collections.Generic.List<UC_ReportSet_Win>>(f, "lsWin")[0].cmbAxisY.SelectedIndex = 2;
+            Click(f, "btnRefresh");
+            Assert.Contains("RefreshReportDemo ExErr", dlg.Captions);
             string strDaq = Path.Combine(strSysDir, "DAQ1.xml");
             using (FileStream fs = new FileStream(strDaq, FileMode.Create))
             {
@@ -149,7 +152,6 @@ namespace ElviNia.Tests
             plot.rdgSource.SelectedIndex = 0;
             plot.txtDAQFilePath.Text = strDaq;
             plot.cmbAxisY.SelectedIndex = 2;
-            Get<System.Collections.Generic.List<UC_ReportSet_Win>>(f, "lsWin")[0].cmbAxisY.SelectedIndex = 2;
             Click(f, "btnRefresh");
             Assert.Equal(new[] { "Y3", "Y3" }, Get<DevExpress.XtraCharts.ChartControl>(f, "graphReport").Series.Cast<DevExpress.XtraCharts.Series>()
                 .Select(x => ((DevExpress.XtraCharts.LineSeriesView)x.View).AxisY).OfType<DevExpress.XtraCharts.SecondaryAxisY>().Select(x => x.Title.Text));
