@@ -264,7 +264,7 @@ namespace ElviNia
                 {
                     if (Convert.ToBoolean(dsReportUsePrgFormatTemp.Tables[0].Rows[val][1])) //if Use = Yes
                     {
-                        if (Convert.ToBoolean(dsReportUsePrgFormatTemp.Tables[0].Rows[val][3])) //if Exist = True
+                        if (Convert.ToBoolean(dsReportUsePrgFormatTemp.Tables[0].Rows[val][2])) //if Exist = True
                         {
                             // This works only because of the combo layout built in the
                             // constructor: index val is the entry for program val. It is chosen

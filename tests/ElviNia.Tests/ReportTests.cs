@@ -169,6 +169,12 @@ namespace ElviNia.Tests
             Assert.True(Until(() => !main.myOACIS.Flag_Config_ReportSet && main.myOACIS.myReportSetting.strReportName == "PRESS REPORT", 10),
                 main.myOACIS.myReportSetting.strReportName + " | " + string.Join(" | ", dlg.Captions.Concat(dlg.Texts)));
             Assert.Equal(1, main.myOACIS.myReportSetting.CustomWin_bArrVisible.Count(x => x));
+
+            // Opened again, the window offers program 001's own layout to save to.
+            f.Close();
+            Menu("menuConfig_Report");
+            f = Open<frmReportSet>();
+            Assert.Equal(1, Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbSaveAs").SelectedIndex);
         }
 
         [Fact]
