@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace ElviNia
 {
@@ -25,6 +26,16 @@ namespace ElviNia
         public int iMainDataQty;
         public int iOverlayQty;
         public string strDataTrendGVs;
+
+        /// <summary>
+        /// The place in a chart's secondary axes of axis number n (2 and up), which is settings
+        /// entry n - 1. Only visible entries get a secondary axis, so the place is the count of
+        /// visible entries from 1 up to n - 2: with entry 1 hidden, number 3 gives 0.
+        /// </summary>
+        public static int SecondaryAxisIndex(bool[] val_bArrVisible, int n)
+        {
+            return val_bArrVisible.Skip(1).Take(n - 2).Count(b => b);
+        }
 
         /// <summary>
         /// Per-plot arrays are indexed by plot slot 0..9. Every Plot_ array must keep this length

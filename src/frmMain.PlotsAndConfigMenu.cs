@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -62,13 +61,13 @@ namespace ElviNia
                                     // hidden. The secondary axis must already exist on the
                                     // diagram, or the index throws and the whole report plot fails.
                                     if (iAxisX > 1)
-                                        view.AxisX = diagram.SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iAxisX - 2).Count(b => b)];
+                                        view.AxisX = diagram.SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, iAxisX)];
                                     else
                                         view.AxisX = diagram.AxisX;
 
                                     int iAxisY = val_myReportSet.Plot_iArrAxisY[iPlot];
                                     if (iAxisY > 1)
-                                        view.AxisY = diagram.SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iAxisY - 2).Count(b => b)];
+                                        view.AxisY = diagram.SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, iAxisY)];
                                     else
                                         view.AxisY = diagram.AxisY;
 
@@ -99,13 +98,13 @@ namespace ElviNia
                             LineSeriesView view = (LineSeriesView)series.View;
                             int iAxisX = val_myReportSet.Plot_iArrAxisX[iPlot];
                             if (iAxisX > 1)
-                                view.AxisX = diagram.SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iAxisX - 2).Count(b => b)];
+                                view.AxisX = diagram.SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, iAxisX)];
                             else
                                 view.AxisX = diagram.AxisX;
 
                             int iAxisY = val_myReportSet.Plot_iArrAxisY[iPlot];
                             if (iAxisY > 1)
-                                view.AxisY = diagram.SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iAxisY - 2).Count(b => b)];
+                                view.AxisY = diagram.SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, iAxisY)];
                             else
                                 view.AxisY = diagram.AxisY;
 

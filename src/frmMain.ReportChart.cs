@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
 using System.Drawing;
@@ -301,7 +300,7 @@ namespace ElviNia
                         if (iSetAx > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisX = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iSetAx - 2).Count(b => b)];
+                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisX = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, iSetAx)];
                         }
                         else
                         {
@@ -311,7 +310,7 @@ namespace ElviNia
                         if (iSetAy > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisY = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iSetAy - 2).Count(b => b)];
+                            ((DevExpress.XtraCharts.LineSeriesView)mySeries.View).AxisY = ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, iSetAy)];
                         }
                         else
                         {
@@ -392,7 +391,7 @@ namespace ElviNia
                         if (iSetAxX > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(iSetAxX - 2).Count(b => b)].ConstantLines.Add(cline);
+                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, iSetAxX)].ConstantLines.Add(cline);
                         }
                         else
                         {
@@ -456,7 +455,7 @@ namespace ElviNia
                         if (iSetAxY > 1)
                         {
                             // Use Secondary Axes
-                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(iSetAxY - 2).Count(b => b)].ConstantLines.Add(cline);
+                            ((DevExpress.XtraCharts.XYDiagram)RefChart.Diagram).SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, iSetAxY)].ConstantLines.Add(cline);
                         }
                         else
                         {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -54,12 +53,12 @@ namespace ElviNia
                                 // with slot 1 hidden, index 3 is SecondaryAxesX[0]. The
                                 // collection must already be rebuilt by RefreshReportDemo_Axis, or
                                 // this lookup goes out of range and the catch below reports it.
-                                if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
+                                if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, AXIS_X_INDEX)]; }
                                 else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
 
                                 // This uses the same rule for Y: 0 or 1 is the primary Y axis, and
                                 // 2 or more is the secondary Y axis of slot index - 1.
-                                if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
+                                if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, AXIS_Y_INDEX)]; }
                                 else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
 
                                 graphReport.Series.Add(ChartSeries);
@@ -107,7 +106,7 @@ namespace ElviNia
 
                     int AXIS_X_INDEX = val_myReportSet.CustomDivX_iArrAxisX[i];
 
-                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
+                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, AXIS_X_INDEX)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
                     ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY;
 
@@ -136,7 +135,7 @@ namespace ElviNia
 
                     int AXIS_Y_INDEX = val_myReportSet.CustomDivY_iArrAxisY[i];
 
-                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
+                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, AXIS_Y_INDEX)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
                     ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX;
 
@@ -168,10 +167,10 @@ namespace ElviNia
 
                     // The axis index follows the same rule as the plots: 2 or more selects the
                     // secondary axis of slot index - 1.
-                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[val_myReportSet.AxisX_bArrVisible.Skip(1).Take(AXIS_X_INDEX - 2).Count(b => b)]; }
+                    if (AXIS_X_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).SecondaryAxesX[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisX_bArrVisible, AXIS_X_INDEX)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisX = ((XYDiagram)graphReport.Diagram).AxisX; }
 
-                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[val_myReportSet.AxisY_bArrVisible.Skip(1).Take(AXIS_Y_INDEX - 2).Count(b => b)]; }
+                    if (AXIS_Y_INDEX > 1) { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).SecondaryAxesY[ReportSettingX.SecondaryAxisIndex(val_myReportSet.AxisY_bArrVisible, AXIS_Y_INDEX)]; }
                     else { ((LineSeriesView)ChartSeries.View).AxisY = ((XYDiagram)graphReport.Diagram).AxisY; }
 
                     graphReport.Series.Add(ChartSeries);
