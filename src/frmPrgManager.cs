@@ -374,10 +374,10 @@ namespace ElviNia
             string strOutput;
             bool bConnected = true;
             bool bChk;
-            // Uses the controller's current slot to block erasing it. Slot 0 or a number over 120
-            // would throw here.
+            // Uses the controller's current slot to block erasing it. Slot 0 (no program) blocks
+            // nothing; a number over 120 would throw here.
             int i_curNo = Convert.ToInt32(App.lsMain[GiOACISIndex].myOACIS.strCurrentPrgNo);
-            bChk = (bool)this.dsPrgList.Tables["PROGRAMLIST"].Rows[i_curNo - 1][0];
+            bChk = i_curNo > 0 && (bool)this.dsPrgList.Tables["PROGRAMLIST"].Rows[i_curNo - 1][0];
             if (!bChk)
             {
                 // Once a reply fails, the next pass shows the failure and stops. Slots already
@@ -469,8 +469,9 @@ namespace ElviNia
             iNo++;
             strCurrentPrgNo = iNo.ToString("000");
             int i_curNo = Convert.ToInt32(App.lsMain[GiOACISIndex].myOACIS.strCurrentPrgNo);
-            // Refuses the whole copy when the controller's current program is ticked as a target.
-            bChk = (bool)this.dsPrgList.Tables["PROGRAMLIST"].Rows[i_curNo - 1][0];
+            // Refuses the whole copy when the controller's current program is ticked as a target;
+            // slot 0 (no program) refuses nothing.
+            bChk = i_curNo > 0 && (bool)this.dsPrgList.Tables["PROGRAMLIST"].Rows[i_curNo - 1][0];
             bool bSucceed = true;
             if (!bChk)
             {
@@ -565,6 +566,10 @@ namespace ElviNia
                 if (bSucceed)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Copy Done", "COPY DONE", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                }
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("Fail To Copy Program:" + strRes, "FAIL TO COPY PROGRAM", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             }
             else

@@ -378,6 +378,49 @@ namespace ElviNia.Tests
             Assert.Equal("PART B", Slots(m).Rows[2][2]);
         }
 
+        /// <summary>
+        /// A station window opened on a controller that holds no program reads program 000; COPY
+        /// TO and ERASE then keep no current program. A copy from the empty slot is shown failed.
+        /// </summary>
+        [Fact]
+        public void Manager_CopiesAndErasesWhenTheControllerHoldsNoProgram()
+        {
+            bool bConnected;
+            UDPToOACIS udp = new UDPToOACIS(strSysDir, "127.0.0.1", 2007, 0, "Test");
+            udp.Request("@FC;001;002;$", out bConnected);
+            udp.Request("@FE;PN;001;$", out bConnected);
+            main.myOACIS.Stop();
+            frmMain main2 = new frmMain(0, "SIM", "127.0.0.1", strSysDir);
+            App.lsMain[0] = main2;
+            main2.Show();
+            try
+            {
+                Assert.True(Until(() => main2.myOACIS.strCurrentPrgNo == "000", 20));
+                Get<DevExpress.XtraBars.BarButtonItem>(main2, "menuPrg_Manager").PerformClick();
+                frmPrgManager m = Open<frmPrgManager>();
+
+                Slots(m).Rows[2][0] = true;
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(m, "xgvPrgList").FocusedRowHandle = 1;
+                Press(m, "btnCopyTo");
+                Assert.Equal("SIM PRESS", Slots(m).Rows[2][2]);
+
+                Slots(m).Rows[2][0] = true;
+                Press(m, "btnErase");
+                Assert.Equal("", Slots(m).Rows[2][2]);
+                Assert.True(main2.myOACIS.bMainConnectionToOACIS_Enabled);
+
+                Slots(m).Rows[3][0] = true;
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(m, "xgvPrgList").FocusedRowHandle = 0;
+                Press(m, "btnCopyTo");
+                Assert.Contains("FAIL TO COPY PROGRAM", dlg.Captions);
+            }
+            finally
+            {
+                main2.myOACIS.Stop();
+                main2.AllowExit();
+            }
+        }
+
         [Fact]
         public void Manager_UploadsToAndDownloadsFromPrmFiles()
         {
