@@ -255,10 +255,9 @@ namespace ElviNia
                 string strTime = Common.createDateTimeString(teFrom.Time);
                 string strTimeTo = Common.createDateTimeString(teTo.Time);
                 string strSerial = txtSN.Text;
-                // CN1 text is parsed before any checkbox is looked at. Empty or non-numeric text
-                // therefore aborts every search, even one that does not use CN1, and is reported
-                // with error point 0.
-                int iCN1 = Convert.ToInt32(txtCN1.Text);
+                // CN1 text is parsed only when CN1 is searched by. Non-numeric text then aborts
+                // the search and is reported with error point 0.
+                int iCN1 = chkCN1.Checked ? Convert.ToInt32(txtCN1.Text) : 0;
 
                 strProvider = "Provider=MicroSoft.Jet.OleDb.4.0;Data Source= " + str_PathSourceDB + ";Password=;User ID=";
 
