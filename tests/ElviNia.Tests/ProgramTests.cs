@@ -336,13 +336,26 @@ namespace ElviNia.Tests
 
         frmPrgManager Manager()
         {
+            Quiet();
             Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_Manager").PerformClick();
             return Open<frmPrgManager>();
         }
 
         static DataTable Slots(frmPrgManager m) { return Get<DataSet>(m, "dsPrgList").Tables["PROGRAMLIST"]; }
 
-        static void Press(frmPrgManager m, string val_strButton) { Get<DevExpress.XtraEditors.SimpleButton>(m, val_strButton).PerformClick(); }
+        static void Press(frmPrgManager m, string val_strButton) { Quiet(); Get<DevExpress.XtraEditors.SimpleButton>(m, val_strButton).PerformClick(); }
+
+        /// <summary>
+        /// Pauses the station window's poll and waits until it is idle. The manager pauses it itself,
+        /// waits 100 ms and refuses with NOT READY while a poll still runs, as the one that reads a
+        /// newly called program can on a loaded machine; each of its jobs turns the poll back on.
+        /// </summary>
+        static void Quiet()
+        {
+            OACIS o = App.lsMain[0].myOACIS;
+            o.bMainConnectionToOACIS_Enabled = false;
+            Until(() => !o.bThreadOACIS_Updating, 10);
+        }
 
         [Fact]
         public void Manager_CopiesCallsAndErasesSlots()
@@ -396,6 +409,7 @@ namespace ElviNia.Tests
             try
             {
                 Assert.True(Until(() => main2.myOACIS.strCurrentPrgNo == "000", 20));
+                Quiet();
                 Get<DevExpress.XtraBars.BarButtonItem>(main2, "menuPrg_Manager").PerformClick();
                 frmPrgManager m = Open<frmPrgManager>();
 
