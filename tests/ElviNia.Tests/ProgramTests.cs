@@ -337,7 +337,7 @@ namespace ElviNia.Tests
         frmPrgManager Manager()
         {
             Quiet();
-            Get<DevExpress.XtraBars.BarButtonItem>(main, "menuPrg_Manager").PerformClick();
+            Get<DevExpress.XtraBars.BarButtonItem>(App.lsMain[0], "menuPrg_Manager").PerformClick();
             return Open<frmPrgManager>();
         }
 
@@ -409,9 +409,7 @@ namespace ElviNia.Tests
             try
             {
                 Assert.True(Until(() => main2.myOACIS.strCurrentPrgNo == "000", 20));
-                Quiet();
-                Get<DevExpress.XtraBars.BarButtonItem>(main2, "menuPrg_Manager").PerformClick();
-                frmPrgManager m = Open<frmPrgManager>();
+                frmPrgManager m = Manager();
 
                 Slots(m).Rows[2][0] = true;
                 Get<DevExpress.XtraGrid.Views.Grid.GridView>(m, "xgvPrgList").FocusedRowHandle = 1;
